@@ -1,0 +1,483 @@
+namespace zenreLia.Plugin.ModelIFCExporter.Schema {
+    using System.Xml.Serialization;
+    
+    
+    public partial class IFC2x3 {
+        
+        public partial class IfcPropertyTableValueDefinedValues {
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("IfcAbsorbedDoseMeasure", typeof(IfcAbsorbedDoseMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcAccelerationMeasure", typeof(IfcAccelerationMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcAmountOfSubstanceMeasure", typeof(IfcAmountOfSubstanceMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcAngularVelocityMeasure", typeof(IfcAngularVelocityMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcAreaMeasure", typeof(IfcAreaMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcBoolean", typeof(IfcBoolean1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcComplexNumber", typeof(IfcComplexNumber1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcCompoundPlaneAngleMeasure", typeof(IfcCompoundPlaneAngleMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcContextDependentMeasure", typeof(IfcContextDependentMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcCountMeasure", typeof(IfcCountMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcCurvatureMeasure", typeof(IfcCurvatureMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcDescriptiveMeasure", typeof(IfcDescriptiveMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcDoseEquivalentMeasure", typeof(IfcDoseEquivalentMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcDynamicViscosityMeasure", typeof(IfcDynamicViscosityMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcElectricCapacitanceMeasure", typeof(IfcElectricCapacitanceMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcElectricChargeMeasure", typeof(IfcElectricChargeMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcElectricConductanceMeasure", typeof(IfcElectricConductanceMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcElectricCurrentMeasure", typeof(IfcElectricCurrentMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcElectricResistanceMeasure", typeof(IfcElectricResistanceMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcElectricVoltageMeasure", typeof(IfcElectricVoltageMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcEnergyMeasure", typeof(IfcEnergyMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcForceMeasure", typeof(IfcForceMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcFrequencyMeasure", typeof(IfcFrequencyMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcHeatFluxDensityMeasure", typeof(IfcHeatFluxDensityMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcHeatingValueMeasure", typeof(IfcHeatingValueMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcIdentifier", typeof(IfcIdentifier1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcIlluminanceMeasure", typeof(IfcIlluminanceMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcInductanceMeasure", typeof(IfcInductanceMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcInteger", typeof(IfcInteger1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcIntegerCountRateMeasure", typeof(IfcIntegerCountRateMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcIonConcentrationMeasure", typeof(IfcIonConcentrationMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcIsothermalMoistureCapacityMeasure", typeof(IfcIsothermalMoistureCapacityMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcKinematicViscosityMeasure", typeof(IfcKinematicViscosityMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcLabel", typeof(IfcLabel1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcLengthMeasure", typeof(IfcLengthMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcLinearForceMeasure", typeof(IfcLinearForceMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcLinearMomentMeasure", typeof(IfcLinearMomentMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcLinearStiffnessMeasure", typeof(IfcLinearStiffnessMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcLinearVelocityMeasure", typeof(IfcLinearVelocityMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcLogical", typeof(IfcLogical1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcLuminousFluxMeasure", typeof(IfcLuminousFluxMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcLuminousIntensityDistributionMeasure", typeof(IfcLuminousIntensityDistributionMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcLuminousIntensityMeasure", typeof(IfcLuminousIntensityMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcMagneticFluxDensityMeasure", typeof(IfcMagneticFluxDensityMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcMagneticFluxMeasure", typeof(IfcMagneticFluxMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcMassDensityMeasure", typeof(IfcMassDensityMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcMassFlowRateMeasure", typeof(IfcMassFlowRateMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcMassMeasure", typeof(IfcMassMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcMassPerLengthMeasure", typeof(IfcMassPerLengthMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcModulusOfElasticityMeasure", typeof(IfcModulusOfElasticityMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcModulusOfLinearSubgradeReactionMeasure", typeof(IfcModulusOfLinearSubgradeReactionMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcModulusOfRotationalSubgradeReactionMeasure", typeof(IfcModulusOfRotationalSubgradeReactionMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcModulusOfSubgradeReactionMeasure", typeof(IfcModulusOfSubgradeReactionMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcMoistureDiffusivityMeasure", typeof(IfcMoistureDiffusivityMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcMolecularWeightMeasure", typeof(IfcMolecularWeightMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcMomentOfInertiaMeasure", typeof(IfcMomentOfInertiaMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcMonetaryMeasure", typeof(IfcMonetaryMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcNormalisedRatioMeasure", typeof(IfcNormalisedRatioMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcNumericMeasure", typeof(IfcNumericMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcPHMeasure", typeof(IfcPHMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcParameterValue", typeof(IfcParameterValue1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcPlanarForceMeasure", typeof(IfcPlanarForceMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcPlaneAngleMeasure", typeof(IfcPlaneAngleMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcPositiveLengthMeasure", typeof(IfcPositiveLengthMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcPositivePlaneAngleMeasure", typeof(IfcPositivePlaneAngleMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcPositiveRatioMeasure", typeof(IfcPositiveRatioMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcPowerMeasure", typeof(IfcPowerMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcPressureMeasure", typeof(IfcPressureMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcRadioActivityMeasure", typeof(IfcRadioActivityMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcRatioMeasure", typeof(IfcRatioMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcReal", typeof(IfcReal1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcRotationalFrequencyMeasure", typeof(IfcRotationalFrequencyMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcRotationalMassMeasure", typeof(IfcRotationalMassMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcRotationalStiffnessMeasure", typeof(IfcRotationalStiffnessMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcSectionModulusMeasure", typeof(IfcSectionModulusMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcSectionalAreaIntegralMeasure", typeof(IfcSectionalAreaIntegralMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcShearModulusMeasure", typeof(IfcShearModulusMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcSolidAngleMeasure", typeof(IfcSolidAngleMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcSoundPowerMeasure", typeof(IfcSoundPowerMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcSoundPressureMeasure", typeof(IfcSoundPressureMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcSpecificHeatCapacityMeasure", typeof(IfcSpecificHeatCapacityMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcTemperatureGradientMeasure", typeof(IfcTemperatureGradientMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcText", typeof(IfcText1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcThermalAdmittanceMeasure", typeof(IfcThermalAdmittanceMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcThermalConductivityMeasure", typeof(IfcThermalConductivityMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcThermalExpansionCoefficientMeasure", typeof(IfcThermalExpansionCoefficientMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcThermalResistanceMeasure", typeof(IfcThermalResistanceMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcThermalTransmittanceMeasure", typeof(IfcThermalTransmittanceMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcThermodynamicTemperatureMeasure", typeof(IfcThermodynamicTemperatureMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcTimeMeasure", typeof(IfcTimeMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcTimeStamp", typeof(IfcTimeStamp1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcTorqueMeasure", typeof(IfcTorqueMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcVaporPermeabilityMeasure", typeof(IfcVaporPermeabilityMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcVolumeMeasure", typeof(IfcVolumeMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcVolumetricFlowRateMeasure", typeof(IfcVolumetricFlowRateMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcWarpingConstantMeasure", typeof(IfcWarpingConstantMeasure1), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcWarpingMomentMeasure", typeof(IfcWarpingMomentMeasure1), IsNullable=true)]
+            public object[] Items {
+                get {
+                    return this.itemsField;
+                }
+                set {
+                    this.itemsField = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:iso.org:standard:10303:part(28):version(2):xmlschema:common")]
+            public string itemType {
+                get {
+                    return this.itemTypeField;
+                }
+                set {
+                    this.itemTypeField = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:iso.org:standard:10303:part(28):version(2):xmlschema:common")]
+            public aggregateType[] cType {
+                get {
+                    return this.cTypeField;
+                }
+                set {
+                    this.cTypeField = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:iso.org:standard:10303:part(28):version(2):xmlschema:common", DataType="integer")]
+            public string[] arraySize {
+                get {
+                    return this.arraySizeField;
+                }
+                set {
+                    this.arraySizeField = value;
+                }
+            }
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.18020")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL")]
+        public partial class IfcPropertyTableValueDefiningUnit {
+            
+            private Entity itemField;
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("IfcContextDependentUnit", typeof(IfcContextDependentUnit), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcConversionBasedUnit", typeof(IfcConversionBasedUnit), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcDerivedUnit", typeof(IfcDerivedUnit), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcMonetaryUnit", typeof(IfcMonetaryUnit), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcNamedUnit", typeof(IfcNamedUnit), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcSIUnit", typeof(IfcSIUnit), IsNullable=true)]
+            public Entity Item {
+                get {
+                    return this.itemField;
+                }
+                set {
+                    this.itemField = value;
+                }
+            }
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.18020")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL")]
+        public partial class IfcPropertyTableValueDefinedUnit {
+            
+            private Entity itemField;
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("IfcContextDependentUnit", typeof(IfcContextDependentUnit), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcConversionBasedUnit", typeof(IfcConversionBasedUnit), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcDerivedUnit", typeof(IfcDerivedUnit), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcMonetaryUnit", typeof(IfcMonetaryUnit), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcNamedUnit", typeof(IfcNamedUnit), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcSIUnit", typeof(IfcSIUnit), IsNullable=true)]
+            public Entity Item {
+                get {
+                    return this.itemField;
+                }
+                set {
+                    this.itemField = value;
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.18020")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL")]
+        [System.Xml.Serialization.XmlRootAttribute("IfcProtectiveDeviceType", Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL", IsNullable=true)]
+        public partial class IfcProtectiveDeviceType : IfcFlowControllerType {
+            
+            private IfcProtectiveDeviceTypeEnum predefinedTypeField;
+            
+            /// <remarks/>
+            public IfcProtectiveDeviceTypeEnum PredefinedType {
+                get {
+                    return this.predefinedTypeField;
+                }
+                set {
+                    this.predefinedTypeField = value;
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.18020")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL")]
+        [System.Xml.Serialization.XmlRootAttribute("IfcProxy", Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL", IsNullable=true)]
+        public partial class IfcProxy : IfcProduct {
+            
+            private IfcObjectTypeEnum proxyTypeField;
+            
+            private string tagField;
+            
+            /// <remarks/>
+            public IfcObjectTypeEnum ProxyType {
+                get {
+                    return this.proxyTypeField;
+                }
+                set {
+                    this.proxyTypeField = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute(DataType="normalizedString", IsNullable=true)]
+            public string Tag {
+                get {
+                    return this.tagField;
+                }
+                set {
+                    this.tagField = value;
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.18020")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL")]
+        [System.Xml.Serialization.XmlRootAttribute("IfcPumpType", Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL", IsNullable=true)]
+        public partial class IfcPumpType : IfcFlowMovingDeviceType {
+            
+            private IfcPumpTypeEnum predefinedTypeField;
+            
+            /// <remarks/>
+            public IfcPumpTypeEnum PredefinedType {
+                get {
+                    return this.predefinedTypeField;
+                }
+                set {
+                    this.predefinedTypeField = value;
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.18020")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL")]
+        [System.Xml.Serialization.XmlRootAttribute("IfcQuantityArea", Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL", IsNullable=true)]
+        public partial class IfcQuantityArea : IfcPhysicalSimpleQuantity {
+            
+            private double areaValueField;
+            
+            /// <remarks/>
+            public double AreaValue {
+                get {
+                    return this.areaValueField;
+                }
+                set {
+                    this.areaValueField = value;
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.18020")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL")]
+        [System.Xml.Serialization.XmlRootAttribute("IfcQuantityCount", Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL", IsNullable=true)]
+        public partial class IfcQuantityCount : IfcPhysicalSimpleQuantity {
+            
+            private double countValueField;
+            
+            /// <remarks/>
+            public double CountValue {
+                get {
+                    return this.countValueField;
+                }
+                set {
+                    this.countValueField = value;
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.18020")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL")]
+        [System.Xml.Serialization.XmlRootAttribute("IfcQuantityLength", Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL", IsNullable=true)]
+        public partial class IfcQuantityLength : IfcPhysicalSimpleQuantity {
+            
+            private double lengthValueField;
+            
+            /// <remarks/>
+            public double LengthValue {
+                get {
+                    return this.lengthValueField;
+                }
+                set {
+                    this.lengthValueField = value;
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.18020")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL")]
+        [System.Xml.Serialization.XmlRootAttribute("IfcQuantityTime", Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL", IsNullable=true)]
+        public partial class IfcQuantityTime : IfcPhysicalSimpleQuantity {
+            
+            private double timeValueField;
+            
+            /// <remarks/>
+            public double TimeValue {
+                get {
+                    return this.timeValueField;
+                }
+                set {
+                    this.timeValueField = value;
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.18020")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL")]
+        [System.Xml.Serialization.XmlRootAttribute("IfcQuantityVolume", Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL", IsNullable=true)]
+        public partial class IfcQuantityVolume : IfcPhysicalSimpleQuantity {
+            
+            private double volumeValueField;
+            
+            /// <remarks/>
+            public double VolumeValue {
+                get {
+                    return this.volumeValueField;
+                }
+                set {
+                    this.volumeValueField = value;
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.18020")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL")]
+        [System.Xml.Serialization.XmlRootAttribute("IfcQuantityWeight", Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL", IsNullable=true)]
+        public partial class IfcQuantityWeight : IfcPhysicalSimpleQuantity {
+            
+            private double weightValueField;
+            
+            /// <remarks/>
+            public double WeightValue {
+                get {
+                    return this.weightValueField;
+                }
+                set {
+                    this.weightValueField = value;
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.18020")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL")]
+        [System.Xml.Serialization.XmlRootAttribute("IfcRadiusDimension", Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL", IsNullable=true)]
+        public partial class IfcRadiusDimension : IfcDimensionCurveDirectedCallout {
+        }
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.18020")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL")]
+        [System.Xml.Serialization.XmlRootAttribute("IfcRailing", Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL", IsNullable=true)]
+        public partial class IfcRailing : IfcBuildingElement {
+            
+            private System.Nullable<IfcRailingTypeEnum> predefinedTypeField;
+            
+            private bool predefinedTypeFieldSpecified;
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+            public System.Nullable<IfcRailingTypeEnum> PredefinedType {
+                get {
+                    return this.predefinedTypeField;
+                }
+                set {
+                    this.predefinedTypeField = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlIgnoreAttribute()]
+            public bool PredefinedTypeSpecified {
+                get {
+                    return this.predefinedTypeFieldSpecified;
+                }
+                set {
+                    this.predefinedTypeFieldSpecified = value;
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.18020")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL")]
+        [System.Xml.Serialization.XmlRootAttribute("IfcRailingType", Namespace="http://www.iai-tech.org/ifcXML/IFC2x3/FINAL", IsNullable=true)]
+        public partial class IfcRailingType : IfcBuildingElementType {
+            
+            private IfcRailingTypeEnum predefinedTypeField;
+            
+            /// <remarks/>
+            public IfcRailingTypeEnum PredefinedType {
+                get {
+                    return this.predefinedTypeField;
+                }
+                set {
+                    this.predefinedTypeField = value;
+                }
+            }
+        }
+    }
+}

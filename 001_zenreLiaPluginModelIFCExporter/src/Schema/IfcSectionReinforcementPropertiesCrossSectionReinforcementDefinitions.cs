@@ -1,0 +1,78 @@
+using System;
+using System.Xml.Serialization;
+
+namespace zenreLia.Plugin.ModelIFCExporter.Schema
+{
+    public partial class IFC4
+    {
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace = "http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+        public partial class IfcSectionReinforcementPropertiesCrossSectionReinforcementDefinitions {
+            
+            private IfcReinforcementBarProperties[] ifcReinforcementBarPropertiesField;
+            
+            private string[] itemTypeField;
+            
+            private aggregateType[] cTypeField;
+            
+            private string[] arraySizeField;
+            
+            public IfcSectionReinforcementPropertiesCrossSectionReinforcementDefinitions() {
+                this.itemTypeField = new string[] {
+                        "ifc:IfcReinforcementBarProperties"};
+                this.cTypeField = new aggregateType[] {
+                        aggregateType.set};
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("IfcReinforcementBarProperties", IsNullable=true)]
+            public IfcReinforcementBarProperties[] IfcReinforcementBarProperties {
+                get {
+                    return this.ifcReinforcementBarPropertiesField;
+                }
+                set {
+                    this.ifcReinforcementBarPropertiesField = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+            public string[] itemType {
+                get {
+                    return this.itemTypeField;
+                }
+                set {
+                    this.itemTypeField = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+            public aggregateType[] cType {
+                get {
+                    return this.cTypeField;
+                }
+                set {
+                    this.cTypeField = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, DataType="integer")]
+            public string[] arraySize {
+                get {
+                    return this.arraySizeField;
+                }
+                set {
+                    this.arraySizeField = value;
+                }
+            }
+        }
+
+    }
+}

@@ -1,0 +1,20 @@
+namespace Melvedex.Express.schemas.IFC4
+{
+    using Melvedex.Express.runtime.attributes;
+    using Melvedex.Express.runtime.basetypes;
+    using Melvedex.Express.runtime.enums;
+    
+    /// <summary>
+    /// Fitting for cables.
+    /// </summary>
+    [EDMEntity("IfcCableFitting")]
+    public abstract class IfcCableFitting : IfcFlowFitting
+    {
+        /// <summary>
+        /// Optional on the occurrence; the type requires it.
+        /// </summary>
+        [EDMAttribute("PredefinedType", type="IfcCableFittingTypeEnum", isOptional="true")]
+        public abstract IfcCableFittingTypeEnum PredefinedType { get; set; }
+
+    }
+}

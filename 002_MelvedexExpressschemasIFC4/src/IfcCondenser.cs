@@ -1,0 +1,26 @@
+using Melvedex.Express.schemas.IFC4;
+
+namespace Melvedex.Express.schemas.IFC4 {
+	
+	using Melvedex.Express.runtime;
+	using Melvedex.Express.runtime.attributes;
+	using Melvedex.Express.runtime.basetypes;
+	using Melvedex.Express.runtime.impl;
+	
+	/// <summary>
+	/// Condenser occurrence; its predefined type is optional.
+	/// </summary>
+	[EDMEntity("IfcCondenser")]
+	public abstract class IfcCondenser : IfcEnergyConversionDevice {
+		
+		#region Attribute PredefinedType
+		/// <summary>
+		/// Optional on the occurrence, so it may be left unset.
+		/// </summary>
+		[EDMAttribute("PredefinedType",isOptional="true",type="IfcCondenserTypeEnum")]
+		public abstract IfcCondenserTypeEnum PredefinedType
+		{ get; set; }
+		#endregion
+		
+	}
+}

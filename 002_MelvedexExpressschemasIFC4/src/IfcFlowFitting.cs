@@ -1,0 +1,13 @@
+namespace Melvedex.Express.schemas.IFC4
+{
+    using Melvedex.Express.runtime.attributes;
+    using Melvedex.Express.runtime.basetypes;
+    using Melvedex.Express.runtime.enums;
+    
+    /// <summary>
+    /// Fitting in a distribution flow; it adds no attributes.
+    /// </summary>
+    [EDMEntity("IfcFlowFitting")]
+    public abstract class IfcFlowFitting : IfcDistributionFlowElement
+    {}
+}

@@ -1,0 +1,13 @@
+namespace Melvedex.Express.schemas.IFC4
+{
+    using Melvedex.Express.runtime.attributes;
+    using Melvedex.Express.runtime.basetypes;
+    using Melvedex.Express.runtime.enums;
+    
+    /// <summary>
+    /// Segment of a distribution flow; it adds no attributes.
+    /// </summary>
+    [EDMEntity("IfcFlowSegment")]
+    public abstract class IfcFlowSegment : IfcDistributionFlowElement
+    {}
+}

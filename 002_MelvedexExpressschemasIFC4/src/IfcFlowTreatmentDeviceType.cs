@@ -1,0 +1,16 @@
+using Melvedex.Express.runtime;
+using Melvedex.Express.runtime.attributes;
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.runtime.expressions;
+using Melvedex.Express.runtime.expressions.Operators;
+using Melvedex.Express.runtime.impl;
+using Melvedex.Express.runtime.interfaces;
+
+namespace Melvedex.Express.schemas.IFC4
+{
+	//Domain subtype of IfcDistributionFlowElementType
+	[EDMEntity("IfcFlowTreatmentDeviceType", isAbstract = true)]
+	public abstract class IfcFlowTreatmentDeviceType : IfcDistributionFlowElementType
+	{
+	}
+}

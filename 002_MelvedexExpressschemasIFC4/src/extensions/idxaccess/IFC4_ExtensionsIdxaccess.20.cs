@@ -1,0 +1,23 @@
+using System;
+
+namespace Melvedex.Express.schemas.IFC4.extensions.idxaccess
+{
+    public static partial class IFC4_ExtensionsIdxaccess
+    {
+        /// <summary>
+        /// Reads IfcFilterType's PredefinedType at index 0; any other index throws.
+        /// </summary>
+        public static object IfcFilterType_getProperty(object o, int propertyIdx)
+        {
+            IfcFilterType e = (IfcFilterType)o;
+            switch (propertyIdx)
+            {
+                case 0:
+                    return e.PredefinedType;
+
+                default:
+                    throw new Exception("Property index not found: " + propertyIdx);
+            }
+        }
+    }
+}

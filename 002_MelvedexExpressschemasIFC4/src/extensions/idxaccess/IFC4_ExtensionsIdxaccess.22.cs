@@ -1,0 +1,23 @@
+using System;
+
+namespace Melvedex.Express.schemas.IFC4.extensions.idxaccess
+{
+    public static partial class IFC4_ExtensionsIdxaccess
+    {
+        /// <summary>
+        /// Reads IfcFireSuppressionTerminal's PredefinedType at index 0; any other index throws.
+        /// </summary>
+        public static object IfcFireSuppressionTerminal_getProperty(object o, int propertyIdx)
+        {
+            IfcFireSuppressionTerminal e = (IfcFireSuppressionTerminal)o;
+            switch (propertyIdx)
+            {
+                case 0:
+                    return e.PredefinedType;
+
+                default:
+                    throw new Exception("Property index not found: " + propertyIdx);
+            }
+        }
+    }
+}

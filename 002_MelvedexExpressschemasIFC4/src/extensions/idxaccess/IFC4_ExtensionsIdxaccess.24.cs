@@ -1,0 +1,24 @@
+using System;
+
+namespace Melvedex.Express.schemas.IFC4.extensions.idxaccess
+{
+    public static partial class IFC4_ExtensionsIdxaccess
+    {
+        /// <summary>
+        /// Reads IfcFireSuppressionTerminalType's PredefinedType at index 0; any other index
+        /// throws.
+        /// </summary>
+        public static object IfcFireSuppressionTerminalType_getProperty(object o, int propertyIdx)
+        {
+            IfcFireSuppressionTerminalType e = (IfcFireSuppressionTerminalType)o;
+            switch (propertyIdx)
+            {
+                case 0:
+                    return e.PredefinedType;
+
+                default:
+                    throw new Exception("Property index not found: " + propertyIdx);
+            }
+        }
+    }
+}

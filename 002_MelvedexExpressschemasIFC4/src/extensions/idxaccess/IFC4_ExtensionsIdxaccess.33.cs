@@ -1,0 +1,20 @@
+using System;
+
+namespace Melvedex.Express.schemas.IFC4.extensions.idxaccess
+{
+    public static partial class IFC4_ExtensionsIdxaccess
+    {
+        /// <summary>
+        /// No settable attributes for IfcFlowFitting; every call throws, whatever the value.
+        /// </summary>
+        public static void IfcFlowFitting_setProperty(object o, int propertyIdx, object value)
+        {
+            IfcFlowFitting e = (IfcFlowFitting)o;
+            switch (propertyIdx)
+            {
+                default:
+                    throw new Exception("Property index not found: " + propertyIdx);
+            }
+        }
+    }
+}

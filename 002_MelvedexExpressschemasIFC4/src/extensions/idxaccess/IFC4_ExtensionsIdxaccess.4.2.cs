@@ -1,0 +1,24 @@
+using System;
+
+namespace Melvedex.Express.schemas.IFC4.extensions.idxaccess
+{
+    public static partial class IFC4_ExtensionsIdxaccess
+    {
+        /// <summary>
+        /// Reads IfcFastenerType's own attribute by position; only index 0 exists, and any other
+        /// index throws.
+        /// </summary>
+        public static object IfcFastenerType_getProperty(object o, int propertyIdx)
+        {
+            IfcFastenerType e = (IfcFastenerType)o;
+            switch (propertyIdx)
+            {
+                case 0:
+                    return e.PredefinedType;
+
+                default:
+                    throw new Exception("Property index not found: " + propertyIdx);
+            }
+        }
+    }
+}

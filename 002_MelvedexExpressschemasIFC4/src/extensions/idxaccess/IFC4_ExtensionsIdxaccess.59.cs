@@ -1,0 +1,20 @@
+using System;
+
+namespace Melvedex.Express.schemas.IFC4.extensions.idxaccess
+{
+    public static partial class IFC4_ExtensionsIdxaccess
+    {
+        /// <summary>
+        /// No settable attributes for IfcFlowTerminalType; every call throws, whatever the value.
+        /// </summary>
+        public static void IfcFlowTerminalType_setProperty(object o, int propertyIdx, object value)
+        {
+            IfcFlowTerminalType e = (IfcFlowTerminalType)o;
+            switch (propertyIdx)
+            {
+                default:
+                    throw new Exception("Property index not found: " + propertyIdx);
+            }
+        }
+    }
+}

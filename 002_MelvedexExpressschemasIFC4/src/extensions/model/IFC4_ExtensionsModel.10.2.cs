@@ -1,0 +1,40 @@
+using Melvedex.Express.runtime.basetypes;
+namespace Melvedex.Express.schemas.IFC4.extensions.model{
+using ApiGeneric;
+using Base;
+using earlybinding;
+using Enum;
+using Extensions.Enum;
+using Extensions.Interface;
+using Function;
+using infrastructure;
+using infrastructure.interfaces;
+using Interface;
+using MemberFieldInterface;
+using model;
+using Rule;
+using Type;
+using Type.Class;
+using Type.Select;
+
+
+
+	public static partial class IFC4_ExtensionsModel
+	{
+	/// <summary>
+	/// Creates a reinforcement area with no attributes set.
+	/// </summary>
+	public static IfcSurfaceReinforcementArea newIfcSurfaceReinforcementArea(this IFC4 obj)
+		{
+		return (IfcSurfaceReinforcementArea)obj.create(typeof(IfcSurfaceReinforcementArea));
+		}
+	/// <summary>
+	/// SurfaceReinforcement1 and SurfaceReinforcement2 are both lists of lengths; exchanging them
+	/// compiles but stores each list under the other attribute.
+	/// </summary>
+	public static IfcSurfaceReinforcementArea newIfcSurfaceReinforcementArea(this IFC4 obj,IfcLabel Name = null,ListType<IfcLengthMeasure> SurfaceReinforcement1 = null,ListType<IfcLengthMeasure> SurfaceReinforcement2 = null,IfcRatioMeasure ShearReinforcement = null)
+		{
+		return (IfcSurfaceReinforcementArea)obj.create(typeof(IfcSurfaceReinforcementArea), Name, SurfaceReinforcement1, SurfaceReinforcement2, ShearReinforcement);
+		}
+	}
+}

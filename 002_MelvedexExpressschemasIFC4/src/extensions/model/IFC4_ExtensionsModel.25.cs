@@ -1,0 +1,40 @@
+using Melvedex.Express.runtime.basetypes;
+namespace Melvedex.Express.schemas.IFC4.extensions.model{
+using ApiGeneric;
+using Base;
+using earlybinding;
+using Enum;
+using Extensions.Enum;
+using Extensions.Interface;
+using Function;
+using infrastructure;
+using infrastructure.interfaces;
+using Interface;
+using MemberFieldInterface;
+using model;
+using Rule;
+using Type;
+using Type.Class;
+using Type.Select;
+
+
+
+	public static partial class IFC4_ExtensionsModel
+	{
+	/// <summary>
+	/// Creates a table with no attributes set.
+	/// </summary>
+	public static IfcTable newIfcTable(this IFC4 obj)
+		{
+		return (IfcTable)obj.create(typeof(IfcTable));
+		}
+	/// <summary>
+	/// Rows are passed before Columns, matching the schema order; both are lists and keep their
+	/// order.
+	/// </summary>
+	public static IfcTable newIfcTable(this IFC4 obj,IfcLabel Name = null,ListType<IfcTableRow> Rows = null,ListType<IfcTableColumn> Columns = null)
+		{
+		return (IfcTable)obj.create(typeof(IfcTable), Name, Rows, Columns);
+		}
+	}
+}

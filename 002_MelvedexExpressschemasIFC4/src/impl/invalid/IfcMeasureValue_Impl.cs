@@ -1,0 +1,48 @@
+using System;
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.runtime.population;
+using Melvedex.Express.runtime.invalid;
+using Melvedex.Express.runtime;
+using Melvedex.Express.schemas.IFC4;
+
+namespace   Melvedex.Express.schemas.IFC4.impl.invalid
+{
+	public class    IfcMeasureValue_Impl : 	IfcMeasureValue 
+	,	    IfcValue 
+	,	    IfcAppliedValueSelect 
+	,	    IfcMetricValueSelect 
+	{
+		public Type __getSchemaType()
+		{
+			return typeof(IFC4);
+		}
+
+		public Object getEntityKey()
+		{
+			return this;
+		}
+
+		public Type getFacadeType()
+		{
+			return __facadeType;
+		}
+
+		/// <summary>
+		/// Facade type stays IfcMeasureValue whichever of the four interfaces the caller holds it
+		/// by.
+		/// </summary>
+		protected static Type __facadeType = typeof(IfcMeasureValue);
+
+		public IfcMeasureValue_Impl() : 	base() 
+		{
+		}
+		
+		public static IfcMeasureValue_Impl __create(object none)
+		{
+			return new IfcMeasureValue_Impl();
+		}		
+		
+	}
+	
+	
+}

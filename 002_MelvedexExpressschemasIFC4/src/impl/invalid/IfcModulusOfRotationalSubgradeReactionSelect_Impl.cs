@@ -1,0 +1,44 @@
+using System;
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.runtime.population;
+using Melvedex.Express.runtime.invalid;
+using Melvedex.Express.runtime;
+using Melvedex.Express.schemas.IFC4;
+
+namespace   Melvedex.Express.schemas.IFC4.impl.invalid
+{
+	public class    IfcModulusOfRotationalSubgradeReactionSelect_Impl : 	IfcModulusOfRotationalSubgradeReactionSelect 
+	{
+		public Type __getSchemaType()
+		{
+			return typeof(IFC4);
+		}
+
+		public Object getEntityKey()
+		{
+			return this;
+		}
+
+		public Type getFacadeType()
+		{
+			return __facadeType;
+		}
+
+		protected static Type __facadeType = typeof(IfcModulusOfRotationalSubgradeReactionSelect);
+
+		public IfcModulusOfRotationalSubgradeReactionSelect_Impl() : 	base() 
+		{
+		}
+		
+		/// <summary>
+		/// The argument is ignored; each call gives a fresh instance keyed by identity.
+		/// </summary>
+		public static IfcModulusOfRotationalSubgradeReactionSelect_Impl __create(object none)
+		{
+			return new IfcModulusOfRotationalSubgradeReactionSelect_Impl();
+		}		
+		
+	}
+	
+	
+}

@@ -1,0 +1,134 @@
+using System;
+
+namespace Melvedex.Express.schemas.IFC4.impl.invalid
+{
+	public class IfcRelSpaceBoundary2ndLevel_Impl : IfcRelSpaceBoundary2ndLevel
+	{
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC4);
+		}
+		public override Object getEntityKey()
+		{
+			return this;
+		}
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+		public IfcRelSpaceBoundary2ndLevel_Impl() : base()
+		{}
+		public static IfcRelSpaceBoundary2ndLevel_Impl __create(Object none)
+		{
+			return new IfcRelSpaceBoundary2ndLevel_Impl();
+		}
+		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcGloballyUniqueId GlobalId
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory_new(System.Type type)
+		{
+			IFC4_Impl.NoWrite();
+			return null;
+		}
+		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcLabel Name
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcText Description
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcSpaceBoundarySelect RelatingSpace
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcSpaceBoundarySelect RelatingSpace_new(System.Type type)
+		{
+			IFC4_Impl.NoWrite();
+			return null;
+		}
+		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcElement RelatedBuildingElement
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcElement RelatedBuildingElement_new(System.Type type)
+		{
+			IFC4_Impl.NoWrite();
+			return null;
+		}
+		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcConnectionGeometry ConnectionGeometry
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcConnectionGeometry ConnectionGeometry_new(System.Type type)
+		{
+			IFC4_Impl.NoWrite();
+			return null;
+		}
+		public override Melvedex.Express.schemas.IFC4.ENUMERATION_IFC.IfcPhysicalOrVirtualEnum PhysicalOrVirtualBoundary
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.schemas.IFC4.ENUMERATION_IFC.IfcInternalOrExternalEnum InternalOrExternalBoundary
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelSpaceBoundary1stLevel ParentBoundary
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelSpaceBoundary1stLevel ParentBoundary_new(System.Type type)
+		{
+			IFC4_Impl.NoWrite();
+			return null;
+		}
+		/// <summary>
+		/// Protected inverse setter. Updates to the back-reference from related objects also hit
+		/// NoWrite, so linking a valid boundary to this one cannot record the reverse side.
+		/// </summary>
+		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelSpaceBoundary1stLevel> InnerBoundaries
+		{
+			get {return null;}
+			protected set {IFC4_Impl.NoWrite();}
+		}
+		/// <summary>
+		/// This explicit reference is paired with the Corresponds inverse below. Both read as null,
+		/// so a lookup in either direction comes up empty.
+		/// </summary>
+		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelSpaceBoundary2ndLevel CorrespondingBoundary
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelSpaceBoundary2ndLevel CorrespondingBoundary_new(System.Type type)
+		{
+			IFC4_Impl.NoWrite();
+			return null;
+		}
+		/// <summary>
+		/// Inverse of CorrespondingBoundary. Its protected setter refuses, and its getter returns
+		/// null rather than an empty collection.
+		/// </summary>
+		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelSpaceBoundary2ndLevel> Corresponds
+		{
+			get {return null;}
+			protected set {IFC4_Impl.NoWrite();}
+		}
+		protected static System.Type __facadeType = typeof(IfcRelSpaceBoundary2ndLevel);
+	}
+}

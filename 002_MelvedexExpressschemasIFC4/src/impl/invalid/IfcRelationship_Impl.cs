@@ -1,0 +1,52 @@
+using System;
+
+namespace Melvedex.Express.schemas.IFC4.impl.invalid
+{
+	public class IfcRelationship_Impl : IfcRelationship
+	{
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC4);
+		}
+		public override Object getEntityKey()
+		{
+			return this;
+		}
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+		public IfcRelationship_Impl() : base()
+		{}
+		public static IfcRelationship_Impl __create(Object none)
+		{
+			return new IfcRelationship_Impl();
+		}
+		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcGloballyUniqueId GlobalId
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory_new(System.Type type)
+		{
+			IFC4_Impl.NoWrite();
+			return null;
+		}
+		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcLabel Name
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcText Description
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		protected static System.Type __facadeType = typeof(IfcRelationship);
+	}
+}

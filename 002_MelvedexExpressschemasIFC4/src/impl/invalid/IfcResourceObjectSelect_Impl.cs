@@ -1,0 +1,44 @@
+using System;
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.runtime.population;
+using Melvedex.Express.runtime.invalid;
+using Melvedex.Express.runtime;
+using Melvedex.Express.schemas.IFC4;
+
+namespace   Melvedex.Express.schemas.IFC4.impl.invalid
+{
+	public class    IfcResourceObjectSelect_Impl : 	IfcResourceObjectSelect 
+	{
+		public Type __getSchemaType()
+		{
+			return typeof(IFC4);
+		}
+
+		public Object getEntityKey()
+		{
+			return this;
+		}
+
+		public Type getFacadeType()
+		{
+			return __facadeType;
+		}
+
+		protected static Type __facadeType = typeof(IfcResourceObjectSelect);
+
+		public IfcResourceObjectSelect_Impl() : 	base() 
+		{
+		}
+		
+		/// <summary>
+		/// The argument is ignored; each call gives a fresh instance keyed by identity.
+		/// </summary>
+		public static IfcResourceObjectSelect_Impl __create(object none)
+		{
+			return new IfcResourceObjectSelect_Impl();
+		}		
+		
+	}
+	
+	
+}

@@ -1,0 +1,143 @@
+using System;
+
+namespace Melvedex.Express.schemas.IFC4.impl.invalid
+{
+	public class IfcResource_Impl : IfcResource
+	{
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC4);
+		}
+		public override Object getEntityKey()
+		{
+			return this;
+		}
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+		public IfcResource_Impl() : base()
+		{}
+		public static IfcResource_Impl __create(Object none)
+		{
+			return new IfcResource_Impl();
+		}
+		/// <summary>
+		/// The rooted attributes have no factory except OwnerHistory, because only that one is an
+		/// entity reference.
+		/// </summary>
+		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcGloballyUniqueId GlobalId
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory_new(System.Type type)
+		{
+			IFC4_Impl.NoWrite();
+			return null;
+		}
+		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcLabel Name
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcText Description
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		/// <summary>
+		/// Each inverse from here down has a protected setter that still routes through NoWrite, so
+		/// relationship objects elsewhere cannot attach their back-references to this resource.
+		/// </summary>
+		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelAssigns> HasAssignments
+		{
+			get {return null;}
+			protected set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelNests> Nests
+		{
+			get {return null;}
+			protected set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelNests> IsNestedBy
+		{
+			get {return null;}
+			protected set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelDeclares> HasContext
+		{
+			get {return null;}
+			protected set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelAggregates> IsDecomposedBy
+		{
+			get {return null;}
+			protected set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelAggregates> Decomposes
+		{
+			get {return null;}
+			protected set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelAssociates> HasAssociations
+		{
+			get {return null;}
+			protected set {IFC4_Impl.NoWrite();}
+		}
+		/// <summary>
+		/// ObjectType, Identification and LongDescription are the only plain writable values after
+		/// the rooted attributes. All three read as null and refuse writes.
+		/// </summary>
+		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcLabel ObjectType
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelDefinesByObject> IsDeclaredBy
+		{
+			get {return null;}
+			protected set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelDefinesByObject> Declares
+		{
+			get {return null;}
+			protected set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelDefinesByType> IsTypedBy
+		{
+			get {return null;}
+			protected set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelDefinesByProperties> IsDefinedBy
+		{
+			get {return null;}
+			protected set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcIdentifier Identification
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcText LongDescription
+		{
+			get {return null;}
+			set {IFC4_Impl.NoWrite();}
+		}
+		/// <summary>
+		/// This inverse is specific to resources. Like the rest, it reads as null and its protected
+		/// setter refuses.
+		/// </summary>
+		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelAssignsToResource> ResourceOf
+		{
+			get {return null;}
+			protected set {IFC4_Impl.NoWrite();}
+		}
+		protected static System.Type __facadeType = typeof(IfcResource);
+	}
+}

@@ -1,0 +1,531 @@
+namespace Melvedex.Express.schemas.IFC4.impl.noedm
+{
+	using System;
+	using Melvedex.Express.runtime.impl.noedm;
+	using Melvedex.Express.runtime.basetypes;
+
+	
+	/// <summary>
+	/// Typed access to an air terminal; each attribute sits in a fixed slot of __data and goes
+	/// through ModelFactoryImpl by that index.
+	/// </summary>
+	public class IfcAirTerminal_Impl : IfcAirTerminal, NoEDMObject
+	{
+		protected object __data;
+		
+		public object __getData()
+		{
+			return (this.__data);
+		}
+		
+		public System.Type __getSchemaType()
+		{
+			return (typeof(IFC4));
+		}
+		
+		public override Object getEntityKey()
+		{
+			return (this);
+		}
+		
+		public override System.Type getFacadeType()
+		{
+			return (__facadeType);
+		}
+		
+		public IfcAirTerminal_Impl(Object model)
+			: base()
+		{
+			// Fixed size of 35, that is, slot 0 for the model plus the 34 names in
+			// __attributeNames. The face class sizes its array from the name list instead; if an
+			// attribute is added here, this number must grow with it or the highest slot falls
+			// outside the array.
+			object[] a = new object[35];
+			a[0] = model;
+			__data = a;
+		}
+		
+		public static IfcAirTerminal_Impl __create(Object model)
+		{
+			return (new IfcAirTerminal_Impl(model));
+		}
+
+		public override IfcGloballyUniqueId GlobalId 
+		{
+			get
+			{
+				return ((IfcGloballyUniqueId) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcGloballyUniqueId)));
+			}
+
+			set 
+			{
+				// Only this setter passes true as the last argument; all other setters in these
+				// classes pass false.
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcGloballyUniqueId), true);
+			}
+		}
+
+		public override IfcOwnerHistory OwnerHistory 
+		{
+			get
+			{
+				return ((IfcOwnerHistory) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcOwnerHistory)));
+			}
+
+			set 
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcOwnerHistory), false);
+			}
+		}
+		
+		/// <summary>
+		/// Creates an element of the given type in slot 2 and returns it; the result is cast to
+		/// IfcOwnerHistory, so the type given must be assignable to it.
+		/// </summary>
+		public override IfcOwnerHistory OwnerHistory_new(System.Type type)
+		{
+			return ((IfcOwnerHistory) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcOwnerHistory), type));
+		}
+
+		public override IfcLabel Name 
+		{
+			get
+			{
+				return ((IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLabel)));
+			}
+
+			set 
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLabel), false);
+			}
+		}
+
+		public override IfcText Description 
+		{
+			get
+			{
+				return ((IfcText) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcText)));
+			}
+
+			set 
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcText), false);
+			}
+		}
+
+		/// <summary>
+		/// This and the other inverse properties are read-only; a protected setter exists only to
+		/// satisfy the override and always throws NoWriteException.
+		/// </summary>
+		public override InverseType<IfcRelAssigns> HasAssignments
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelAssigns>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(InverseType<IfcRelAssigns>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelNests> Nests
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelNests>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(InverseType<IfcRelNests>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelNests> IsNestedBy
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelNests>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 7, typeof(InverseType<IfcRelNests>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelDeclares> HasContext
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelDeclares>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 8, typeof(InverseType<IfcRelDeclares>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelAggregates> IsDecomposedBy
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelAggregates>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 9, typeof(InverseType<IfcRelAggregates>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelAggregates> Decomposes
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelAggregates>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 10, typeof(InverseType<IfcRelAggregates>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelAssociates> HasAssociations
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelAssociates>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 11, typeof(InverseType<IfcRelAssociates>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		/// <summary>
+		/// Slot 12 follows the eleven attributes before it; slots for plain and inverse attributes
+		/// are numbered together, in the order of __attributeNames.
+		/// </summary>
+		public override IfcLabel ObjectType 
+		{
+			get
+			{
+				return ((IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 12, typeof(IfcLabel)));
+			}
+
+			set 
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 12, value, typeof(IfcLabel), false);
+			}
+		}
+
+		public override InverseType<IfcRelDefinesByObject> IsDeclaredBy
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelDefinesByObject>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 13, typeof(InverseType<IfcRelDefinesByObject>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelDefinesByObject> Declares
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelDefinesByObject>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 14, typeof(InverseType<IfcRelDefinesByObject>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelDefinesByType> IsTypedBy
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelDefinesByType>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 15, typeof(InverseType<IfcRelDefinesByType>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelDefinesByProperties> IsDefinedBy
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelDefinesByProperties>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 16, typeof(InverseType<IfcRelDefinesByProperties>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override IfcObjectPlacement ObjectPlacement 
+		{
+			get
+			{
+				return ((IfcObjectPlacement) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 17, typeof(IfcObjectPlacement)));
+			}
+
+			set 
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 17, value, typeof(IfcObjectPlacement), false);
+			}
+		}
+		
+		/// <summary>
+		/// Creates the placement of the given subtype in slot 17 and returns it, so the caller
+		/// fills it in place.
+		/// </summary>
+		public override IfcObjectPlacement ObjectPlacement_new(System.Type type)
+		{
+			return ((IfcObjectPlacement) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 17, typeof(IfcObjectPlacement), type));
+		}
+
+		public override IfcProductRepresentation Representation 
+		{
+			get
+			{
+				return ((IfcProductRepresentation) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 18, typeof(IfcProductRepresentation)));
+			}
+
+			set 
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 18, value, typeof(IfcProductRepresentation), false);
+			}
+		}
+		
+		/// <summary>
+		/// Same as the placement factory but for slot 18.
+		/// </summary>
+		public override IfcProductRepresentation Representation_new(System.Type type)
+		{
+			return ((IfcProductRepresentation) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 18, typeof(IfcProductRepresentation), type));
+		}
+
+		public override InverseType<IfcRelAssignsToProduct> ReferencedBy
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelAssignsToProduct>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 19, typeof(InverseType<IfcRelAssignsToProduct>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override IfcIdentifier Tag 
+		{
+			get
+			{
+				return ((IfcIdentifier) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 20, typeof(IfcIdentifier)));
+			}
+
+			set 
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 20, value, typeof(IfcIdentifier), false);
+			}
+		}
+
+		public override InverseType<IfcRelFillsElement> FillsVoids
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelFillsElement>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 21, typeof(InverseType<IfcRelFillsElement>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelConnectsElements> ConnectedTo
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelConnectsElements>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 22, typeof(InverseType<IfcRelConnectsElements>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelInterferesElements> IsInterferedByElements
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelInterferesElements>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 23, typeof(InverseType<IfcRelInterferesElements>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelInterferesElements> InterferesElements
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelInterferesElements>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 24, typeof(InverseType<IfcRelInterferesElements>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelProjectsElement> HasProjections
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelProjectsElement>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 25, typeof(InverseType<IfcRelProjectsElement>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelReferencedInSpatialStructure> ReferencedInStructures
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelReferencedInSpatialStructure>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 26, typeof(InverseType<IfcRelReferencedInSpatialStructure>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelVoidsElement> HasOpenings
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelVoidsElement>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 27, typeof(InverseType<IfcRelVoidsElement>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelConnectsWithRealizingElements> IsConnectionRealization
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelConnectsWithRealizingElements>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 28, typeof(InverseType<IfcRelConnectsWithRealizingElements>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelSpaceBoundary> ProvidesBoundaries
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelSpaceBoundary>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 29, typeof(InverseType<IfcRelSpaceBoundary>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelConnectsElements> ConnectedFrom
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelConnectsElements>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 30, typeof(InverseType<IfcRelConnectsElements>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelContainedInSpatialStructure> ContainedInStructure
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelContainedInSpatialStructure>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 31, typeof(InverseType<IfcRelContainedInSpatialStructure>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelConnectsPortToElement> HasPorts
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelConnectsPortToElement>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 32, typeof(InverseType<IfcRelConnectsPortToElement>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelFlowControlElements> HasControlElements
+		{
+    		get
+    		{
+				return ((InverseType<IfcRelFlowControlElements>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 33, typeof(InverseType<IfcRelFlowControlElements>)));
+			}
+			protected set 
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		/// <summary>
+		/// Unlike the face's SameSense this is not nullable, so the value read back from the
+		/// factory is cast straight to the enum.
+		/// </summary>
+		public override IfcAirTerminalTypeEnum PredefinedType 
+		{
+			get
+			{
+				return ((IfcAirTerminalTypeEnum) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 34, typeof(IfcAirTerminalTypeEnum)));
+			}
+
+			set 
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 34, value, typeof(IfcAirTerminalTypeEnum), false);
+			}
+		}
+		
+		protected static System.Type __facadeType = typeof(IfcAirTerminal);
+		/// <summary>
+		/// Index in this array plus one gives the slot each property uses; reordering or inserting
+		/// a name shifts every later slot, and both the property indexes and the array size of 35
+		/// must change with it.
+		/// </summary>
+		private static string[] __attributeNames = { 
+"GlobalId", "OwnerHistory", "Name", "Description", "HasAssignments", "Nests", "IsNestedBy", "HasContext", "IsDecomposedBy", "Decomposes", "HasAssociations", "ObjectType", "IsDeclaredBy", "Declares", "IsTypedBy", "IsDefinedBy", "ObjectPlacement", "Representation", "ReferencedBy", "Tag", "FillsVoids", "ConnectedTo", "IsInterferedByElements", "InterferesElements", "HasProjections", "ReferencedInStructures", "HasOpenings", "IsConnectionRealization", "ProvidesBoundaries", "ConnectedFrom", "ContainedInStructure", "HasPorts", "HasControlElements", "PredefinedType" };
+		
+		
+		
+		
+		/// <summary>
+		/// Returns the shared static array itself, not a copy, so a caller that writes into it
+		/// changes the names for every instance.
+		/// </summary>
+		public static string[] __getAttributeNames()
+		{
+			return __attributeNames;
+		}
+	}
+}

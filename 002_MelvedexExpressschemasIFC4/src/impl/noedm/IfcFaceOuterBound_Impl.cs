@@ -1,0 +1,127 @@
+using System;
+using Melvedex.Express;
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.runtime.impl.noedm;
+namespace Melvedex.Express.schemas.IFC4.impl.noedm
+{
+	/// <summary>
+	/// Outer bound facade with the same slot layout as IfcFaceBound_Impl: the model in slot 0, the
+	/// loop in slot 3 and orientation in slot 4.
+	/// </summary>
+	public class IfcFaceOuterBound_Impl : IfcFaceOuterBound
+, NoEDMObject
+	{
+		protected object __data;
+		public object __getData()
+		{
+			return __data;
+		}
+		public Type __getSchemaType()
+		{
+			return typeof(IFC4);
+		}
+		public override object getEntityKey()
+		{
+			return this;
+		}
+		public override Type getFacadeType()
+		{
+			return __facadeType;
+		}
+		public IfcFaceOuterBound_Impl(object model)
+		{
+			// Four names plus the model slot give a five-entry array.
+			object[] a = new object[__attributeNames.Length+1];
+			a[0] = model;
+			__data = a;
+		}
+		public static IfcFaceOuterBound_Impl __create(object model)
+		{
+			return new IfcFaceOuterBound_Impl(model);
+		}
+		public override InverseType<IfcPresentationLayerAssignment> LayerAssignment
+  { get
+		{
+			return (InverseType<IfcPresentationLayerAssignment>) ModelFactoryImpl.getAttrValue(
+			__getSchemaType(),
+			this,
+			1,
+	typeof(InverseType<IfcPresentationLayerAssignment>));
+		}
+  // Inverse attributes are read-only, and writes throw NoWriteException.
+  protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
+ }
+		public override InverseType<IfcStyledItem> StyledByItem
+  { get
+		{
+			return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(
+			__getSchemaType(),
+			this,
+			2,
+	typeof(InverseType<IfcStyledItem>));
+		}
+  protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
+ }
+		public override IfcLoop Bound
+ {
+		 set
+  {ModelFactoryImpl.setAttrValue(
+			__getSchemaType(),
+			this,
+			3,
+			value,
+	typeof(IfcLoop), false);}
+  get
+		{
+			return (IfcLoop) ModelFactoryImpl.getAttrValue(
+			__getSchemaType(),
+			this,
+			3,
+	typeof(IfcLoop));
+		}
+ }
+		/// <summary>
+		/// Creates a new loop of the requested type in slot 3 rather than assigning an existing
+		/// one.
+		/// </summary>
+		public override IfcLoop Bound_new(Type type)
+		{
+			return (IfcLoop) ModelFactoryImpl.createAttrElement(
+			__getSchemaType(),
+			this,
+			3,
+	typeof(IfcLoop), type);
+		}
+		/// <summary>
+		/// Stored as Nullable&lt;bool&gt;, so an unset value reads back as null.
+		/// </summary>
+		public override bool? Orientation
+ {
+		 set
+  {ModelFactoryImpl.setAttrValue(
+			__getSchemaType(),
+			this,
+			4,
+			value,
+	typeof(Nullable<bool>), false);}
+  get
+		{
+			return (Nullable<bool>) ModelFactoryImpl.getAttrValue(
+			__getSchemaType(),
+			this,
+			4,
+	typeof(Nullable<bool>));
+		}
+ }
+  protected static new Type __facadeType = typeof(IfcFaceOuterBound);
+		/// <summary>
+		/// This list must match IfcFaceBound_Impl's order, because the slot indices above are
+		/// identical.
+		/// </summary>
+		private static string[] __attributeNames = new string[]{@"LayerAssignment", @"StyledByItem", @"Bound", @"Orientation"};
+		public static new string[] __getAttributeNames()
+		{
+			return __attributeNames;
+		}
+	}
+}

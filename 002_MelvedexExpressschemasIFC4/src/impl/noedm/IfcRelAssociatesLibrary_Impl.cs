@@ -1,0 +1,190 @@
+using System;
+using Melvedex.Express.runtime.impl.noedm;
+using Melvedex.Express.runtime.basetypes;
+
+namespace Melvedex.Express.schemas.IFC4.impl.noedm
+{
+    /// <summary>
+    /// Entity that links objects to a library; each attribute value lives in the __data slot whose
+    /// index matches the number passed to ModelFactoryImpl.
+    /// </summary>
+    public class @IfcRelAssociatesLibrary_Impl : IfcRelAssociatesLibrary, NoEDMObject
+    {
+        protected object __data;
+
+        public object __getData()
+        {
+            return __data;
+        }
+
+        public Type __getSchemaType()
+        {
+            return typeof(@IFC4);
+        }
+
+        public @IfcRelAssociatesLibrary_Impl
+            (object model)
+        {
+            // One extra slot is reserved because index 0 holds the owning model, so six attribute
+            // names give an array of 7 with attributes at 1..6.
+            object[] attributes = new object[__attributeNames.Length + 1];
+            // Slot 0 must hold the model before any accessor runs, since every accessor passes
+            // this object to ModelFactoryImpl.
+            attributes[0] = model;
+            __data = attributes;
+        }
+
+        /// <summary>
+        /// Will be called by the model for every instantiation of a new entity.
+        /// </summary>
+        public static @IfcRelAssociatesLibrary_Impl __create(Object model)
+        {
+            return new @IfcRelAssociatesLibrary_Impl(model);
+        }
+
+        /// <summary>
+        /// The key is the instance itself, so two objects with equal attribute values are still
+        /// distinct entities.
+        /// </summary>
+        public override object getEntityKey()
+        {
+            return this;
+        }
+
+        /// <summary>
+        /// Returns the interface type rather than this implementation type, so callers see
+        /// IfcRelAssociatesLibrary.
+        /// </summary>
+        public override System.Type getFacadeType()
+        {
+            return __facadeType;
+        }
+
+        public override Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId GlobalId
+        {
+            [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                // Index 1 matches "GlobalId" at position 0 of __attributeNames plus one; changing
+                // either alone breaks the mapping.
+                return (Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId)ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 1, typeof(Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId));
+            }
+            [System.Diagnostics.DebuggerStepThrough()]
+            set
+            {
+                // GlobalId is the only attribute here whose setter passes true as the last
+                // argument; all other setters pass false.
+                ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 1, value, typeof(Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId), true);
+            }
+        }
+
+        public override Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory
+        {
+            [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return (Melvedex.Express.schemas.IFC4.IfcOwnerHistory)ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 2, typeof(Melvedex.Express.schemas.IFC4.IfcOwnerHistory));
+            }
+            [System.Diagnostics.DebuggerStepThrough()]
+            set
+            {
+                ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 2, value, typeof(Melvedex.Express.schemas.IFC4.IfcOwnerHistory), false);
+            }
+        }
+
+        /// <summary>
+        /// Creates a new element of the given type in slot 2 through the factory instead of
+        /// assigning an existing OwnerHistory.
+        /// </summary>
+        public override Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory_new(Type type)
+        {
+            return (Melvedex.Express.schemas.IFC4.IfcOwnerHistory)ModelFactoryImpl.createAttrElement(this.__getSchemaType(), this, 2, typeof(Melvedex.Express.schemas.IFC4.IfcOwnerHistory), type);
+        }
+
+        public override Melvedex.Express.schemas.IFC4.IfcLabel Name
+        {
+            [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return (Melvedex.Express.schemas.IFC4.IfcLabel)ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 3, typeof(Melvedex.Express.schemas.IFC4.IfcLabel));
+            }
+            [System.Diagnostics.DebuggerStepThrough()]
+            set
+            {
+                ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 3, value, typeof(Melvedex.Express.schemas.IFC4.IfcLabel), false);
+            }
+        }
+
+        public override Melvedex.Express.schemas.IFC4.IfcText Description
+        {
+            [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return (Melvedex.Express.schemas.IFC4.IfcText)ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 4, typeof(Melvedex.Express.schemas.IFC4.IfcText));
+            }
+            [System.Diagnostics.DebuggerStepThrough()]
+            set
+            {
+                ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 4, value, typeof(Melvedex.Express.schemas.IFC4.IfcText), false);
+            }
+        }
+
+        public override SetType<Melvedex.Express.schemas.IFC4.IfcDefinitionSelect> RelatedObjects
+        {
+            [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return (Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC4.IfcDefinitionSelect>)ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 5, typeof(Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC4.IfcDefinitionSelect>));
+            }
+            [System.Diagnostics.DebuggerStepThrough()]
+            set
+            {
+                ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 5, value, typeof(Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC4.IfcDefinitionSelect>), false);
+            }
+        }
+
+        /// <summary>
+        /// Creates a fresh set for slot 5; unlike the element creators, no concrete type is passed,
+        /// only null.
+        /// </summary>
+        public override SetType<Melvedex.Express.schemas.IFC4.IfcDefinitionSelect> RelatedObjects_new()
+        {
+            return (Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC4.IfcDefinitionSelect>)ModelFactoryImpl.createAttrAggr(this.__getSchemaType(), this, 5, typeof(Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC4.IfcDefinitionSelect>), null);
+        }
+
+        public override Melvedex.Express.schemas.IFC4.IfcLibrarySelect RelatingLibrary
+        {
+            [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return (Melvedex.Express.schemas.IFC4.IfcLibrarySelect)ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 6, typeof(Melvedex.Express.schemas.IFC4.IfcLibrarySelect));
+            }
+            [System.Diagnostics.DebuggerStepThrough()]
+            set
+            {
+                ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 6, value, typeof(Melvedex.Express.schemas.IFC4.IfcLibrarySelect), false);
+            }
+        }
+
+        /// <summary>
+        /// The caller picks the concrete type, because the select type IfcLibrarySelect can be
+        /// filled by more than one kind of object.
+        /// </summary>
+        public override Melvedex.Express.schemas.IFC4.IfcLibrarySelect RelatingLibrary_new(Type type)
+        {
+            return (Melvedex.Express.schemas.IFC4.IfcLibrarySelect)ModelFactoryImpl.createAttrElement(this.__getSchemaType(), this, 6, typeof(Melvedex.Express.schemas.IFC4.IfcLibrarySelect), type);
+        }
+
+        public static string[] __getAttributeNames()
+        {
+            return __attributeNames;
+        }
+
+        protected static System.Type __facadeType = typeof(IfcRelAssociatesLibrary);
+
+        /// <summary>
+        /// Names of attributes that will also be index numbers+1 for attributes in this.__data().
+        /// </summary>
+        private static string[] __attributeNames = new string[] { "GlobalId", "OwnerHistory", "Name", "Description", "RelatedObjects", "RelatingLibrary" };
+    }
+}
