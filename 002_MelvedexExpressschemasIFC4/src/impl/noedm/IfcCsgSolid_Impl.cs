@@ -1,0 +1,63 @@
+using System;
+using Melvedex.Express.runtime.impl.noedm;
+using Melvedex.Express.runtime.basetypes;
+
+namespace Melvedex.Express.schemas.IFC4.impl.noedm {
+  public class IfcCsgSolid_Impl 
+    : IfcCsgSolid 
+    , NoEDMObject
+  {
+    protected Object __data;
+
+    public Object __getData()
+    { return __data; }
+
+    public Type __getSchemaType()
+    { return typeof(IFC4); }
+
+    public IfcCsgSolid_Impl(Object model )
+    { 
+       Object[] __dataArr = new Object[__attributeNames.Length + 1];
+       __dataArr[0] = model;
+       __data = __dataArr;
+    }
+
+    public static IfcCsgSolid_Impl __create(Object model)
+    { return new IfcCsgSolid_Impl(model); }
+
+    public override Object getEntityKey()
+    { return this; }
+
+    override public Type getFacadeType()
+    { return __facadeType;}
+
+    public override InverseType<IfcPresentationLayerAssignment> LayerAssignment 
+    {
+      get { return (InverseType<IfcPresentationLayerAssignment>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcPresentationLayerAssignment>)); }
+      protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
+    }
+    public override InverseType<IfcStyledItem> StyledByItem 
+    {
+      get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(InverseType<IfcStyledItem>)); }
+      protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
+    }
+    public override IfcDimensionCount Dim 
+    {
+      get { return (IfcDimensionCount) ModelFactoryImpl.getAttrValueDerived(__getSchemaType(), this, "Dim", typeof(IfcDimensionCount)); }
+      protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
+    }
+    public override IfcCsgSelect TreeRootExpression 
+    {
+      get { return (IfcCsgSelect) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcCsgSelect)); }
+      set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcCsgSelect), false); }
+    }
+    public override IfcCsgSelect TreeRootExpression_new(Type type)
+    { return (IfcCsgSelect) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcCsgSelect), type); }
+
+    protected static Type __facadeType = typeof(IfcCsgSolid);
+    private static String[] __attributeNames = {"LayerAssignment", "StyledByItem", "TreeRootExpression"};
+
+    public static String[] __getAttributeNames()
+    { return __attributeNames; }
+  }
+}

@@ -1,0 +1,88 @@
+using System;
+using Melvedex.Express.runtime.impl.noedm;
+using Melvedex.Express.runtime.basetypes;
+
+namespace Melvedex.Express.schemas.IFC4.impl.noedm {
+  public class IfcTrapeziumProfileDef_Impl 
+    : IfcTrapeziumProfileDef 
+    , NoEDMObject
+  {
+    protected Object __data;
+
+    public Object __getData()
+    { return __data; }
+
+    public Type __getSchemaType()
+    { return typeof(IFC4); }
+
+    public IfcTrapeziumProfileDef_Impl(Object model )
+    { 
+       Object[] __dataArr = new Object[__attributeNames.Length + 1];
+       __dataArr[0] = model;
+       __data = __dataArr;
+    }
+
+    public static IfcTrapeziumProfileDef_Impl __create(Object model)
+    { return new IfcTrapeziumProfileDef_Impl(model); }
+
+    public override Object getEntityKey()
+    { return this; }
+
+    override public Type getFacadeType()
+    { return __facadeType;}
+
+    public override IfcProfileTypeEnum ProfileType 
+    {
+      get { return (IfcProfileTypeEnum) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcProfileTypeEnum)); }
+      set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcProfileTypeEnum), false); }
+    }
+    public override IfcLabel ProfileName 
+    {
+      get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcLabel)); }
+      set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcLabel), false); }
+    }
+    public override InverseType<IfcExternalReferenceRelationship> HasExternalReference 
+    {
+      get { return (InverseType<IfcExternalReferenceRelationship>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(InverseType<IfcExternalReferenceRelationship>)); }
+      protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
+    }
+    public override InverseType<IfcProfileProperties> HasProperties 
+    {
+      get { return (InverseType<IfcProfileProperties>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(InverseType<IfcProfileProperties>)); }
+      protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
+    }
+    public override IfcAxis2Placement2D Position 
+    {
+      get { return (IfcAxis2Placement2D) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcAxis2Placement2D)); }
+      set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcAxis2Placement2D), false); }
+    }
+    public override IfcAxis2Placement2D Position_new(Type type)
+    { return (IfcAxis2Placement2D) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 5, typeof(IfcAxis2Placement2D), type); }
+    public override IfcPositiveLengthMeasure BottomXDim 
+    {
+      get { return (IfcPositiveLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(IfcPositiveLengthMeasure)); }
+      set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 6, value, typeof(IfcPositiveLengthMeasure), false); }
+    }
+    public override IfcPositiveLengthMeasure TopXDim 
+    {
+      get { return (IfcPositiveLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 7, typeof(IfcPositiveLengthMeasure)); }
+      set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 7, value, typeof(IfcPositiveLengthMeasure), false); }
+    }
+    public override IfcPositiveLengthMeasure YDim 
+    {
+      get { return (IfcPositiveLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 8, typeof(IfcPositiveLengthMeasure)); }
+      set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 8, value, typeof(IfcPositiveLengthMeasure), false); }
+    }
+    public override IfcLengthMeasure TopXOffset 
+    {
+      get { return (IfcLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 9, typeof(IfcLengthMeasure)); }
+      set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 9, value, typeof(IfcLengthMeasure), false); }
+    }
+
+    protected static Type __facadeType = typeof(IfcTrapeziumProfileDef);
+    private static String[] __attributeNames = {"ProfileType", "ProfileName", "HasExternalReference", "HasProperties", "Position", "BottomXDim", "TopXDim", "YDim", "TopXOffset"};
+
+    public static String[] __getAttributeNames()
+    { return __attributeNames; }
+  }
+}
