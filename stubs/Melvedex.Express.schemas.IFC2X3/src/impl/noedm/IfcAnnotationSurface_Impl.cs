@@ -1,0 +1,37 @@
+// Replaces the vendor's IFC2X3 early binding (Melvedex.Express.schemas.IFC2X3): noedm implementation of IfcAnnotationSurface.
+
+using System;
+using Melvedex.Express.runtime.impl;
+using Melvedex.Express.runtime.impl.noedm;
+using Melvedex.Express.runtime.basetypes;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
+  /// <summary>
+  /// In-memory form of IfcAnnotationSurface: slot 0 of the data array is the model, slots 1..3 follow __attributeNames.
+  /// </summary>
+  public class IfcAnnotationSurface_Impl : IfcAnnotationSurface, NoEDMObject
+  {
+    protected Object __data;
+    public Object __getData() { return __data; }
+    public Type __getSchemaType() { return typeof(IFC2X3); }
+    public IfcAnnotationSurface_Impl(Object model)
+    {
+      Object[] __dataArr = new Object[__attributeNames.Length + 1];
+      __dataArr[0] = model;
+      __data = __dataArr;
+    }
+    public static IfcAnnotationSurface_Impl __create(Object model) { return new IfcAnnotationSurface_Impl(model); }
+    public override Object getEntityKey() { return this; }
+    override public Type getFacadeType() { return __facadeType; }
+
+    public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
+    public override IfcGeometricRepresentationItem Item { get { return (IfcGeometricRepresentationItem) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcGeometricRepresentationItem)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcGeometricRepresentationItem), false); } }
+    public override IfcGeometricRepresentationItem Item_new(Type type) { return (IfcGeometricRepresentationItem) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcGeometricRepresentationItem), type); }
+    public override EntityType TextureCoordinates { get { return (EntityType) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(EntityType)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(EntityType), false); } }
+    public override EntityType TextureCoordinates_new(Type type) { return (EntityType) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(EntityType), type); }
+
+    protected static Type __facadeType = typeof(IfcAnnotationSurface);
+    private static String[] __attributeNames = {"StyledByItem", "Item", "TextureCoordinates"};
+    public static String[] __getAttributeNames() { return __attributeNames; }
+  }
+}

@@ -1,0 +1,38 @@
+// Replaces the vendor's IFC2X3 early binding (Melvedex.Express.schemas.IFC2X3): noedm implementation of IfcComplexProperty.
+
+using System;
+using Melvedex.Express.runtime.impl;
+using Melvedex.Express.runtime.impl.noedm;
+using Melvedex.Express.runtime.basetypes;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
+  /// <summary>
+  /// In-memory form of IfcComplexProperty: slot 0 of the data array is the model, slots 1..5 follow __attributeNames.
+  /// </summary>
+  public class IfcComplexProperty_Impl : IfcComplexProperty, NoEDMObject
+  {
+    protected Object __data;
+    public Object __getData() { return __data; }
+    public Type __getSchemaType() { return typeof(IFC2X3); }
+    public IfcComplexProperty_Impl(Object model)
+    {
+      Object[] __dataArr = new Object[__attributeNames.Length + 1];
+      __dataArr[0] = model;
+      __data = __dataArr;
+    }
+    public static IfcComplexProperty_Impl __create(Object model) { return new IfcComplexProperty_Impl(model); }
+    public override Object getEntityKey() { return this; }
+    override public Type getFacadeType() { return __facadeType; }
+
+    public override IfcIdentifier Name { get { return (IfcIdentifier) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcIdentifier)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcIdentifier), false); } }
+    public override IfcText Description { get { return (IfcText) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcText)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcText), false); } }
+    public override InverseType<IfcComplexProperty> PartOfComplex { get { return (InverseType<IfcComplexProperty>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(InverseType<IfcComplexProperty>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
+    public override IfcIdentifier UsageName { get { return (IfcIdentifier) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcIdentifier)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcIdentifier), false); } }
+    public override SetType<IfcProperty> HasProperties { get { return (SetType<IfcProperty>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(SetType<IfcProperty>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(SetType<IfcProperty>), false); } }
+    public override SetType<IfcProperty> HasProperties_new() { return (SetType<IfcProperty>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 5, typeof(SetType<IfcProperty>), null); }
+
+    protected static Type __facadeType = typeof(IfcComplexProperty);
+    private static String[] __attributeNames = {"Name", "Description", "PartOfComplex", "UsageName", "HasProperties"};
+    public static String[] __getAttributeNames() { return __attributeNames; }
+  }
+}

@@ -1,0 +1,35 @@
+// Replaces the vendor's IFC2X3 early binding (Melvedex.Express.schemas.IFC2X3): noedm implementation of IfcConnectedFaceSet.
+
+using System;
+using Melvedex.Express.runtime.impl;
+using Melvedex.Express.runtime.impl.noedm;
+using Melvedex.Express.runtime.basetypes;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
+  /// <summary>
+  /// In-memory form of IfcConnectedFaceSet: slot 0 of the data array is the model, slots 1..2 follow __attributeNames.
+  /// </summary>
+  public class IfcConnectedFaceSet_Impl : IfcConnectedFaceSet, NoEDMObject
+  {
+    protected Object __data;
+    public Object __getData() { return __data; }
+    public Type __getSchemaType() { return typeof(IFC2X3); }
+    public IfcConnectedFaceSet_Impl(Object model)
+    {
+      Object[] __dataArr = new Object[__attributeNames.Length + 1];
+      __dataArr[0] = model;
+      __data = __dataArr;
+    }
+    public static IfcConnectedFaceSet_Impl __create(Object model) { return new IfcConnectedFaceSet_Impl(model); }
+    public override Object getEntityKey() { return this; }
+    override public Type getFacadeType() { return __facadeType; }
+
+    public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
+    public override SetType<IfcFace> CfsFaces { get { return (SetType<IfcFace>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(SetType<IfcFace>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(SetType<IfcFace>), false); } }
+    public override SetType<IfcFace> CfsFaces_new() { return (SetType<IfcFace>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 2, typeof(SetType<IfcFace>), null); }
+
+    protected static Type __facadeType = typeof(IfcConnectedFaceSet);
+    private static String[] __attributeNames = {"StyledByItem", "CfsFaces"};
+    public static String[] __getAttributeNames() { return __attributeNames; }
+  }
+}

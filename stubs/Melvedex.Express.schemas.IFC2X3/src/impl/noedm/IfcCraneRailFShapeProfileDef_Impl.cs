@@ -1,0 +1,45 @@
+// Replaces the vendor's IFC2X3 early binding (Melvedex.Express.schemas.IFC2X3): noedm implementation of IfcCraneRailFShapeProfileDef.
+
+using System;
+using Melvedex.Express.runtime.impl;
+using Melvedex.Express.runtime.impl.noedm;
+using Melvedex.Express.runtime.basetypes;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
+  /// <summary>
+  /// In-memory form of IfcCraneRailFShapeProfileDef: slot 0 of the data array is the model, slots 1..12 follow __attributeNames.
+  /// </summary>
+  public class IfcCraneRailFShapeProfileDef_Impl : IfcCraneRailFShapeProfileDef, NoEDMObject
+  {
+    protected Object __data;
+    public Object __getData() { return __data; }
+    public Type __getSchemaType() { return typeof(IFC2X3); }
+    public IfcCraneRailFShapeProfileDef_Impl(Object model)
+    {
+      Object[] __dataArr = new Object[__attributeNames.Length + 1];
+      __dataArr[0] = model;
+      __data = __dataArr;
+    }
+    public static IfcCraneRailFShapeProfileDef_Impl __create(Object model) { return new IfcCraneRailFShapeProfileDef_Impl(model); }
+    public override Object getEntityKey() { return this; }
+    override public Type getFacadeType() { return __facadeType; }
+
+    public override IfcProfileTypeEnum ProfileType { get { return (IfcProfileTypeEnum) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcProfileTypeEnum)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcProfileTypeEnum), false); } }
+    public override IfcLabel ProfileName { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcLabel), false); } }
+    public override IfcAxis2Placement2D Position { get { return (IfcAxis2Placement2D) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcAxis2Placement2D)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcAxis2Placement2D), false); } }
+    public override IfcAxis2Placement2D Position_new(Type type) { return (IfcAxis2Placement2D) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcAxis2Placement2D), type); }
+    public override IfcPositiveLengthMeasure OverallHeight { get { return (IfcPositiveLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcPositiveLengthMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcPositiveLengthMeasure), false); } }
+    public override IfcPositiveLengthMeasure HeadWidth { get { return (IfcPositiveLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcPositiveLengthMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcPositiveLengthMeasure), false); } }
+    public override IfcPositiveLengthMeasure Radius { get { return (IfcPositiveLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(IfcPositiveLengthMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 6, value, typeof(IfcPositiveLengthMeasure), false); } }
+    public override IfcPositiveLengthMeasure HeadDepth2 { get { return (IfcPositiveLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 7, typeof(IfcPositiveLengthMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 7, value, typeof(IfcPositiveLengthMeasure), false); } }
+    public override IfcPositiveLengthMeasure HeadDepth3 { get { return (IfcPositiveLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 8, typeof(IfcPositiveLengthMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 8, value, typeof(IfcPositiveLengthMeasure), false); } }
+    public override IfcPositiveLengthMeasure WebThickness { get { return (IfcPositiveLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 9, typeof(IfcPositiveLengthMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 9, value, typeof(IfcPositiveLengthMeasure), false); } }
+    public override IfcPositiveLengthMeasure BaseDepth1 { get { return (IfcPositiveLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 10, typeof(IfcPositiveLengthMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 10, value, typeof(IfcPositiveLengthMeasure), false); } }
+    public override IfcPositiveLengthMeasure BaseDepth2 { get { return (IfcPositiveLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 11, typeof(IfcPositiveLengthMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 11, value, typeof(IfcPositiveLengthMeasure), false); } }
+    public override IfcPositiveLengthMeasure CentreOfGravityInY { get { return (IfcPositiveLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 12, typeof(IfcPositiveLengthMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 12, value, typeof(IfcPositiveLengthMeasure), false); } }
+
+    protected static Type __facadeType = typeof(IfcCraneRailFShapeProfileDef);
+    private static String[] __attributeNames = {"ProfileType", "ProfileName", "Position", "OverallHeight", "HeadWidth", "Radius", "HeadDepth2", "HeadDepth3", "WebThickness", "BaseDepth1", "BaseDepth2", "CentreOfGravityInY"};
+    public static String[] __getAttributeNames() { return __attributeNames; }
+  }
+}

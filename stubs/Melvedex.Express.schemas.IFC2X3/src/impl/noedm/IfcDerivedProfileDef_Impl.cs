@@ -1,0 +1,39 @@
+// Replaces the vendor's IFC2X3 early binding (Melvedex.Express.schemas.IFC2X3): noedm implementation of IfcDerivedProfileDef.
+
+using System;
+using Melvedex.Express.runtime.impl;
+using Melvedex.Express.runtime.impl.noedm;
+using Melvedex.Express.runtime.basetypes;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
+  /// <summary>
+  /// In-memory form of IfcDerivedProfileDef: slot 0 of the data array is the model, slots 1..5 follow __attributeNames.
+  /// </summary>
+  public class IfcDerivedProfileDef_Impl : IfcDerivedProfileDef, NoEDMObject
+  {
+    protected Object __data;
+    public Object __getData() { return __data; }
+    public Type __getSchemaType() { return typeof(IFC2X3); }
+    public IfcDerivedProfileDef_Impl(Object model)
+    {
+      Object[] __dataArr = new Object[__attributeNames.Length + 1];
+      __dataArr[0] = model;
+      __data = __dataArr;
+    }
+    public static IfcDerivedProfileDef_Impl __create(Object model) { return new IfcDerivedProfileDef_Impl(model); }
+    public override Object getEntityKey() { return this; }
+    override public Type getFacadeType() { return __facadeType; }
+
+    public override IfcProfileTypeEnum ProfileType { get { return (IfcProfileTypeEnum) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcProfileTypeEnum)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcProfileTypeEnum), false); } }
+    public override IfcLabel ProfileName { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcLabel), false); } }
+    public override IfcProfileDef ParentProfile { get { return (IfcProfileDef) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcProfileDef)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcProfileDef), false); } }
+    public override IfcProfileDef ParentProfile_new(Type type) { return (IfcProfileDef) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcProfileDef), type); }
+    public override IfcCartesianTransformationOperator2D Operator { get { return (IfcCartesianTransformationOperator2D) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcCartesianTransformationOperator2D)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcCartesianTransformationOperator2D), false); } }
+    public override IfcCartesianTransformationOperator2D Operator_new(Type type) { return (IfcCartesianTransformationOperator2D) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcCartesianTransformationOperator2D), type); }
+    public override IfcLabel Label { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcLabel), false); } }
+
+    protected static Type __facadeType = typeof(IfcDerivedProfileDef);
+    private static String[] __attributeNames = {"ProfileType", "ProfileName", "ParentProfile", "Operator", "Label"};
+    public static String[] __getAttributeNames() { return __attributeNames; }
+  }
+}

@@ -1,0 +1,37 @@
+// Replaces the vendor's IFC2X3 early binding (Melvedex.Express.schemas.IFC2X3): noedm implementation of IfcMappedItem.
+
+using System;
+using Melvedex.Express.runtime.impl;
+using Melvedex.Express.runtime.impl.noedm;
+using Melvedex.Express.runtime.basetypes;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
+  /// <summary>
+  /// In-memory form of IfcMappedItem: slot 0 of the data array is the model, slots 1..3 follow __attributeNames.
+  /// </summary>
+  public class IfcMappedItem_Impl : IfcMappedItem, NoEDMObject
+  {
+    protected Object __data;
+    public Object __getData() { return __data; }
+    public Type __getSchemaType() { return typeof(IFC2X3); }
+    public IfcMappedItem_Impl(Object model)
+    {
+      Object[] __dataArr = new Object[__attributeNames.Length + 1];
+      __dataArr[0] = model;
+      __data = __dataArr;
+    }
+    public static IfcMappedItem_Impl __create(Object model) { return new IfcMappedItem_Impl(model); }
+    public override Object getEntityKey() { return this; }
+    override public Type getFacadeType() { return __facadeType; }
+
+    public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
+    public override IfcRepresentationMap MappingSource { get { return (IfcRepresentationMap) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcRepresentationMap)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcRepresentationMap), false); } }
+    public override IfcRepresentationMap MappingSource_new(Type type) { return (IfcRepresentationMap) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcRepresentationMap), type); }
+    public override IfcCartesianTransformationOperator MappingTarget { get { return (IfcCartesianTransformationOperator) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcCartesianTransformationOperator)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcCartesianTransformationOperator), false); } }
+    public override IfcCartesianTransformationOperator MappingTarget_new(Type type) { return (IfcCartesianTransformationOperator) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcCartesianTransformationOperator), type); }
+
+    protected static Type __facadeType = typeof(IfcMappedItem);
+    private static String[] __attributeNames = {"StyledByItem", "MappingSource", "MappingTarget"};
+    public static String[] __getAttributeNames() { return __attributeNames; }
+  }
+}

@@ -1,0 +1,40 @@
+// Replaces the vendor's IFC2X3 early binding (Melvedex.Express.schemas.IFC2X3): noedm implementation of IfcPhysicalComplexQuantity.
+
+using System;
+using Melvedex.Express.runtime.impl;
+using Melvedex.Express.runtime.impl.noedm;
+using Melvedex.Express.runtime.basetypes;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
+  /// <summary>
+  /// In-memory form of IfcPhysicalComplexQuantity: slot 0 of the data array is the model, slots 1..7 follow __attributeNames.
+  /// </summary>
+  public class IfcPhysicalComplexQuantity_Impl : IfcPhysicalComplexQuantity, NoEDMObject
+  {
+    protected Object __data;
+    public Object __getData() { return __data; }
+    public Type __getSchemaType() { return typeof(IFC2X3); }
+    public IfcPhysicalComplexQuantity_Impl(Object model)
+    {
+      Object[] __dataArr = new Object[__attributeNames.Length + 1];
+      __dataArr[0] = model;
+      __data = __dataArr;
+    }
+    public static IfcPhysicalComplexQuantity_Impl __create(Object model) { return new IfcPhysicalComplexQuantity_Impl(model); }
+    public override Object getEntityKey() { return this; }
+    override public Type getFacadeType() { return __facadeType; }
+
+    public override IfcLabel Name { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcLabel), false); } }
+    public override IfcText Description { get { return (IfcText) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcText)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcText), false); } }
+    public override InverseType<IfcPhysicalComplexQuantity> PartOfComplex { get { return (InverseType<IfcPhysicalComplexQuantity>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(InverseType<IfcPhysicalComplexQuantity>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
+    public override SetType<IfcPhysicalQuantity> HasQuantities { get { return (SetType<IfcPhysicalQuantity>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(SetType<IfcPhysicalQuantity>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(SetType<IfcPhysicalQuantity>), false); } }
+    public override SetType<IfcPhysicalQuantity> HasQuantities_new() { return (SetType<IfcPhysicalQuantity>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 4, typeof(SetType<IfcPhysicalQuantity>), null); }
+    public override IfcLabel Discrimination { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcLabel), false); } }
+    public override IfcLabel Quality { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 6, value, typeof(IfcLabel), false); } }
+    public override IfcLabel Usage { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 7, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 7, value, typeof(IfcLabel), false); } }
+
+    protected static Type __facadeType = typeof(IfcPhysicalComplexQuantity);
+    private static String[] __attributeNames = {"Name", "Description", "PartOfComplex", "HasQuantities", "Discrimination", "Quality", "Usage"};
+    public static String[] __getAttributeNames() { return __attributeNames; }
+  }
+}

@@ -1,0 +1,35 @@
+// Replaces the vendor's IFC2X3 early binding (Melvedex.Express.schemas.IFC2X3): noedm implementation of IfcPolyLoop.
+
+using System;
+using Melvedex.Express.runtime.impl;
+using Melvedex.Express.runtime.impl.noedm;
+using Melvedex.Express.runtime.basetypes;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
+  /// <summary>
+  /// In-memory form of IfcPolyLoop: slot 0 of the data array is the model, slots 1..2 follow __attributeNames.
+  /// </summary>
+  public class IfcPolyLoop_Impl : IfcPolyLoop, NoEDMObject
+  {
+    protected Object __data;
+    public Object __getData() { return __data; }
+    public Type __getSchemaType() { return typeof(IFC2X3); }
+    public IfcPolyLoop_Impl(Object model)
+    {
+      Object[] __dataArr = new Object[__attributeNames.Length + 1];
+      __dataArr[0] = model;
+      __data = __dataArr;
+    }
+    public static IfcPolyLoop_Impl __create(Object model) { return new IfcPolyLoop_Impl(model); }
+    public override Object getEntityKey() { return this; }
+    override public Type getFacadeType() { return __facadeType; }
+
+    public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
+    public override ListType<IfcCartesianPoint> Polygon { get { return (ListType<IfcCartesianPoint>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(ListType<IfcCartesianPoint>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(ListType<IfcCartesianPoint>), false); } }
+    public override ListType<IfcCartesianPoint> Polygon_new() { return (ListType<IfcCartesianPoint>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 2, typeof(ListType<IfcCartesianPoint>), null); }
+
+    protected static Type __facadeType = typeof(IfcPolyLoop);
+    private static String[] __attributeNames = {"StyledByItem", "Polygon"};
+    public static String[] __getAttributeNames() { return __attributeNames; }
+  }
+}

@@ -1,0 +1,38 @@
+// Replaces the vendor's IFC2X3 early binding (Melvedex.Express.schemas.IFC2X3): noedm implementation of IfcPropertyReferenceValue.
+
+using System;
+using Melvedex.Express.runtime.impl;
+using Melvedex.Express.runtime.impl.noedm;
+using Melvedex.Express.runtime.basetypes;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
+  /// <summary>
+  /// In-memory form of IfcPropertyReferenceValue: slot 0 of the data array is the model, slots 1..5 follow __attributeNames.
+  /// </summary>
+  public class IfcPropertyReferenceValue_Impl : IfcPropertyReferenceValue, NoEDMObject
+  {
+    protected Object __data;
+    public Object __getData() { return __data; }
+    public Type __getSchemaType() { return typeof(IFC2X3); }
+    public IfcPropertyReferenceValue_Impl(Object model)
+    {
+      Object[] __dataArr = new Object[__attributeNames.Length + 1];
+      __dataArr[0] = model;
+      __data = __dataArr;
+    }
+    public static IfcPropertyReferenceValue_Impl __create(Object model) { return new IfcPropertyReferenceValue_Impl(model); }
+    public override Object getEntityKey() { return this; }
+    override public Type getFacadeType() { return __facadeType; }
+
+    public override IfcIdentifier Name { get { return (IfcIdentifier) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcIdentifier)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcIdentifier), false); } }
+    public override IfcText Description { get { return (IfcText) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcText)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcText), false); } }
+    public override InverseType<IfcComplexProperty> PartOfComplex { get { return (InverseType<IfcComplexProperty>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(InverseType<IfcComplexProperty>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
+    public override IfcLabel UsageName { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcLabel), false); } }
+    public override IfcObjectReferenceSelect PropertyReference { get { return (IfcObjectReferenceSelect) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcObjectReferenceSelect)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcObjectReferenceSelect), false); } }
+    public override IfcObjectReferenceSelect PropertyReference_new(Type type) { return (IfcObjectReferenceSelect) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 5, typeof(IfcObjectReferenceSelect), type); }
+
+    protected static Type __facadeType = typeof(IfcPropertyReferenceValue);
+    private static String[] __attributeNames = {"Name", "Description", "PartOfComplex", "UsageName", "PropertyReference"};
+    public static String[] __getAttributeNames() { return __attributeNames; }
+  }
+}

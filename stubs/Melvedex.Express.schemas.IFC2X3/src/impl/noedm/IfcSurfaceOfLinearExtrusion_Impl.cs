@@ -1,0 +1,40 @@
+// Replaces the vendor's IFC2X3 early binding (Melvedex.Express.schemas.IFC2X3): noedm implementation of IfcSurfaceOfLinearExtrusion.
+
+using System;
+using Melvedex.Express.runtime.impl;
+using Melvedex.Express.runtime.impl.noedm;
+using Melvedex.Express.runtime.basetypes;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
+  /// <summary>
+  /// In-memory form of IfcSurfaceOfLinearExtrusion: slot 0 of the data array is the model, slots 1..5 follow __attributeNames.
+  /// </summary>
+  public class IfcSurfaceOfLinearExtrusion_Impl : IfcSurfaceOfLinearExtrusion, NoEDMObject
+  {
+    protected Object __data;
+    public Object __getData() { return __data; }
+    public Type __getSchemaType() { return typeof(IFC2X3); }
+    public IfcSurfaceOfLinearExtrusion_Impl(Object model)
+    {
+      Object[] __dataArr = new Object[__attributeNames.Length + 1];
+      __dataArr[0] = model;
+      __data = __dataArr;
+    }
+    public static IfcSurfaceOfLinearExtrusion_Impl __create(Object model) { return new IfcSurfaceOfLinearExtrusion_Impl(model); }
+    public override Object getEntityKey() { return this; }
+    override public Type getFacadeType() { return __facadeType; }
+
+    public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
+    public override IfcProfileDef SweptCurve { get { return (IfcProfileDef) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcProfileDef)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcProfileDef), false); } }
+    public override IfcProfileDef SweptCurve_new(Type type) { return (IfcProfileDef) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcProfileDef), type); }
+    public override IfcAxis2Placement3D Position { get { return (IfcAxis2Placement3D) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcAxis2Placement3D)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcAxis2Placement3D), false); } }
+    public override IfcAxis2Placement3D Position_new(Type type) { return (IfcAxis2Placement3D) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcAxis2Placement3D), type); }
+    public override IfcDirection ExtrudedDirection { get { return (IfcDirection) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcDirection)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcDirection), false); } }
+    public override IfcDirection ExtrudedDirection_new(Type type) { return (IfcDirection) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcDirection), type); }
+    public override IfcLengthMeasure Depth { get { return (IfcLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcLengthMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcLengthMeasure), false); } }
+
+    protected static Type __facadeType = typeof(IfcSurfaceOfLinearExtrusion);
+    private static String[] __attributeNames = {"StyledByItem", "SweptCurve", "Position", "ExtrudedDirection", "Depth"};
+    public static String[] __getAttributeNames() { return __attributeNames; }
+  }
+}

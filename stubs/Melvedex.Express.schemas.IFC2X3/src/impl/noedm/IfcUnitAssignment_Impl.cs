@@ -1,0 +1,34 @@
+// Replaces the vendor's IFC2X3 early binding (Melvedex.Express.schemas.IFC2X3): noedm implementation of IfcUnitAssignment.
+
+using System;
+using Melvedex.Express.runtime.impl;
+using Melvedex.Express.runtime.impl.noedm;
+using Melvedex.Express.runtime.basetypes;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
+  /// <summary>
+  /// In-memory form of IfcUnitAssignment: slot 0 of the data array is the model, slots 1..1 follow __attributeNames.
+  /// </summary>
+  public class IfcUnitAssignment_Impl : IfcUnitAssignment, NoEDMObject
+  {
+    protected Object __data;
+    public Object __getData() { return __data; }
+    public Type __getSchemaType() { return typeof(IFC2X3); }
+    public IfcUnitAssignment_Impl(Object model)
+    {
+      Object[] __dataArr = new Object[__attributeNames.Length + 1];
+      __dataArr[0] = model;
+      __data = __dataArr;
+    }
+    public static IfcUnitAssignment_Impl __create(Object model) { return new IfcUnitAssignment_Impl(model); }
+    public override Object getEntityKey() { return this; }
+    override public Type getFacadeType() { return __facadeType; }
+
+    public override SetType<IfcUnit> Units { get { return (SetType<IfcUnit>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(SetType<IfcUnit>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(SetType<IfcUnit>), false); } }
+    public override SetType<IfcUnit> Units_new() { return (SetType<IfcUnit>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 1, typeof(SetType<IfcUnit>), null); }
+
+    protected static Type __facadeType = typeof(IfcUnitAssignment);
+    private static String[] __attributeNames = {"Units"};
+    public static String[] __getAttributeNames() { return __attributeNames; }
+  }
+}
