@@ -3,9 +3,7 @@ using System.Linq.Expressions;
 using System.ComponentModel;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.impl;
-using Melvedex.Express.runtime.interf;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.exceptions;
 using Melvedex.Express.runtime.attributes;
 
 namespace Melvedex.Express.schemas.IFC4 {

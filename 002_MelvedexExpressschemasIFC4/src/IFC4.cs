@@ -3,7 +3,6 @@ using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.attributes;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl;
-using Melvedex.Express.runtime.util;
 using Melvedex.Express.schemas.IFC4;
 
 namespace Melvedex.Express.schemas.IFC4 {

@@ -1,6 +1,5 @@
 using Melvedex.Express.runtime.impl;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.Interfaces;
 using Melvedex.Express.runtime.attributes;
 
 namespace Melvedex.Express.schemas.IFC4 {

@@ -3,7 +3,6 @@ namespace Melvedex.Express.schemas.IFC4
     using System;
     using Melvedex.Express.runtime.attributes;
     using Melvedex.Express.runtime.basetypes;
-    using Melvedex.Express.runtime.enums;
     
     /// <summary>
     /// Boundary condition at a point node, with six optional stiffness values: three translational

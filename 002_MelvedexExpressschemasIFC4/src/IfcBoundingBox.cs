@@ -3,7 +3,6 @@ namespace Melvedex.Express.schemas.IFC4
     using System;
     using Melvedex.Express.runtime.attributes;
     using Melvedex.Express.runtime.basetypes;
-    using Melvedex.Express.runtime.enums;
     
     /// <summary>
     /// Box whose edges follow the axes, starting at Corner and running a positive length along X, Y

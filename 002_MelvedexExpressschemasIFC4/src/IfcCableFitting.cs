@@ -2,7 +2,6 @@ namespace Melvedex.Express.schemas.IFC4
 {
     using Melvedex.Express.runtime.attributes;
     using Melvedex.Express.runtime.basetypes;
-    using Melvedex.Express.runtime.enums;
     
     /// <summary>
     /// Fitting for cables.

@@ -1,7 +1,6 @@
 using System;
 using Melvedex.Express.runtime.attributes;
 using Melvedex.Express.runtime.impl;
-using Melvedex.Express.runtime.util;
 using Melvedex.Express.runtime.basetypes;
 
 namespace Melvedex.Express.schemas.IFC4

@@ -1,6 +1,5 @@
 using Melvedex.Express.runtime.attributes;
 using Melvedex.Express.runtime.impl;
-using Melvedex.Express.runtime.util;
 using Melvedex.Express.runtime.basetypes;
 
 namespace Melvedex.Express.schemas.IFC4

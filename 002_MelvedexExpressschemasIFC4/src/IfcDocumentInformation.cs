@@ -1,7 +1,6 @@
 using System;
 using Melvedex.Express.runtime.attributes;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.exceptions;
 using Melvedex.Express.runtime.impl;
 
 namespace Melvedex.Express.schemas.IFC4 {

@@ -1,10 +1,7 @@
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.attributes;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.expressions;
-using Melvedex.Express.runtime.expressions.Operators;
 using Melvedex.Express.runtime.impl;
-using Melvedex.Express.runtime.interfaces;
 
 namespace Melvedex.Express.schemas.IFC4
 {

@@ -2,7 +2,6 @@ namespace Melvedex.Express.schemas.IFC4
 {
     using Melvedex.Express.runtime.attributes;
     using Melvedex.Express.runtime.basetypes;
-    using Melvedex.Express.runtime.enums;
     
     /// <summary>
     /// Abstract base for fitting types; it adds no attributes.

@@ -3,7 +3,6 @@ namespace Melvedex.Express.schemas.IFC4
     using System;
     using Melvedex.Express.runtime.attributes;
     using Melvedex.Express.runtime.basetypes;
-    using Melvedex.Express.runtime.enums;
     
     /// <summary>
     /// Half-space on one side of BaseSurface; it can be used as an operand in a boolean operation.

@@ -2,11 +2,8 @@ namespace Melvedex.Express.schemas.IFC4
 {
     using Melvedex.Express.runtime.attributes;
     using Melvedex.Express.runtime.impl;
-    using Melvedex.Express.runtime.si;
-    using Melvedex.Express.runtime.ui;
     using Melvedex.Express.runtime.basetypes;
     using System.Collections.Generic;
-    using ifc_edm;
 
     /// <summary>
     /// A loop made of a list of points. The schema marks the list UNIQUE, so the same point must

@@ -2,10 +2,7 @@ namespace Melvedex.Express.schemas.IFC4
 {
     using Melvedex.Express.runtime.attributes;
     using Melvedex.Express.runtime.impl;
-    using Melvedex.Express.runtime.si;
-    using Melvedex.Express.runtime.ui;
     using Melvedex.Express.runtime.basetypes;
-    using ifc_edm;
 
     /// <summary>
     /// A bounded curve through an ordered list of points. Points are not marked UNIQUE, so the same

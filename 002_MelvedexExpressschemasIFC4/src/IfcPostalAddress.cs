@@ -2,10 +2,7 @@ namespace Melvedex.Express.schemas.IFC4
 {
     using Melvedex.Express.runtime.attributes;
     using Melvedex.Express.runtime.impl;
-    using Melvedex.Express.runtime.si;
-    using Melvedex.Express.runtime.ui;
     using Melvedex.Express.runtime.basetypes;
-    using ifc_edm;
 
     /// <summary>
     /// A postal address in which every field is optional, so any of them may be left unset. The

@@ -1,7 +1,6 @@
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.attributes;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.staging;
 
 namespace Melvedex.Express.schemas.IFC4
 {

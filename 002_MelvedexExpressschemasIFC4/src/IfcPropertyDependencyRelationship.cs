@@ -2,10 +2,7 @@ namespace Melvedex.Express.schemas.IFC4
 {
     using Melvedex.Express.runtime.attributes;
     using Melvedex.Express.runtime.impl;
-    using Melvedex.Express.runtime.si;
-    using Melvedex.Express.runtime.ui;
     using Melvedex.Express.runtime.basetypes;
-    using ifc_edm;
 
     /// <summary>
     ///Certain properties may be defined, whose value are computed from another property's value through a mapping, which may be mathematical, or conditional, or some type of table lookup or assignment. The mapping between a source property (DependingProperty) to the target property (DependantProperty) can be defined by the IfcPropertyDependencyRelationship entity. Note that for each IfcPropertyDependencyRelationship, only one target property can be assigned.

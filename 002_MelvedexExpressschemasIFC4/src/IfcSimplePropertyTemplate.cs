@@ -1,7 +1,6 @@
 using System;
 using Melvedex.Express.runtime.attributes;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.helper;
 using Melvedex.Express.runtime.impl;
 using Melvedex.Express.schemas;
 

@@ -1,6 +1,5 @@
 using Melvedex.Express.runtime.attributes;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.helper;
 using Melvedex.Express.runtime.impl;
 using Melvedex.Express.schemas;
 

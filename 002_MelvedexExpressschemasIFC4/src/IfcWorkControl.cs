@@ -1,7 +1,6 @@
 namespace Melvedex.Express.schemas.IFC4 {
     using Melvedex.Express.runtime.attributes;
     using Melvedex.Express.runtime.basetypes;
-    using Melvedex.Express.runtime.errorhandling;
     
     
     /// <summary>

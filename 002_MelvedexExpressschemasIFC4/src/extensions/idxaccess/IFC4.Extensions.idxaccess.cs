@@ -1,7 +1,6 @@
 using System;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.parser;
 using Melvedex.Express.schemas.IFC4;
 namespace Melvedex.Express.schemas.IFC4.extensions.idxaccess {
 public static partial class IFC4_ExtensionsIdxaccess {

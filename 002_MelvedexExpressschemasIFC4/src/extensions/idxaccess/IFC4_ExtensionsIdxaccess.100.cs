@@ -1,10 +1,6 @@
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.attributes;
-using Melvedex.Express.runtime.io;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.factory;
-using Melvedex.Express.runtime.reflect;
-using Melvedex.Express.runtime.util;
 using System;
 
 namespace Melvedex.Express.schemas.IFC4.extensions.idxaccess {

@@ -1,12 +1,5 @@
-using Melvedex.Express.runtime.step;
 using Melvedex.Express.runtime;
-using Melvedex.Express.runtime.attrIO;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.schemas.IFC4.enums;
-using Melvedex.Express.schemas.IFC4.select;
-using Melvedex.Express.schemas.IFC4.defined;
-using Melvedex.Express.schemas.IFC4.entities;
-using Melvedex.Express.exceptions;
 
 namespace Melvedex.Express.schemas.IFC4.extensions.idxaccess
 {

@@ -1,15 +1,7 @@
 using System;
-using static Melvedex.Express.runtime.ExpressRuntime;
 using BinaryReader = System.IO.BinaryReader;
 using BinaryWriter = System.IO.BinaryWriter;
-using MemoryMappedFileAccessor = Melvedex.Express.runtime.MemoryMappedFileAccessor;
-using PopulationSchema = Melvedex.Express.runtime.PopulationSchema;
-using PopulationConstraint = Melvedex.Express.runtime.PopulationConstraint;
-using EntityPopulation = Melvedex.Express.runtime.EntityPopulation;
-using AggregationPopulation = Melvedex.Express.runtime.AggregationPopulation;
 using Type = System.Type;
-using LambdaInterpreter = Melvedex.Express.runtime.LambdaInterpreter;
-using Aggregates = Melvedex.Express.runtime.aggregate.Aggregates;
 using basetypes = Melvedex.Express.runtime.basetypes;
 namespace Melvedex.Express.schemas.IFC4.extensions.idxaccess
 {
@@ -18,7 +10,7 @@ namespace Melvedex.Express.schemas.IFC4.extensions.idxaccess
 	/// zero-based position. Both cast the object to the type named in the method, so the caller
 	/// must pick the pair that matches the object's runtime type or a derived type.
 	/// </summary>
-	public static class IFC4_ExtensionsIdxaccess
+	public static partial class IFC4_ExtensionsIdxaccess
 	{
 		/// <summary>
 		/// This returns the attribute boxed as object, null included. The caller has to cast the

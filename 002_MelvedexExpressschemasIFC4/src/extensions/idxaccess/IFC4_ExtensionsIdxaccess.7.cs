@@ -1,14 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using Melvedex.Express.runtime.caching;
-using Melvedex.Express.runtime.exceptions;
-using Melvedex.Express.runtime.instance;
-using Melvedex.Express.runtime.miscellaneous;
-using Melvedex.Express.runtime.serializing;
-using Melvedex.Express.runtime.types;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.embedded;
-using Melvedex.Express.runtime.aggregation;
 
 namespace Melvedex.Express.schemas.IFC4.extensions.idxaccess
 {

@@ -1,12 +1,6 @@
 using System;
 
-using Melvedex.Express.runtime.entity;
-using Melvedex.Express.runtime.file;
-using Melvedex.Express.runtime.exchange;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.simpletypes;
-using Melvedex.Express.runtime.definedtypes;
-using Melvedex.Express.runtime.enumtypes;
 
 namespace Melvedex.Express.schemas.IFC4.extensions.idxaccess
 {

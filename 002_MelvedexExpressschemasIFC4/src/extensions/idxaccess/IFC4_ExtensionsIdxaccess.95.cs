@@ -1,6 +1,5 @@
 using System;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.utils;
 namespace Melvedex.Express.schemas.IFC4.extensions.idxaccess { 
 public static partial class IFC4_ExtensionsIdxaccess {
 	/// <summary>

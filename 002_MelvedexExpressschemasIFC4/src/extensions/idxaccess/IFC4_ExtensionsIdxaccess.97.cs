@@ -1,10 +1,7 @@
 using System;
 
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.serializer;
-using EXTERNAL = Melvedex.Express.runtime.basetypes.EXTERNAL;
 
-using earlybinding.IFC4;
 
 namespace Melvedex.Express.schemas.IFC4.extensions.idxaccess
 {

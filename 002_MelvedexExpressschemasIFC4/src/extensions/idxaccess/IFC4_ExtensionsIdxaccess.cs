@@ -1,11 +1,6 @@
-using IFC4.datatypes;
 using System;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.general;
-using Melvedex.Express.runtime.entitytypeinfo;
-using IFC4.entity;
-using IFC4.types;
 using Melvedex;
 
 namespace Melvedex.Express.schemas.IFC4.extensions.idxaccess

@@ -1,9 +1,6 @@
 using System;
 using Melvedex.Express.runtime;
-using Melvedex.Express.runtime.exceptions;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.utils;
-using Melvedex.Express.schemas.IFC4.basetypes;
 
 namespace Melvedex.Express.schemas.IFC4.extensions.model
 {

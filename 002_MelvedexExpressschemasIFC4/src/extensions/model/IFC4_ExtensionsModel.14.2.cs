@@ -1,21 +1,6 @@
 using Melvedex.Express.runtime.basetypes;
 namespace Melvedex.Express.schemas.IFC4.extensions.model{
-using ApiGeneric;
-using Base;
-using earlybinding;
-using Enum;
-using Extensions.Enum;
-using Extensions.Interface;
-using Function;
-using infrastructure;
-using infrastructure.interfaces;
-using Interface;
-using MemberFieldInterface;
 using model;
-using Rule;
-using Type;
-using Type.Class;
-using Type.Select;
 
 
 

@@ -1,10 +1,6 @@
 using Melvedex.Express;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.entities;
-using Melvedex.Express.runtime.model;
-using Melvedex.Express.schemas.IFC4.entities;
-using Melvedex.Express.schemas.IFC4.types;
 
 namespace Melvedex.Express.schemas.IFC4.extensions.model
 {

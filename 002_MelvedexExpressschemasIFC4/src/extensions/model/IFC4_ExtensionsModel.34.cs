@@ -1,15 +1,7 @@
 using System.IO;
 using Melvedex.Express.runtime;
-using Melvedex.Express.mapping;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.schemas.IFC4;
-using Melvedex.Express.schemas.IFC4.datatypes;
-using Melvedex.Express.schemas.IFC4.entities;
-using Melvedex.Express.schemas.IFC4.rules;
-using Melvedex.Express.schemas.IFC4.types;
-using Melvedex.Express.schemas.IFC4.functions;
-using Melvedex.Express.schemas.IFC4.eventhandlers;
-using Melvedex.Express.schemas.IFC4.procedures;
 
 namespace Melvedex.Express.schemas.IFC4.extensions.model
 {

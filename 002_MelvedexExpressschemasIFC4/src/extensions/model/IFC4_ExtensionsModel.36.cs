@@ -4,9 +4,6 @@ namespace Melvedex.Express.schemas.IFC4.extensions.model
 
 
     using Melvedex.Express.runtime.basetypes;
-    using String = Melvedex.Express.runtime.basetypes.StringType;
-    using Integer = Melvedex.Express.runtime.basetypes.IntegerType;
-    using Number = Melvedex.Express.runtime.basetypes.NumberType;
 
     public static partial class IFC4_ExtensionsModel
     {

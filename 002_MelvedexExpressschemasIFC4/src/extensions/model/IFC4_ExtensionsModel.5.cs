@@ -1,6 +1,5 @@
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.eval;
 using Melvedex.Express.schemas.IFC4;
 namespace Melvedex.Express.schemas.IFC4.extensions.model {
   public static partial class IFC4_ExtensionsModel {

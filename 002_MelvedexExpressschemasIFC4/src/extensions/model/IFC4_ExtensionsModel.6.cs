@@ -2,10 +2,6 @@ namespace Melvedex.Express.schemas.IFC4.extensions.model
 {
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.logging;
-using Melvedex.Express.runtime.expressdata;
-using Schemas.IFC4.parser;
-using Schemas.IFC4.model;
 
 /// <summary>
 /// Every factory here hands its arguments to the model's generic create call by position, not by
@@ -13,7 +9,7 @@ using Schemas.IFC4.model;
 /// entity's attribute order. If two arguments of the same type are swapped, the code still compiles
 /// but fills the wrong attributes.
 /// </summary>
-public static class IFC4_ExtensionsModel
+public static partial class IFC4_ExtensionsModel
 {
   /// <summary>
   /// There is no separate blank overload here, so calling this with no list passes a null EdgeList

@@ -1,11 +1,4 @@
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.schemas.IFC4.resources_;
-using Melvedex.Express.schemas.IFC4.schema_definition.core;
-using Melvedex.Express.schemas.IFC4.schema_definition.interface_;
-using Melvedex.Express.schemas.IFC4.schema_definition.representation_resource;
-using Melvedex.Express.schemas.IFC4.schema_definition.representation_resource.mapping;
-using Melvedex.Express.schemas.IFC4.schema_definition.representation_resource.model_geometry;
-using Melvedex.Express.schemas.IFC4.schema_definition.representation_resource.profile;
 
 namespace Melvedex.Express.schemas.IFC4.extensions.model
 {

@@ -1,8 +1,6 @@
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
 using System;
-using Melvedex.Express.schemas.IFC4.entities;
-using Melvedex.Express.schemas.IFC4.types;
 namespace Melvedex.Express.schemas.IFC4.extensions.model
 {
 	///<summary>

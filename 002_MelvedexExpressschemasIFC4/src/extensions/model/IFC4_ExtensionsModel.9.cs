@@ -1,7 +1,5 @@
 using System;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.schemas.IFC4.entity;
-using Melvedex.Express.schemas.IFC4.type;
 using Melvedex.Express.runtime;
 
 namespace Melvedex.Express.schemas.IFC4.extensions.model {

@@ -1,11 +1,5 @@
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.schemas.IFC4;
-using Melvedex.Express.schemas.IFC4.types;
-using Melvedex.Express.schemas.IFC4.enums;
-using Melvedex.Express.schemas.IFC4.entities;
-using Melvedex.Express.schemas.IFC4.types.implementations;
-using Melvedex.Express.schemas.IFC4.entities.implementations;
-using Melvedex.Express.schemas.IFC4.extensions.supertypes;
 
 namespace Melvedex.Express.schemas.IFC4.extensions.properties
 {

@@ -1,6 +1,5 @@
 namespace Melvedex.Express.schemas.IFC4.extensions.properties
 {
-	using Melvedex.Express.runtime.helper;
 	using Melvedex.Express.runtime.basetypes;
 
 	/// <summary>
@@ -11,7 +10,7 @@ namespace Melvedex.Express.schemas.IFC4.extensions.properties
 	/// these methods checks obj itself, so a null receiver fails on the first property read with a
 	/// NullReferenceException.
 	/// </summary>
-	public static class IFC4_ExtensionsProperties
+	public static partial class IFC4_ExtensionsProperties
 	{
 		#region IfcRelDefinesByType
 		/// <summary>

@@ -1,11 +1,25 @@
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.model;
 
 namespace Melvedex.Express.schemas.IFC4.extensions.properties
 {
 public static partial class IFC4_ExtensionsProperties
 {
     #region IfcConnectionSurfaceGeometry
+    public static T SurfaceOnRelatingElement_cast<T>(this IfcConnectionSurfaceGeometry obj)
+        where T : IfcSurfaceOrFaceSurface
+    {
+
+        IfcSurfaceOrFaceSurface itom = obj.SurfaceOnRelatingElement;
+
+        if (itom == null || !(typeof(T).IsAssignableFrom(itom.GetType())))
+        {
+            return default(T);
+        }
+        else
+        {
+            return (T)itom;
+        }
+    }
     /// <summary>
     /// Returns the surface on the relating element when it is set and assignable to T; otherwise
     /// returns a placeholder from ModelType.createDummy, so callers get a non-null T.

@@ -1,6 +1,4 @@
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.model;
-using Melvedex.Express.runtime.util;
 
 namespace Melvedex.Express.schemas.IFC4.extensions.properties {
     public static partial class IFC4_ExtensionsProperties {

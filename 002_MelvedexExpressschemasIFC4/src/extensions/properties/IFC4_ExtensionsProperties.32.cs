@@ -1,7 +1,5 @@
 using System.Reflection;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.collections;
-using Melvedex.Express.runtime.helpers;
 
 namespace Melvedex.Express.schemas.IFC4.extensions.properties
 {

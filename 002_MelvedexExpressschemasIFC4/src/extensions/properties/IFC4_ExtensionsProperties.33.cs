@@ -31,7 +31,7 @@ namespace Melvedex.Express.schemas.IFC4.extensions.properties
             IfcTextStyleTextModel value = obj.TextStyle;
             // A stored value is returned only when T is its runtime type or a base of it. Null, or
             // a value of another subtype, gives default, which is null for these reference types.
-            return (value is IfcTextStyleTextModel && typeof(T).IsAssignableFrom(((ModelType)value).GetType())) ? (T)value : default;
+            return (value is IfcTextStyleTextModel && typeof(T).IsAssignableFrom(value.GetType())) ? (T)value : default;
         }
 
 
@@ -523,9 +523,7 @@ namespace Melvedex.Express.schemas.IFC4.extensions.properties
         public static T MappedTo_cast<T>(this IfcTextureMap obj) where T : IfcFace
         {
             IfcFace value = obj.MappedTo;
-            // The value is viewed as ModelType only to read its runtime type for the assignability
-            // test.
-            return (value is IfcFace && typeof(T).IsAssignableFrom(((ModelType)value).GetType())) ? (T)value : default;
+            return (value is IfcFace && typeof(T).IsAssignableFrom(value.GetType())) ? (T)value : default;
         }
 
 
@@ -552,6 +550,12 @@ namespace Melvedex.Express.schemas.IFC4.extensions.properties
             return (T)obj.MappedTo_cast<T>() ?? (T)ModelType.createDummy(typeof(IFC4), typeof(T));
         }
 
+
+        // Begin entity type IfcCartesianPoint
+        public static ListType<IfcLengthMeasure> Coordinates_newIfNull(this IfcCartesianPoint obj)
+        {
+            return obj.Coordinates ?? obj.Coordinates_new();
+        }
 
         // Begin entity type IfcTextureVertex
         public static ListType<IfcParameterValue> Coordinates_newIfNull(this IfcTextureVertex obj)
@@ -730,7 +734,7 @@ namespace Melvedex.Express.schemas.IFC4.extensions.properties
         {
             IfcCurve value = obj.BasisCurve;
             // A curve whose runtime type is not T, or a base of it, gives default.
-            return (value is IfcCurve && typeof(T).IsAssignableFrom(((ModelType)value).GetType())) ? (T)value : default;
+            return (value is IfcCurve && typeof(T).IsAssignableFrom(value.GetType())) ? (T)value : default;
         }
 
 
@@ -904,7 +908,7 @@ namespace Melvedex.Express.schemas.IFC4.extensions.properties
         public static T Orientation_cast<T>(this IfcVector obj) where T : IfcDirection
         {
             IfcDirection value = obj.Orientation;
-            return (value is IfcDirection && typeof(T).IsAssignableFrom(((ModelType)value).GetType())) ? (T)value : default;
+            return (value is IfcDirection && typeof(T).IsAssignableFrom(value.GetType())) ? (T)value : default;
         }
 
 
@@ -973,7 +977,7 @@ namespace Melvedex.Express.schemas.IFC4.extensions.properties
         public static T LoopVertex_cast<T>(this IfcVertexLoop obj) where T : IfcVertex
         {
             IfcVertex value = obj.LoopVertex;
-            return (value is IfcVertex && typeof(T).IsAssignableFrom(((ModelType)value).GetType())) ? (T)value : default;
+            return (value is IfcVertex && typeof(T).IsAssignableFrom(value.GetType())) ? (T)value : default;
         }
 
 
@@ -1042,7 +1046,7 @@ namespace Melvedex.Express.schemas.IFC4.extensions.properties
         public static T VertexGeometry_cast<T>(this IfcVertexPoint obj) where T : IfcPoint
         {
             IfcPoint value = obj.VertexGeometry;
-            return (value is IfcPoint && typeof(T).IsAssignableFrom(((ModelType)value).GetType())) ? (T)value : default;
+            return (value is IfcPoint && typeof(T).IsAssignableFrom(value.GetType())) ? (T)value : default;
         }
 
 
@@ -1152,7 +1156,7 @@ namespace Melvedex.Express.schemas.IFC4.extensions.properties
         {
             IfcShapeAspect value = obj.ShapeAspectStyle;
             // A shape aspect of another runtime type gives default.
-            return (value is IfcShapeAspect && typeof(T).IsAssignableFrom(((ModelType)value).GetType())) ? (T)value : default;
+            return (value is IfcShapeAspect && typeof(T).IsAssignableFrom(value.GetType())) ? (T)value : default;
         }
 
 

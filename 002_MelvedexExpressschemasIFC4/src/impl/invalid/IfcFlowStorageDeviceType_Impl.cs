@@ -1,12 +1,7 @@
 using System;
 using Melvedex.Express;
-using Melvedex.Express.ComplexPropertyDecorations;
-using Melvedex.Express.WhereRuleDecorations;
 using Melvedex.Express.runtime;
 using Melvedex.Express.schemas;
-using Melvedex.Express.schemas.IFC4.inverses;
-using Melvedex.Express.schemas.IFC4.types;
-using Melvedex.Express.schemas.IFC4.entity;
 using Melvedex.Express.runtime.basetypes;
 
 namespace Melvedex.Express.schemas.IFC4.impl.invalid

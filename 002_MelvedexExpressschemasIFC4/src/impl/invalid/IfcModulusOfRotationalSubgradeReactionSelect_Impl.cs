@@ -1,7 +1,5 @@
 using System;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.population;
-using Melvedex.Express.runtime.invalid;
 using Melvedex.Express.runtime;
 using Melvedex.Express.schemas.IFC4;
 

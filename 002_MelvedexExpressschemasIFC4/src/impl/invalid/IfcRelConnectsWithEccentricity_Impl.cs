@@ -1,7 +1,6 @@
 using System;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.factory;
 
 namespace Melvedex.Express.schemas.IFC4.impl.invalid
 {

@@ -28,12 +28,12 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		{
 			return new IfcRelProjectsElement_Impl();
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcGloballyUniqueId GlobalId
+		public override global::Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId GlobalId
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory
+		public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
@@ -42,37 +42,37 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// The write is refused first. The null return is reached only if NoWrite comes back
 		/// without throwing, so callers must handle a null result.
 		/// </summary>
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcLabel Name
+		public override global::Melvedex.Express.schemas.IFC4.IfcLabel Name
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcText Description
+		public override global::Melvedex.Express.schemas.IFC4.IfcText Description
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcElement RelatingElement
+		public override global::Melvedex.Express.schemas.IFC4.IfcElement RelatingElement
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcElement RelatingElement_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcElement RelatingElement_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcFeatureElementAddition RelatedFeatureElement
+		public override global::Melvedex.Express.schemas.IFC4.IfcFeatureElementAddition RelatedFeatureElement
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcFeatureElementAddition RelatedFeatureElement_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcFeatureElementAddition RelatedFeatureElement_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;

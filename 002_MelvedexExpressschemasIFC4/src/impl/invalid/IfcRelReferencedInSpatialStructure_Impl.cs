@@ -22,27 +22,27 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		{
 			return new IfcRelReferencedInSpatialStructure_Impl();
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcGloballyUniqueId GlobalId
+		public override global::Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId GlobalId
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory
+		public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcLabel Name
+		public override global::Melvedex.Express.schemas.IFC4.IfcLabel Name
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcText Description
+		public override global::Melvedex.Express.schemas.IFC4.IfcText Description
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
@@ -51,7 +51,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// The set reads as null, not as an empty set, so callers must null-check before counting
 		/// or iterating.
 		/// </summary>
-		public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcProduct> RelatedElements
+		public override Melvedex.Express.runtime.basetypes.SetType<global::Melvedex.Express.schemas.IFC4.IfcProduct> RelatedElements
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
@@ -60,17 +60,17 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// This factory takes no type argument, unlike the single-entity factories. It still
 		/// refuses, and returns null if NoWrite does not throw.
 		/// </summary>
-		public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcProduct> RelatedElements_new()
+		public override Melvedex.Express.runtime.basetypes.SetType<global::Melvedex.Express.schemas.IFC4.IfcProduct> RelatedElements_new()
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcSpatialElement RelatingStructure
+		public override global::Melvedex.Express.schemas.IFC4.IfcSpatialElement RelatingStructure
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcSpatialElement RelatingStructure_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcSpatialElement RelatingStructure_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;

@@ -22,47 +22,47 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		{
 			return new IfcRelSequence_Impl();
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcGloballyUniqueId GlobalId
+		public override global::Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId GlobalId
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory
+		public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcLabel Name
+		public override global::Melvedex.Express.schemas.IFC4.IfcLabel Name
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcText Description
+		public override global::Melvedex.Express.schemas.IFC4.IfcText Description
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcProcess RelatingProcess
+		public override global::Melvedex.Express.schemas.IFC4.IfcProcess RelatingProcess
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcProcess RelatingProcess_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcProcess RelatingProcess_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcProcess RelatedProcess
+		public override global::Melvedex.Express.schemas.IFC4.IfcProcess RelatedProcess
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcProcess RelatedProcess_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcProcess RelatedProcess_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
@@ -71,12 +71,12 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// TimeLag has a refusing factory. SequenceType and UserDefinedSequenceType below have
 		/// none, because they are plain values rather than entities.
 		/// </summary>
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcLagTime TimeLag
+		public override global::Melvedex.Express.schemas.IFC4.IfcLagTime TimeLag
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcLagTime TimeLag_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcLagTime TimeLag_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
@@ -85,12 +85,12 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// The enumeration attribute is a reference type here, so "unset" shows up as null rather
 		/// than as a default enum member.
 		/// </summary>
-		public override Melvedex.Express.schemas.IFC4.ENUMERATION_IFC.IfcSequenceEnum SequenceType
+		public override global::Melvedex.Express.schemas.IFC4.IfcSequenceEnum SequenceType
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcLabel UserDefinedSequenceType
+		public override global::Melvedex.Express.schemas.IFC4.IfcLabel UserDefinedSequenceType
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}

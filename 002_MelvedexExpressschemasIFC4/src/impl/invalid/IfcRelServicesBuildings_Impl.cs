@@ -22,37 +22,37 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		{
 			return new IfcRelServicesBuildings_Impl();
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcGloballyUniqueId GlobalId
+		public override global::Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId GlobalId
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory
+		public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcLabel Name
+		public override global::Melvedex.Express.schemas.IFC4.IfcLabel Name
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcText Description
+		public override global::Melvedex.Express.schemas.IFC4.IfcText Description
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcSystem RelatingSystem
+		public override global::Melvedex.Express.schemas.IFC4.IfcSystem RelatingSystem
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcSystem RelatingSystem_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcSystem RelatingSystem_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
@@ -61,7 +61,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// Returns null rather than an empty set. Code that loops over the related items has to
 		/// check for null first.
 		/// </summary>
-		public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcSpatialElement> RelatedBuildings
+		public override Melvedex.Express.runtime.basetypes.SetType<global::Melvedex.Express.schemas.IFC4.IfcSpatialElement> RelatedBuildings
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
@@ -69,7 +69,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// <summary>
 		/// Refuses before returning, so null is only seen if NoWrite returns normally.
 		/// </summary>
-		public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcSpatialElement> RelatedBuildings_new()
+		public override Melvedex.Express.runtime.basetypes.SetType<global::Melvedex.Express.schemas.IFC4.IfcSpatialElement> RelatedBuildings_new()
 		{
 			IFC4_Impl.NoWrite();
 			return null;

@@ -22,67 +22,67 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		{
 			return new IfcRelSpaceBoundary1stLevel_Impl();
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcGloballyUniqueId GlobalId
+		public override global::Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId GlobalId
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory
+		public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcLabel Name
+		public override global::Melvedex.Express.schemas.IFC4.IfcLabel Name
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcText Description
+		public override global::Melvedex.Express.schemas.IFC4.IfcText Description
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcSpaceBoundarySelect RelatingSpace
+		public override global::Melvedex.Express.schemas.IFC4.IfcSpaceBoundarySelect RelatingSpace
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcSpaceBoundarySelect RelatingSpace_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcSpaceBoundarySelect RelatingSpace_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcElement RelatedBuildingElement
+		public override global::Melvedex.Express.schemas.IFC4.IfcElement RelatedBuildingElement
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcElement RelatedBuildingElement_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcElement RelatedBuildingElement_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcConnectionGeometry ConnectionGeometry
+		public override global::Melvedex.Express.schemas.IFC4.IfcConnectionGeometry ConnectionGeometry
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcConnectionGeometry ConnectionGeometry_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcConnectionGeometry ConnectionGeometry_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.ENUMERATION_IFC.IfcPhysicalOrVirtualEnum PhysicalOrVirtualBoundary
+		public override global::Melvedex.Express.schemas.IFC4.IfcPhysicalOrVirtualEnum PhysicalOrVirtualBoundary
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENUMERATION_IFC.IfcInternalOrExternalEnum InternalOrExternalBoundary
+		public override global::Melvedex.Express.schemas.IFC4.IfcInternalOrExternalEnum InternalOrExternalBoundary
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
@@ -91,12 +91,12 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// ParentBoundary can be written in principle and refuses through NoWrite. InnerBoundaries
 		/// below is an inverse attribute with a protected setter.
 		/// </summary>
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelSpaceBoundary1stLevel ParentBoundary
+		public override global::Melvedex.Express.schemas.IFC4.IfcRelSpaceBoundary1stLevel ParentBoundary
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelSpaceBoundary1stLevel ParentBoundary_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcRelSpaceBoundary1stLevel ParentBoundary_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
@@ -106,7 +106,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// model's back-reference upkeep. Even that path is refused here, and the getter yields
 		/// null rather than an empty inverse.
 		/// </summary>
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelSpaceBoundary1stLevel> InnerBoundaries
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelSpaceBoundary1stLevel> InnerBoundaries
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}

@@ -22,77 +22,77 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		{
 			return new IfcRelSpaceBoundary2ndLevel_Impl();
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcGloballyUniqueId GlobalId
+		public override global::Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId GlobalId
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory
+		public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcLabel Name
+		public override global::Melvedex.Express.schemas.IFC4.IfcLabel Name
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcText Description
+		public override global::Melvedex.Express.schemas.IFC4.IfcText Description
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcSpaceBoundarySelect RelatingSpace
+		public override global::Melvedex.Express.schemas.IFC4.IfcSpaceBoundarySelect RelatingSpace
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcSpaceBoundarySelect RelatingSpace_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcSpaceBoundarySelect RelatingSpace_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcElement RelatedBuildingElement
+		public override global::Melvedex.Express.schemas.IFC4.IfcElement RelatedBuildingElement
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcElement RelatedBuildingElement_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcElement RelatedBuildingElement_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcConnectionGeometry ConnectionGeometry
+		public override global::Melvedex.Express.schemas.IFC4.IfcConnectionGeometry ConnectionGeometry
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcConnectionGeometry ConnectionGeometry_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcConnectionGeometry ConnectionGeometry_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.ENUMERATION_IFC.IfcPhysicalOrVirtualEnum PhysicalOrVirtualBoundary
+		public override global::Melvedex.Express.schemas.IFC4.IfcPhysicalOrVirtualEnum PhysicalOrVirtualBoundary
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENUMERATION_IFC.IfcInternalOrExternalEnum InternalOrExternalBoundary
+		public override global::Melvedex.Express.schemas.IFC4.IfcInternalOrExternalEnum InternalOrExternalBoundary
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelSpaceBoundary1stLevel ParentBoundary
+		public override global::Melvedex.Express.schemas.IFC4.IfcRelSpaceBoundary1stLevel ParentBoundary
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelSpaceBoundary1stLevel ParentBoundary_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcRelSpaceBoundary1stLevel ParentBoundary_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
@@ -101,7 +101,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// Protected inverse setter. Updates to the back-reference from related objects also hit
 		/// NoWrite, so linking a valid boundary to this one cannot record the reverse side.
 		/// </summary>
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelSpaceBoundary1stLevel> InnerBoundaries
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelSpaceBoundary1stLevel> InnerBoundaries
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}
@@ -110,12 +110,12 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// This explicit reference is paired with the Corresponds inverse below. Both read as null,
 		/// so a lookup in either direction comes up empty.
 		/// </summary>
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelSpaceBoundary2ndLevel CorrespondingBoundary
+		public override global::Melvedex.Express.schemas.IFC4.IfcRelSpaceBoundary2ndLevel CorrespondingBoundary
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelSpaceBoundary2ndLevel CorrespondingBoundary_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcRelSpaceBoundary2ndLevel CorrespondingBoundary_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
@@ -124,7 +124,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// Inverse of CorrespondingBoundary. Its protected setter refuses, and its getter returns
 		/// null rather than an empty collection.
 		/// </summary>
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelSpaceBoundary2ndLevel> Corresponds
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelSpaceBoundary2ndLevel> Corresponds
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}

@@ -22,27 +22,27 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		{
 			return new IfcRelSpaceBoundary_Impl();
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcGloballyUniqueId GlobalId
+		public override global::Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId GlobalId
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory
+		public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcLabel Name
+		public override global::Melvedex.Express.schemas.IFC4.IfcLabel Name
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcText Description
+		public override global::Melvedex.Express.schemas.IFC4.IfcText Description
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
@@ -51,32 +51,32 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// The type is a select, so the factory takes the concrete type to build. It still refuses
 		/// before any construction.
 		/// </summary>
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcSpaceBoundarySelect RelatingSpace
+		public override global::Melvedex.Express.schemas.IFC4.IfcSpaceBoundarySelect RelatingSpace
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcSpaceBoundarySelect RelatingSpace_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcSpaceBoundarySelect RelatingSpace_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcElement RelatedBuildingElement
+		public override global::Melvedex.Express.schemas.IFC4.IfcElement RelatedBuildingElement
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcElement RelatedBuildingElement_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcElement RelatedBuildingElement_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcConnectionGeometry ConnectionGeometry
+		public override global::Melvedex.Express.schemas.IFC4.IfcConnectionGeometry ConnectionGeometry
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcConnectionGeometry ConnectionGeometry_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcConnectionGeometry ConnectionGeometry_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
@@ -85,12 +85,12 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// Both boundary enums read as null, which cannot be told apart from an unset value in a
 		/// valid entity.
 		/// </summary>
-		public override Melvedex.Express.schemas.IFC4.ENUMERATION_IFC.IfcPhysicalOrVirtualEnum PhysicalOrVirtualBoundary
+		public override global::Melvedex.Express.schemas.IFC4.IfcPhysicalOrVirtualEnum PhysicalOrVirtualBoundary
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENUMERATION_IFC.IfcInternalOrExternalEnum InternalOrExternalBoundary
+		public override global::Melvedex.Express.schemas.IFC4.IfcInternalOrExternalEnum InternalOrExternalBoundary
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}

@@ -22,47 +22,47 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		{
 			return new IfcRelVoidsElement_Impl();
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcGloballyUniqueId GlobalId
+		public override global::Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId GlobalId
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory
+		public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcLabel Name
+		public override global::Melvedex.Express.schemas.IFC4.IfcLabel Name
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcText Description
+		public override global::Melvedex.Express.schemas.IFC4.IfcText Description
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcElement RelatingBuildingElement
+		public override global::Melvedex.Express.schemas.IFC4.IfcElement RelatingBuildingElement
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcElement RelatingBuildingElement_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcElement RelatingBuildingElement_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcFeatureElementSubtraction RelatedOpeningElement
+		public override global::Melvedex.Express.schemas.IFC4.IfcFeatureElementSubtraction RelatedOpeningElement
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcFeatureElementSubtraction RelatedOpeningElement_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcFeatureElementSubtraction RelatedOpeningElement_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;

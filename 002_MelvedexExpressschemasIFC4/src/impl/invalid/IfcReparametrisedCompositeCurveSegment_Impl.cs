@@ -22,17 +22,17 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		{
 			return new IfcReparametrisedCompositeCurveSegment_Impl();
 		}
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcPresentationLayerAssignment> LayerAssignment
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcPresentationLayerAssignment> LayerAssignment
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcStyledItem> StyledByItem
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcStyledItem> StyledByItem
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENUMERATION_IFC.IfcTransitionCode Transition
+		public override global::Melvedex.Express.schemas.IFC4.IfcTransitionCode Transition
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
@@ -46,12 +46,12 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 			get {return default(System.Nullable<bool>);}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcCurve ParentCurve
+		public override global::Melvedex.Express.schemas.IFC4.IfcCurve ParentCurve
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcCurve ParentCurve_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcCurve ParentCurve_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
@@ -60,7 +60,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// Dim has a protected setter because it is derived rather than stored. It reads as null,
 		/// not as a computed count.
 		/// </summary>
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcDimensionCount Dim
+		public override global::Melvedex.Express.schemas.IFC4.IfcDimensionCount Dim
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}
@@ -69,12 +69,12 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// Inverse of composite curves that use this segment. Its protected setter also refuses, so
 		/// any reverse link recorded from the curve side is not kept here.
 		/// </summary>
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcCompositeCurve> UsingCurves
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcCompositeCurve> UsingCurves
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcParameterValue ParamLength
+		public override global::Melvedex.Express.schemas.IFC4.IfcParameterValue ParamLength
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}

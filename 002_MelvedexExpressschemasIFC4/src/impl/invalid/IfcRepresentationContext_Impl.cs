@@ -22,12 +22,12 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		{
 			return new IfcRepresentationContext_Impl();
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcLabel ContextIdentifier
+		public override global::Melvedex.Express.schemas.IFC4.IfcLabel ContextIdentifier
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcLabel ContextType
+		public override global::Melvedex.Express.schemas.IFC4.IfcLabel ContextType
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
@@ -36,7 +36,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// Representations that name this context cannot register here, because the protected
 		/// setter refuses.
 		/// </summary>
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRepresentation> RepresentationsInContext
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRepresentation> RepresentationsInContext
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}

@@ -22,12 +22,12 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		{
 			return new IfcRepresentationItem_Impl();
 		}
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcPresentationLayerAssignment> LayerAssignment
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcPresentationLayerAssignment> LayerAssignment
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcStyledItem> StyledByItem
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcStyledItem> StyledByItem
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}

@@ -26,22 +26,22 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// The declared type is a select, so the factory needs the concrete type. That request is
 		/// refused as well.
 		/// </summary>
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcAxis2Placement MappingOrigin
+		public override global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement MappingOrigin
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcAxis2Placement MappingOrigin_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement MappingOrigin_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRepresentation MappedRepresentation
+		public override global::Melvedex.Express.schemas.IFC4.IfcRepresentation MappedRepresentation
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRepresentation MappedRepresentation_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcRepresentation MappedRepresentation_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
@@ -50,12 +50,12 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// Both inverses have protected setters, so shape aspects and mapped items cannot record
 		/// themselves against this map.
 		/// </summary>
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcShapeAspect> HasShapeAspects
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcShapeAspect> HasShapeAspects
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcMappedItem> MapUsage
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcMappedItem> MapUsage
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}

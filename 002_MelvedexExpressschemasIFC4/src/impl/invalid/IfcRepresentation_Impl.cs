@@ -22,22 +22,22 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		{
 			return new IfcRepresentation_Impl();
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRepresentationContext ContextOfItems
+		public override global::Melvedex.Express.schemas.IFC4.IfcRepresentationContext ContextOfItems
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRepresentationContext ContextOfItems_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcRepresentationContext ContextOfItems_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcLabel RepresentationIdentifier
+		public override global::Melvedex.Express.schemas.IFC4.IfcLabel RepresentationIdentifier
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcLabel RepresentationType
+		public override global::Melvedex.Express.schemas.IFC4.IfcLabel RepresentationType
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
@@ -46,12 +46,12 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// A null Items value means callers get null rather than an empty set, so code that walks
 		/// geometry items must guard for it.
 		/// </summary>
-		public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRepresentationItem> Items
+		public override Melvedex.Express.runtime.basetypes.SetType<global::Melvedex.Express.schemas.IFC4.IfcRepresentationItem> Items
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRepresentationItem> Items_new()
+		public override Melvedex.Express.runtime.basetypes.SetType<global::Melvedex.Express.schemas.IFC4.IfcRepresentationItem> Items_new()
 		{
 			IFC4_Impl.NoWrite();
 			return null;
@@ -60,17 +60,17 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// The three inverses below have protected setters. Back-links from maps, layers or product
 		/// representations that point at this object are refused.
 		/// </summary>
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRepresentationMap> RepresentationMap
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRepresentationMap> RepresentationMap
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcPresentationLayerAssignment> LayerAssignments
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcPresentationLayerAssignment> LayerAssignments
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcProductRepresentation> OfProductRepresentation
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcProductRepresentation> OfProductRepresentation
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}

@@ -26,27 +26,27 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// The rooted attributes have no factory except OwnerHistory, because only that one is an
 		/// entity reference.
 		/// </summary>
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcGloballyUniqueId GlobalId
+		public override global::Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId GlobalId
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory
+		public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcOwnerHistory OwnerHistory_new(System.Type type)
+		public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory_new(System.Type type)
 		{
 			IFC4_Impl.NoWrite();
 			return null;
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcLabel Name
+		public override global::Melvedex.Express.schemas.IFC4.IfcLabel Name
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcText Description
+		public override global::Melvedex.Express.schemas.IFC4.IfcText Description
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
@@ -55,37 +55,37 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// Each inverse from here down has a protected setter that still routes through NoWrite, so
 		/// relationship objects elsewhere cannot attach their back-references to this resource.
 		/// </summary>
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelAssigns> HasAssignments
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAssigns> HasAssignments
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelNests> Nests
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelNests> Nests
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelNests> IsNestedBy
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelNests> IsNestedBy
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelDeclares> HasContext
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDeclares> HasContext
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelAggregates> IsDecomposedBy
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAggregates> IsDecomposedBy
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelAggregates> Decomposes
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAggregates> Decomposes
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelAssociates> HasAssociations
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAssociates> HasAssociations
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}
@@ -94,37 +94,37 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// ObjectType, Identification and LongDescription are the only plain writable values after
 		/// the rooted attributes. All three read as null and refuse writes.
 		/// </summary>
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcLabel ObjectType
+		public override global::Melvedex.Express.schemas.IFC4.IfcLabel ObjectType
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelDefinesByObject> IsDeclaredBy
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDefinesByObject> IsDeclaredBy
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelDefinesByObject> Declares
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDefinesByObject> Declares
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelDefinesByType> IsTypedBy
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDefinesByType> IsTypedBy
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelDefinesByProperties> IsDefinedBy
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDefinesByProperties> IsDefinedBy
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcIdentifier Identification
+		public override global::Melvedex.Express.schemas.IFC4.IfcIdentifier Identification
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
 		}
-		public override Melvedex.Express.schemas.IFC4.SELECT_IFC.IfcText LongDescription
+		public override global::Melvedex.Express.schemas.IFC4.IfcText LongDescription
 		{
 			get {return null;}
 			set {IFC4_Impl.NoWrite();}
@@ -133,7 +133,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.invalid
 		/// This inverse is specific to resources. Like the rest, it reads as null and its protected
 		/// setter refuses.
 		/// </summary>
-		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.ENTITY_IFC.IfcRelAssignsToResource> ResourceOf
+		public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAssignsToResource> ResourceOf
 		{
 			get {return null;}
 			protected set {IFC4_Impl.NoWrite();}

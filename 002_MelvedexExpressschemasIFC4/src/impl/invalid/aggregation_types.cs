@@ -1,7 +1,6 @@
 using System;
 
 using Melvedex.Express.runtime;
-using Melvedex.Express.runtime.invalid;
 using Melvedex.Express.runtime.impl.invalid;
 
 namespace Melvedex.Express.schemas.IFC4.impl.invalid

@@ -1,10 +1,6 @@
 using System;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.facadebase;
-using Melvedex.Express.runtime.facadebase.impl;
 using Melvedex.Express.runtime.impl.localedm;
-using Melvedex.Express.runtime.underlyingif;
-using Melvedex.Express.runtime.utils;
 using Melvedex.Express.runtime.impl;
 
 namespace Melvedex.Express.schemas.IFC4.impl.localedm {

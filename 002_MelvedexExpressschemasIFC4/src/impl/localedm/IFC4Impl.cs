@@ -4,7 +4,6 @@ using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl;
 using Melvedex.Express.runtime.impl.localedm;
-using Melvedex.Express.runtime.xml;
 
 namespace Melvedex.Express.schemas.IFC4.impl.localedm {
    /// <summary>

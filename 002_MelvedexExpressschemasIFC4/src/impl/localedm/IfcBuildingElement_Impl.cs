@@ -1,9 +1,5 @@
 using System;
 using Melvedex.Express;
-using Melvedex.Express.basetypes;
-using Melvedex.Express.impl;
-using Melvedex.Express.helper;
-using Melvedex.Express.enumtypes;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.impl;
 using Melvedex.Express.runtime.impl.localedm;

@@ -1,6 +1,5 @@
 #pragma warning disable 109
 
-using Melvedex.Express.runtime.@base;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl.localedm;
 

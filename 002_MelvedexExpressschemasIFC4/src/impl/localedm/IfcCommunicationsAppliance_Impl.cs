@@ -1,7 +1,6 @@
 using System;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl.localedm;
-using Melvedex.Express.runtime.impl.localedm.util;
 namespace Melvedex.Express.schemas.IFC4.impl.localedm {
 	/// <summary>
 	/// Thin wrapper around one record in the local EDM database. It holds only the record id; every

@@ -1,10 +1,8 @@
 using System;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.schemadef;
 using Melvedex.Express.runtime.impl.localedm;
 //Implementation of IfcConnectionPointEccentricity
 
-using Melvedex.Express.runtime.impl.localedm.basetypes;
 
 namespace Melvedex.Express.schemas.IFC4.impl.localedm {
 /// <summary>

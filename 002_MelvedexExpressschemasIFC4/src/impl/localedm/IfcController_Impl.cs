@@ -7,7 +7,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.localedm
   /// database contents. Attribute name strings must match the schema exactly, because a mistyped
   /// name compiles but fails only when it is used.
   /// </summary>
-  public class IfcController_Impl : Melvedex.Express.schemas.IFC4.impl.localedm.IfcController, Melvedex.Express.runtime.impl.localedm.LocalEDMObject
+  public class IfcController_Impl : global::Melvedex.Express.schemas.IFC4.IfcController, Melvedex.Express.runtime.impl.localedm.LocalEDMObject
   {
     /// <summary>
     /// This is the only state the object keeps. Identity, hashing and every database lookup depend
@@ -27,7 +27,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.localedm
     /// </summary>
     public System.Type __getSchemaType()
     {
-      return typeof(Melvedex.Express.schemas.IFC4.impl.localedm.IFC4);
+      return typeof(global::Melvedex.Express.schemas.IFC4.IFC4);
     }
 
     /// <summary>

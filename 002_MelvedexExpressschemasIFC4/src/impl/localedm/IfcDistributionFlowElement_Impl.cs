@@ -1,6 +1,5 @@
 using Melvedex.Express.runtime.impl.localedm;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.util;
 
 namespace Melvedex.Express.schemas.IFC4.impl.localedm
 {

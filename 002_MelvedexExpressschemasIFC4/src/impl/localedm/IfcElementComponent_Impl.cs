@@ -2,8 +2,6 @@ using System;
 using Melvedex.Express.runtime.impl.localedm;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.schemas.IFC4;
-using Melvedex.Express.schemas.IFC4.types;
-using Melvedex.Express.schemas.IFC4.Enums;
 using Melvedex.Express.schemas.IFC4.impl.localedm;
 
 namespace Melvedex.Express.schemas.IFC4.impl.localedm

@@ -24,7 +24,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.localedm
         /// against the IFC4 schema.
         /// </summary>
         public Type __getSchemaType() {
-            return typeof(global::Melvedex.Express.schemas.IFC4.impl.localedm.IFC4);
+            return typeof(global::Melvedex.Express.schemas.IFC4.IFC4);
         }
 
         /// <summary>

@@ -2,11 +2,8 @@ using System;
 using System.Linq.Expressions;
 
 using Melvedex.Express.schemas.IFC4;
-using Melvedex.Express.tools.globalrule;
-using Melvedex.Express.tools.functions;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.exceptions;
 using Melvedex.Express.runtime.impl;
 using Melvedex.Express.runtime.impl.localedm;
 namespace Melvedex.Express.schemas.IFC4.impl.localedm {

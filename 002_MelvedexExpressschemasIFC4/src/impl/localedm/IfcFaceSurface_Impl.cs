@@ -1,6 +1,5 @@
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime;
-using EBSerializationInfo = Melvedex.Express.runtime.bintrans.EBSerializationInfo;
 using Melvedex.Express.runtime.impl.localedm;
 
 namespace Melvedex.Express.schemas.IFC4.impl.localedm {

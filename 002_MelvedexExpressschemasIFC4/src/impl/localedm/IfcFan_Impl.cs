@@ -29,7 +29,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.localedm
         {
             // Every attribute lookup passes this as the schema key. Changing it would route reads
             // and writes to a different schema's attribute definitions.
-            return typeof(Melvedex.Express.schemas.IFC4.impl.IFC4);
+            return typeof(global::Melvedex.Express.schemas.IFC4.IFC4);
         }
 
         public override Object getEntityKey()

@@ -12,7 +12,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.localedm {
     /// IFC4 schema.
     /// </summary>
     public System.Type __getSchemaType() {
-    return typeof(Melvedex.Express.schemas.IFC4);
+    return typeof(Melvedex.Express.schemas.IFC4.IFC4);
     }
 
     /// <summary>

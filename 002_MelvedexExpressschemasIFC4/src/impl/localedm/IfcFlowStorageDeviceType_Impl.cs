@@ -1,8 +1,6 @@
 using System;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.io.internal2;
-using Melvedex.Express.runtime.util;
 using Melvedex.Express.runtime.impl.localedm;
 
 namespace Melvedex.Express.schemas.IFC4.impl.localedm {

@@ -1,8 +1,6 @@
 using System;
 
-using Melvedex.Express.schemas.IFC4.type;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.schemas.IFC4.entity;
 
 using Melvedex.Express.runtime.impl.localedm;
 

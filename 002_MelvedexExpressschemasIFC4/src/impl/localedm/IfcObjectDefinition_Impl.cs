@@ -79,9 +79,9 @@ public override int GetHashCode() {
 /// Every attribute accessor passes the attribute name as a string, so it has to match the schema
 /// attribute name exactly, and a rename here is not checked at compile time.
 /// </summary>
-public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcGloballyUniqueId GlobalId {
+public override global::Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId GlobalId {
 	get {
-		return (Melvedex.Express.schemas.IFC4.impl.localedm.IfcGloballyUniqueId) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"GlobalId",typeof(IfcGloballyUniqueId));
+		return (global::Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"GlobalId",typeof(IfcGloballyUniqueId));
 	}
 	set {
 		ModelFactoryImpl.setAttrValue(__getSchemaType(),this,"GlobalId",value,typeof(IfcGloballyUniqueId));
@@ -90,9 +90,9 @@ public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcGloballyUniqueId 
 
 
 
-public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcOwnerHistory OwnerHistory {
+public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory {
 	get {
-		return (Melvedex.Express.schemas.IFC4.impl.localedm.IfcOwnerHistory) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"OwnerHistory",typeof(IfcOwnerHistory));
+		return (global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"OwnerHistory",typeof(IfcOwnerHistory));
 	}
 	set {
 		ModelFactoryImpl.setAttrValue(__getSchemaType(),this,"OwnerHistory",value,typeof(IfcOwnerHistory));
@@ -103,15 +103,15 @@ public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcOwnerHistory Owne
 /// Creates a new element of the given concrete type for OwnerHistory through the factory instead of
 /// assigning an existing value.
 /// </summary>
-public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcOwnerHistory OwnerHistory_new(Type type) {
-	return (Melvedex.Express.schemas.IFC4.impl.localedm.IfcOwnerHistory) ModelFactoryImpl.createAttrElement(__getSchemaType(),this,"OwnerHistory",typeof(IfcOwnerHistory), type);
+public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory_new(Type type) {
+	return (global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory) ModelFactoryImpl.createAttrElement(__getSchemaType(),this,"OwnerHistory",typeof(IfcOwnerHistory), type);
 }
 
 
 
-public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcLabel Name {
+public override global::Melvedex.Express.schemas.IFC4.IfcLabel Name {
 	get {
-		return (Melvedex.Express.schemas.IFC4.impl.localedm.IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"Name",typeof(IfcLabel));
+		return (global::Melvedex.Express.schemas.IFC4.IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"Name",typeof(IfcLabel));
 	}
 	set {
 		ModelFactoryImpl.setAttrValue(__getSchemaType(),this,"Name",value,typeof(IfcLabel));
@@ -120,9 +120,9 @@ public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcLabel Name {
 
 
 
-public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcText Description {
+public override global::Melvedex.Express.schemas.IFC4.IfcText Description {
 	get {
-		return (Melvedex.Express.schemas.IFC4.impl.localedm.IfcText) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"Description",typeof(IfcText));
+		return (global::Melvedex.Express.schemas.IFC4.IfcText) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"Description",typeof(IfcText));
 	}
 	set {
 		ModelFactoryImpl.setAttrValue(__getSchemaType(),this,"Description",value,typeof(IfcText));
@@ -135,63 +135,63 @@ public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcText Description 
 /// Inverse relationships are kept by the model store; their setters always throw NoWriteException,
 /// so they are changed only by editing the relationship object on the other side.
 /// </summary>
-public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcRelAssigns> HasAssignments {
+public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAssigns> HasAssignments {
 	get {
-		return (Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcRelAssigns>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"HasAssignments",typeof(InverseType<IfcRelAssigns>));
+		return (Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAssigns>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"HasAssignments",typeof(InverseType<IfcRelAssigns>));
 	}
 	protected set {
 		throw new NoWriteException("Not allowed to write into redeclared or derived field.");
 	}
 }
 
-public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcRelNests> Nests {
+public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelNests> Nests {
 	get {
-		return (Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcRelNests>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"Nests",typeof(InverseType<IfcRelNests>));
+		return (Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelNests>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"Nests",typeof(InverseType<IfcRelNests>));
 	}
 	protected set {
 		throw new NoWriteException("Not allowed to write into redeclared or derived field.");
 	}
 }
 
-public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcRelNests> IsNestedBy {
+public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelNests> IsNestedBy {
 	get {
-		return (Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcRelNests>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"IsNestedBy",typeof(InverseType<IfcRelNests>));
+		return (Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelNests>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"IsNestedBy",typeof(InverseType<IfcRelNests>));
 	}
 	protected set {
 		throw new NoWriteException("Not allowed to write into redeclared or derived field.");
 	}
 }
 
-public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcRelDeclares> HasContext {
+public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDeclares> HasContext {
 	get {
-		return (Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcRelDeclares>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"HasContext",typeof(InverseType<IfcRelDeclares>));
+		return (Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDeclares>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"HasContext",typeof(InverseType<IfcRelDeclares>));
 	}
 	protected set {
 		throw new NoWriteException("Not allowed to write into redeclared or derived field.");
 	}
 }
 
-public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcRelAggregates> IsDecomposedBy {
+public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAggregates> IsDecomposedBy {
 	get {
-		return (Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcRelAggregates>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"IsDecomposedBy",typeof(InverseType<IfcRelAggregates>));
+		return (Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAggregates>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"IsDecomposedBy",typeof(InverseType<IfcRelAggregates>));
 	}
 	protected set {
 		throw new NoWriteException("Not allowed to write into redeclared or derived field.");
 	}
 }
 
-public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcRelAggregates> Decomposes {
+public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAggregates> Decomposes {
 	get {
-		return (Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcRelAggregates>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"Decomposes",typeof(InverseType<IfcRelAggregates>));
+		return (Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAggregates>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"Decomposes",typeof(InverseType<IfcRelAggregates>));
 	}
 	protected set {
 		throw new NoWriteException("Not allowed to write into redeclared or derived field.");
 	}
 }
 
-public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcRelAssociates> HasAssociations {
+public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAssociates> HasAssociations {
 	get {
-		return (Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcRelAssociates>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"HasAssociations",typeof(InverseType<IfcRelAssociates>));
+		return (Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAssociates>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"HasAssociations",typeof(InverseType<IfcRelAssociates>));
 	}
 	protected set {
 		throw new NoWriteException("Not allowed to write into redeclared or derived field.");

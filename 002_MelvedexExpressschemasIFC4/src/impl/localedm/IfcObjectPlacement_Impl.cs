@@ -70,18 +70,18 @@ public override int GetHashCode() {
 /// Read-only inverse list; writes always throw NoWriteException and have to go through the
 /// referencing IfcProduct or IfcLocalPlacement.
 /// </summary>
-public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcProduct> PlacesObject {
+public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcProduct> PlacesObject {
 	get {
-		return (Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcProduct>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"PlacesObject",typeof(InverseType<IfcProduct>));
+		return (Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcProduct>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"PlacesObject",typeof(InverseType<IfcProduct>));
 	}
 	protected set {
 		throw new NoWriteException("Not allowed to write into redeclared or derived field.");
 	}
 }
 
-public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcLocalPlacement> ReferencedByPlacements {
+public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcLocalPlacement> ReferencedByPlacements {
 	get {
-		return (Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcLocalPlacement>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"ReferencedByPlacements",typeof(InverseType<IfcLocalPlacement>));
+		return (Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcLocalPlacement>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"ReferencedByPlacements",typeof(InverseType<IfcLocalPlacement>));
 	}
 	protected set {
 		throw new NoWriteException("Not allowed to write into redeclared or derived field.");

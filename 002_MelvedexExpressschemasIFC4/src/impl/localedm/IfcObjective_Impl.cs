@@ -68,9 +68,9 @@ public override int GetHashCode() {
 
 
 
-public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcLabel Name {
+public override global::Melvedex.Express.schemas.IFC4.IfcLabel Name {
 	get {
-		return (Melvedex.Express.schemas.IFC4.impl.localedm.IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"Name",typeof(IfcLabel));
+		return (global::Melvedex.Express.schemas.IFC4.IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"Name",typeof(IfcLabel));
 	}
 	set {
 		ModelFactoryImpl.setAttrValue(__getSchemaType(),this,"Name",value,typeof(IfcLabel));
@@ -79,9 +79,9 @@ public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcLabel Name {
 
 
 
-public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcText Description {
+public override global::Melvedex.Express.schemas.IFC4.IfcText Description {
 	get {
-		return (Melvedex.Express.schemas.IFC4.impl.localedm.IfcText) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"Description",typeof(IfcText));
+		return (global::Melvedex.Express.schemas.IFC4.IfcText) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"Description",typeof(IfcText));
 	}
 	set {
 		ModelFactoryImpl.setAttrValue(__getSchemaType(),this,"Description",value,typeof(IfcText));
@@ -90,9 +90,9 @@ public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcText Description 
 
 
 
-public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcConstraintEnum ConstraintGrade {
+public override global::Melvedex.Express.schemas.IFC4.IfcConstraintEnum ConstraintGrade {
 	get {
-		return (Melvedex.Express.schemas.IFC4.impl.localedm.IfcConstraintEnum) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"ConstraintGrade",typeof(IfcConstraintEnum));
+		return (global::Melvedex.Express.schemas.IFC4.IfcConstraintEnum) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"ConstraintGrade",typeof(IfcConstraintEnum));
 	}
 	set {
 		ModelFactoryImpl.setAttrValue(__getSchemaType(),this,"ConstraintGrade",value,typeof(IfcConstraintEnum));
@@ -101,9 +101,9 @@ public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcConstraintEnum Co
 
 
 
-public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcLabel ConstraintSource {
+public override global::Melvedex.Express.schemas.IFC4.IfcLabel ConstraintSource {
 	get {
-		return (Melvedex.Express.schemas.IFC4.impl.localedm.IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"ConstraintSource",typeof(IfcLabel));
+		return (global::Melvedex.Express.schemas.IFC4.IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"ConstraintSource",typeof(IfcLabel));
 	}
 	set {
 		ModelFactoryImpl.setAttrValue(__getSchemaType(),this,"ConstraintSource",value,typeof(IfcLabel));
@@ -112,9 +112,9 @@ public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcLabel ConstraintS
 
 
 
-public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcActorSelect CreatingActor {
+public override global::Melvedex.Express.schemas.IFC4.IfcActorSelect CreatingActor {
 	get {
-		return (Melvedex.Express.schemas.IFC4.impl.localedm.IfcActorSelect) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"CreatingActor",typeof(IfcActorSelect));
+		return (global::Melvedex.Express.schemas.IFC4.IfcActorSelect) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"CreatingActor",typeof(IfcActorSelect));
 	}
 	set {
 		ModelFactoryImpl.setAttrValue(__getSchemaType(),this,"CreatingActor",value,typeof(IfcActorSelect));
@@ -125,15 +125,15 @@ public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcActorSelect Creat
 /// Asks the factory to create a new element of the given concrete type for the select attribute
 /// CreatingActor, since a select value can take more than one type.
 /// </summary>
-public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcActorSelect CreatingActor_new(Type type) {
-	return (Melvedex.Express.schemas.IFC4.impl.localedm.IfcActorSelect) ModelFactoryImpl.createAttrElement(__getSchemaType(),this,"CreatingActor",typeof(IfcActorSelect), type);
+public override global::Melvedex.Express.schemas.IFC4.IfcActorSelect CreatingActor_new(Type type) {
+	return (global::Melvedex.Express.schemas.IFC4.IfcActorSelect) ModelFactoryImpl.createAttrElement(__getSchemaType(),this,"CreatingActor",typeof(IfcActorSelect), type);
 }
 
 
 
-public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcDateTime CreationTime {
+public override global::Melvedex.Express.schemas.IFC4.IfcDateTime CreationTime {
 	get {
-		return (Melvedex.Express.schemas.IFC4.impl.localedm.IfcDateTime) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"CreationTime",typeof(IfcDateTime));
+		return (global::Melvedex.Express.schemas.IFC4.IfcDateTime) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"CreationTime",typeof(IfcDateTime));
 	}
 	set {
 		ModelFactoryImpl.setAttrValue(__getSchemaType(),this,"CreationTime",value,typeof(IfcDateTime));
@@ -142,9 +142,9 @@ public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcDateTime Creation
 
 
 
-public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcLabel UserDefinedGrade {
+public override global::Melvedex.Express.schemas.IFC4.IfcLabel UserDefinedGrade {
 	get {
-		return (Melvedex.Express.schemas.IFC4.impl.localedm.IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"UserDefinedGrade",typeof(IfcLabel));
+		return (global::Melvedex.Express.schemas.IFC4.IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"UserDefinedGrade",typeof(IfcLabel));
 	}
 	set {
 		ModelFactoryImpl.setAttrValue(__getSchemaType(),this,"UserDefinedGrade",value,typeof(IfcLabel));
@@ -157,18 +157,18 @@ public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcLabel UserDefined
 /// Inverse relationships are filled from the other side; their protected setters always throw
 /// NoWriteException.
 /// </summary>
-public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcExternalReferenceRelationship> HasExternalReferences {
+public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcExternalReferenceRelationship> HasExternalReferences {
 	get {
-		return (Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcExternalReferenceRelationship>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"HasExternalReferences",typeof(InverseType<IfcExternalReferenceRelationship>));
+		return (Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcExternalReferenceRelationship>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"HasExternalReferences",typeof(InverseType<IfcExternalReferenceRelationship>));
 	}
 	protected set {
 		throw new NoWriteException("Not allowed to write into redeclared or derived field.");
 	}
 }
 
-public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcResourceConstraintRelationship> PropertiesForConstraint {
+public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcResourceConstraintRelationship> PropertiesForConstraint {
 	get {
-		return (Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcResourceConstraintRelationship>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"PropertiesForConstraint",typeof(InverseType<IfcResourceConstraintRelationship>));
+		return (Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcResourceConstraintRelationship>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"PropertiesForConstraint",typeof(InverseType<IfcResourceConstraintRelationship>));
 	}
 	protected set {
 		throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -179,9 +179,9 @@ public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.
 /// The setter replaces the whole list value; to build a fresh empty list tied to this object, use
 /// BenchmarkValues_new.
 /// </summary>
-public override Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcConstraint> BenchmarkValues {
+public override Melvedex.Express.runtime.basetypes.ListType<global::Melvedex.Express.schemas.IFC4.IfcConstraint> BenchmarkValues {
 	get {
-		return (Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcConstraint>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"BenchmarkValues",typeof(ListType<IfcConstraint>));
+		return (Melvedex.Express.runtime.basetypes.ListType<global::Melvedex.Express.schemas.IFC4.IfcConstraint>) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"BenchmarkValues",typeof(ListType<IfcConstraint>));
 	}
 	set {
 		ModelFactoryImpl.setAttrValue(__getSchemaType(),this,"BenchmarkValues",value,typeof(ListType<IfcConstraint>));
@@ -192,8 +192,8 @@ public override Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.sch
 /// Creates the aggregate inside the model store through createAttrAggr, passing null as the last
 /// argument, and returns it cast to ListType.
 /// </summary>
-public override Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcConstraint> BenchmarkValues_new() {
-	return (Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.schemas.IFC4.impl.localedm.IfcConstraint>) ModelFactoryImpl.createAttrAggr(__getSchemaType(),this,"BenchmarkValues",typeof(ListType<IfcConstraint>),null);
+public override Melvedex.Express.runtime.basetypes.ListType<global::Melvedex.Express.schemas.IFC4.IfcConstraint> BenchmarkValues_new() {
+	return (Melvedex.Express.runtime.basetypes.ListType<global::Melvedex.Express.schemas.IFC4.IfcConstraint>) ModelFactoryImpl.createAttrAggr(__getSchemaType(),this,"BenchmarkValues",typeof(ListType<IfcConstraint>),null);
 }
 
 
@@ -202,9 +202,9 @@ public override Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.sch
 /// Enumeration values go through the factory as well and are cast to the enum type, so the stored
 /// value has to fit that enum.
 /// </summary>
-public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcLogicalOperatorEnum LogicalAggregator {
+public override global::Melvedex.Express.schemas.IFC4.IfcLogicalOperatorEnum LogicalAggregator {
 	get {
-		return (Melvedex.Express.schemas.IFC4.impl.localedm.IfcLogicalOperatorEnum) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"LogicalAggregator",typeof(IfcLogicalOperatorEnum));
+		return (global::Melvedex.Express.schemas.IFC4.IfcLogicalOperatorEnum) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"LogicalAggregator",typeof(IfcLogicalOperatorEnum));
 	}
 	set {
 		ModelFactoryImpl.setAttrValue(__getSchemaType(),this,"LogicalAggregator",value,typeof(IfcLogicalOperatorEnum));
@@ -213,9 +213,9 @@ public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcLogicalOperatorEn
 
 
 
-public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcObjectiveEnum ObjectiveQualifier {
+public override global::Melvedex.Express.schemas.IFC4.IfcObjectiveEnum ObjectiveQualifier {
 	get {
-		return (Melvedex.Express.schemas.IFC4.impl.localedm.IfcObjectiveEnum) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"ObjectiveQualifier",typeof(IfcObjectiveEnum));
+		return (global::Melvedex.Express.schemas.IFC4.IfcObjectiveEnum) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"ObjectiveQualifier",typeof(IfcObjectiveEnum));
 	}
 	set {
 		ModelFactoryImpl.setAttrValue(__getSchemaType(),this,"ObjectiveQualifier",value,typeof(IfcObjectiveEnum));
@@ -224,9 +224,9 @@ public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcObjectiveEnum Obj
 
 
 
-public override Melvedex.Express.schemas.IFC4.impl.localedm.IfcLabel UserDefinedQualifier {
+public override global::Melvedex.Express.schemas.IFC4.IfcLabel UserDefinedQualifier {
 	get {
-		return (Melvedex.Express.schemas.IFC4.impl.localedm.IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"UserDefinedQualifier",typeof(IfcLabel));
+		return (global::Melvedex.Express.schemas.IFC4.IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(),this,"UserDefinedQualifier",typeof(IfcLabel));
 	}
 	set {
 		ModelFactoryImpl.setAttrValue(__getSchemaType(),this,"UserDefinedQualifier",value,typeof(IfcLabel));

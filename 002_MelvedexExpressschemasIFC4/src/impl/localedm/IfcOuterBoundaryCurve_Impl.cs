@@ -1,9 +1,5 @@
 using Melvedex.Express.runtime.impl.localedm;
-using Melvedex.Express.runtime.impl.util;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.localedmif;
-using Melvedex.Express.runtime.stepp21;
-using Melvedex.Express.runtime.constants;
 using Melvedex.Express.schemas.IFC4;
 using Melvedex.Express.schemas.IFC4.impl;
 using Melvedex.Express.schemas.IFC4.impl.localedm;

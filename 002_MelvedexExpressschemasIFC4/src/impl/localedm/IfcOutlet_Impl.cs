@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl.localedm;
-using Melvedex.Express.runtime.reflection;
-using Melvedex.Express.runtime.stepimpl;
 
 namespace Melvedex.Express.schemas.IFC4.impl.localedm
 {

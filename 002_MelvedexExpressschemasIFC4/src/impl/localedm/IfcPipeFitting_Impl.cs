@@ -2,8 +2,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.localedm {
     using ModelFactoryImpl = Melvedex.Express.runtime.impl.localedm.ModelFactoryImpl;
     using EntityType = Melvedex.Express.runtime.basetypes.EntityType;
     using NoWriteException = Melvedex.Express.runtime.basetypes.NoWriteException;
-    using IFCOUTOFBOUNDARYException = Melvedex.Express.runtime.basetypes.IFCOUTOFBOUNDARYException;
-    using InverseType = Melvedex.Express.runtime.basetypes.InverseType;
+    using Melvedex.Express.runtime.basetypes;
     
     
     /// <summary><para xml:lang="en">An IfcPipeFitting is a fitting that changes the direction of a pipe, branches, valves or changes the pipe diameter. It can be represented by a single segment flow.</para></summary>

@@ -1,7 +1,6 @@
 namespace Melvedex.Express.schemas.IFC4.impl.localedm {
 	using System;
 	using Melvedex.Express.runtime;
-	using Melvedex.Express.runtime.updated;
 	using Melvedex.Express.runtime.basetypes;
 	using Melvedex.Express.runtime.impl.localedm;
 	/// <summary>

@@ -1,5 +1,4 @@
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.utils;
 using Melvedex.Express.runtime.impl.localedm;
 
 namespace Melvedex.Express.schemas.IFC4.impl.localedm {

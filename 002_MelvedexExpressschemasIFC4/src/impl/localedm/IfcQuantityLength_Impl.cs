@@ -1,8 +1,5 @@
 using System;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.file;
-using Melvedex.Express.runtime.expressdatatypes;
-using Melvedex.Express.runtime.impl.inmemory;
 using Melvedex.Express.runtime.impl.localedm;
 namespace  Melvedex.Express.schemas.IFC4.impl.localedm
 {

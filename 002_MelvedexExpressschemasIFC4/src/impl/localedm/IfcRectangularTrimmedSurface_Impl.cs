@@ -1,11 +1,5 @@
 using System;
 using Melvedex.Express.runtime.basetypes;
-using EnumBase = Melvedex.Express.runtime.basetypes.EnumType;
-using SelectBase = Melvedex.Express.runtime.basetypes.SelectType;
-using AggrBase = Melvedex.Express.runtime.basetypes.AggrType;
-using SetBase = Melvedex.Express.runtime.basetypes.SetType;
-using ListBase = Melvedex.Express.runtime.basetypes.ListType;
-using ArrayBase = Melvedex.Express.runtime.basetypes.ArrayType;
 using Melvedex.Express.runtime.impl.localedm;
 using LocalEDMObject = Melvedex.Express.runtime.impl.localedm.LocalEDMObject;
 using ModelFactory = Melvedex.Express.runtime.impl.localedm.ModelFactoryImpl;

@@ -3,7 +3,6 @@ namespace Melvedex.Express.schemas.IFC4.impl.localedm
 	using Melvedex.Express;
 	using Melvedex.Express.runtime;
 	using Melvedex.Express.runtime.basetypes;
-	using Melvedex.Express.runtime.enumtypes;
 	using Melvedex.Express.runtime.impl.localedm;
     
     /// <summary>

@@ -1,14 +1,7 @@
 using System; 
 using Melvedex.Express.runtime; 
 using Melvedex.Express.runtime.basetypes; 
-using Melvedex.Express.runtime.exceptions; 
-using Melvedex.Express.runtime.impl.basetypeclasses; 
-using Melvedex.Express.runtime.impl.basetypes; 
-using Melvedex.Express.runtime.impl.careful; 
 using Melvedex.Express.runtime.impl.localedm; 
-using Melvedex.Express.runtime.impl.modelfactories; 
-using Melvedex.Express.runtime.mappings; 
-using Melvedex.Express.runtime.utils; 
 
 namespace Melvedex.Express.schemas.IFC4.impl.localedm
 {

@@ -2,7 +2,6 @@ using System;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl.localedm;
-using Melvedex.Express.schemas.IFC4.wrapper;
 
 namespace Melvedex.Express.schemas.IFC4.impl.localedm
 {

@@ -1,12 +1,6 @@
 using System;
 using Melvedex.Express.runtime;
-using Melvedex.Express.runtime.exception;
 using Melvedex.Express.runtime.impl.localedm;
-using Melvedex.Express.runtime.impl.querydm;
-using Melvedex.Express.schemas.IFC4.impl.defmodel;
-using Melvedex.Express.schemas.IFC4.impl.querydm;
-using Melvedex.Express.query;
-using Melvedex.Express.utils;
 
 using EntityType = Melvedex.Express.runtime.basetypes.EntityType;
 

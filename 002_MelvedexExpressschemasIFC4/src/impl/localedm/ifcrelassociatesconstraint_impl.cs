@@ -3,10 +3,8 @@ namespace Melvedex.Express.schemas.IFC4.impl.localedm
 	using System;
 	
 	using Melvedex.Express;
-	using Melvedex.Express.impl;
 	using Melvedex.Express.runtime;
 	using Melvedex.Express.runtime.basetypes;
-	using Melvedex.Express.runtime.basetypes.impl;
 	using Melvedex.Express.runtime.impl.localedm;
 	using Melvedex.Express.schemas.IFC4;
 	using Melvedex.Express.schemas.IFC4.impl;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using Melvedex.Express.runtime.util;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.schemas.IFC4;
 using System.Collections;

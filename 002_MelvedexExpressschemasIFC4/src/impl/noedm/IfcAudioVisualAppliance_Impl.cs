@@ -2,11 +2,8 @@ using System;
 using System.ComponentModel;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.collections;
 using Melvedex.Express.runtime.impl.noedm;
-using Melvedex.Express.runtime.impl.noedm.collections;
 using Melvedex.Express.schemas.IFC4;
-using Melvedex.Express.schemas.IFC4.collections;
 
 namespace Melvedex.Express.schemas.IFC4.impl.noedm
 {

@@ -63,27 +63,27 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 			return new IfcBoiler_Impl(model);	
 		}
 		 
-		public override Melvedex.Express.schemas.IFC4.types.IfcGloballyUniqueId GlobalId {
+		public override global::Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId GlobalId {
 			get {
 		 		// The getter casts the factory result directly, so a value of another type stored
 		 		// in slot 1 throws InvalidCastException here.
-		 		return (Melvedex.Express.schemas.IFC4.types.IfcGloballyUniqueId)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 1, typeof( Melvedex.Express.schemas.IFC4.types.IfcGloballyUniqueId ));
+		 		return (global::Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 1, typeof( global::Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId ));
 			}
 			set {
 		 		// The final true is used only for GlobalId; every other setter passes false. This
 		 		// is the special write mode for the global identifier, so keep the flag when
 		 		// copying this setter for another attribute.
-		 		ModelFactoryImpl.setAttrValue( __getSchemaType(), this, 1, value, typeof( Melvedex.Express.schemas.IFC4.types.IfcGloballyUniqueId ), true);
+		 		ModelFactoryImpl.setAttrValue( __getSchemaType(), this, 1, value, typeof( global::Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId ), true);
 			}
 	 	} 
 		
 		 
-		public override Melvedex.Express.schemas.IFC4.entities.IfcOwnerHistory OwnerHistory {
+		public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory {
 			get {
-		 		return (Melvedex.Express.schemas.IFC4.entities.IfcOwnerHistory)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 2, typeof( Melvedex.Express.schemas.IFC4.entities.IfcOwnerHistory ));
+		 		return (global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 2, typeof( global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory ));
 			}
 			set {
-		 		ModelFactoryImpl.setAttrValue( __getSchemaType(), this, 2, value, typeof( Melvedex.Express.schemas.IFC4.entities.IfcOwnerHistory ), false);
+		 		ModelFactoryImpl.setAttrValue( __getSchemaType(), this, 2, value, typeof( global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory ), false);
 			}
 			
 	 	} 
@@ -93,36 +93,36 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 		 /// assigning an existing OwnerHistory. The result is cast to IfcOwnerHistory, so type has
 		 /// to produce something assignable to it.
 		 /// </summary>
-		 public override Melvedex.Express.schemas.IFC4.entities.IfcOwnerHistory OwnerHistory_new( System.Type type) {
-			return (Melvedex.Express.schemas.IFC4.entities.IfcOwnerHistory)ModelFactoryImpl.createAttrElement( __getSchemaType(), this, 2, typeof( Melvedex.Express.schemas.IFC4.entities.IfcOwnerHistory), type );
+		 public override global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory OwnerHistory_new( System.Type type) {
+			return (global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory)ModelFactoryImpl.createAttrElement( __getSchemaType(), this, 2, typeof( global::Melvedex.Express.schemas.IFC4.IfcOwnerHistory), type );
 		}
 		
 		 
-		public override Melvedex.Express.schemas.IFC4.types.IfcLabel Name {
+		public override global::Melvedex.Express.schemas.IFC4.IfcLabel Name {
 			get {
-		 		return (Melvedex.Express.schemas.IFC4.types.IfcLabel)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 3, typeof( Melvedex.Express.schemas.IFC4.types.IfcLabel ));
+		 		return (global::Melvedex.Express.schemas.IFC4.IfcLabel)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 3, typeof( global::Melvedex.Express.schemas.IFC4.IfcLabel ));
 			}
 			set {
-		 		ModelFactoryImpl.setAttrValue( __getSchemaType(), this, 3, value, typeof( Melvedex.Express.schemas.IFC4.types.IfcLabel ), false);
+		 		ModelFactoryImpl.setAttrValue( __getSchemaType(), this, 3, value, typeof( global::Melvedex.Express.schemas.IFC4.IfcLabel ), false);
 			}
 			
 	 	} 
 		
 		 
-		public override Melvedex.Express.schemas.IFC4.types.IfcText Description {
+		public override global::Melvedex.Express.schemas.IFC4.IfcText Description {
 			get {
-		 		return (Melvedex.Express.schemas.IFC4.types.IfcText)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 4, typeof( Melvedex.Express.schemas.IFC4.types.IfcText ));
+		 		return (global::Melvedex.Express.schemas.IFC4.IfcText)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 4, typeof( global::Melvedex.Express.schemas.IFC4.IfcText ));
 			}
 			set {
-		 		ModelFactoryImpl.setAttrValue( __getSchemaType(), this, 4, value, typeof( Melvedex.Express.schemas.IFC4.types.IfcText ), false);
+		 		ModelFactoryImpl.setAttrValue( __getSchemaType(), this, 4, value, typeof( global::Melvedex.Express.schemas.IFC4.IfcText ), false);
 			}
 			
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelAssigns> HasAssignments {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAssigns> HasAssignments {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelAssigns>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 5, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelAssigns>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAssigns>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 5, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAssigns>));
 			}
 			// Inverse lists are reached only through the getter. The setter is protected and
 			// always throws NoWriteException, so even a subclass cannot replace the list by
@@ -133,9 +133,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelNests> Nests {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelNests> Nests {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelNests>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 6, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelNests>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelNests>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 6, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelNests>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -143,9 +143,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelNests> IsNestedBy {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelNests> IsNestedBy {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelNests>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 7, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelNests>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelNests>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 7, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelNests>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -153,9 +153,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelDeclares> HasContext {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDeclares> HasContext {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelDeclares>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 8, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelDeclares>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDeclares>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 8, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDeclares>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -163,9 +163,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelAggregates> IsDecomposedBy {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAggregates> IsDecomposedBy {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelAggregates>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 9, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelAggregates>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAggregates>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 9, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAggregates>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -173,9 +173,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelAggregates> Decomposes {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAggregates> Decomposes {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelAggregates>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 10, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelAggregates>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAggregates>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 10, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAggregates>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -183,9 +183,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelAssociates> HasAssociations {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAssociates> HasAssociations {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelAssociates>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 11, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelAssociates>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAssociates>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 11, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAssociates>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -193,20 +193,20 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override Melvedex.Express.schemas.IFC4.types.IfcLabel ObjectType {
+		public override global::Melvedex.Express.schemas.IFC4.IfcLabel ObjectType {
 			get {
-		 		return (Melvedex.Express.schemas.IFC4.types.IfcLabel)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 12, typeof( Melvedex.Express.schemas.IFC4.types.IfcLabel ));
+		 		return (global::Melvedex.Express.schemas.IFC4.IfcLabel)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 12, typeof( global::Melvedex.Express.schemas.IFC4.IfcLabel ));
 			}
 			set {
-		 		ModelFactoryImpl.setAttrValue( __getSchemaType(), this, 12, value, typeof( Melvedex.Express.schemas.IFC4.types.IfcLabel ), false);
+		 		ModelFactoryImpl.setAttrValue( __getSchemaType(), this, 12, value, typeof( global::Melvedex.Express.schemas.IFC4.IfcLabel ), false);
 			}
 			
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelDefinesByObject> IsDeclaredBy {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDefinesByObject> IsDeclaredBy {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelDefinesByObject>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 13, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelDefinesByObject>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDefinesByObject>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 13, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDefinesByObject>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -214,9 +214,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelDefinesByObject> Declares {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDefinesByObject> Declares {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelDefinesByObject>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 14, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelDefinesByObject>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDefinesByObject>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 14, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDefinesByObject>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -224,9 +224,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelDefinesByType> IsTypedBy {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDefinesByType> IsTypedBy {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelDefinesByType>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 15, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelDefinesByType>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDefinesByType>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 15, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDefinesByType>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -234,9 +234,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelDefinesByProperties> IsDefinedBy {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDefinesByProperties> IsDefinedBy {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelDefinesByProperties>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 16, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelDefinesByProperties>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDefinesByProperties>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 16, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelDefinesByProperties>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -244,12 +244,12 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override Melvedex.Express.schemas.IFC4.entities.IfcObjectPlacement ObjectPlacement {
+		public override global::Melvedex.Express.schemas.IFC4.IfcObjectPlacement ObjectPlacement {
 			get {
-		 		return (Melvedex.Express.schemas.IFC4.entities.IfcObjectPlacement)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 17, typeof( Melvedex.Express.schemas.IFC4.entities.IfcObjectPlacement ));
+		 		return (global::Melvedex.Express.schemas.IFC4.IfcObjectPlacement)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 17, typeof( global::Melvedex.Express.schemas.IFC4.IfcObjectPlacement ));
 			}
 			set {
-		 		ModelFactoryImpl.setAttrValue( __getSchemaType(), this, 17, value, typeof( Melvedex.Express.schemas.IFC4.entities.IfcObjectPlacement ), false);
+		 		ModelFactoryImpl.setAttrValue( __getSchemaType(), this, 17, value, typeof( global::Melvedex.Express.schemas.IFC4.IfcObjectPlacement ), false);
 			}
 			
 	 	} 
@@ -258,17 +258,17 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 		 /// Same pattern as OwnerHistory_new, applied to slot 17. The created element is cast to
 		 /// IfcObjectPlacement.
 		 /// </summary>
-		 public override Melvedex.Express.schemas.IFC4.entities.IfcObjectPlacement ObjectPlacement_new( System.Type type) {
-			return (Melvedex.Express.schemas.IFC4.entities.IfcObjectPlacement)ModelFactoryImpl.createAttrElement( __getSchemaType(), this, 17, typeof( Melvedex.Express.schemas.IFC4.entities.IfcObjectPlacement), type );
+		 public override global::Melvedex.Express.schemas.IFC4.IfcObjectPlacement ObjectPlacement_new( System.Type type) {
+			return (global::Melvedex.Express.schemas.IFC4.IfcObjectPlacement)ModelFactoryImpl.createAttrElement( __getSchemaType(), this, 17, typeof( global::Melvedex.Express.schemas.IFC4.IfcObjectPlacement), type );
 		}
 		
 		 
-		public override Melvedex.Express.schemas.IFC4.entities.IfcProductRepresentation Representation {
+		public override global::Melvedex.Express.schemas.IFC4.IfcProductRepresentation Representation {
 			get {
-		 		return (Melvedex.Express.schemas.IFC4.entities.IfcProductRepresentation)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 18, typeof( Melvedex.Express.schemas.IFC4.entities.IfcProductRepresentation ));
+		 		return (global::Melvedex.Express.schemas.IFC4.IfcProductRepresentation)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 18, typeof( global::Melvedex.Express.schemas.IFC4.IfcProductRepresentation ));
 			}
 			set {
-		 		ModelFactoryImpl.setAttrValue( __getSchemaType(), this, 18, value, typeof( Melvedex.Express.schemas.IFC4.entities.IfcProductRepresentation ), false);
+		 		ModelFactoryImpl.setAttrValue( __getSchemaType(), this, 18, value, typeof( global::Melvedex.Express.schemas.IFC4.IfcProductRepresentation ), false);
 			}
 			
 	 	} 
@@ -276,14 +276,14 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 		 /// <summary>
 		 /// Same pattern applied to slot 18. The result is cast to IfcProductRepresentation.
 		 /// </summary>
-		 public override Melvedex.Express.schemas.IFC4.entities.IfcProductRepresentation Representation_new( System.Type type) {
-			return (Melvedex.Express.schemas.IFC4.entities.IfcProductRepresentation)ModelFactoryImpl.createAttrElement( __getSchemaType(), this, 18, typeof( Melvedex.Express.schemas.IFC4.entities.IfcProductRepresentation), type );
+		 public override global::Melvedex.Express.schemas.IFC4.IfcProductRepresentation Representation_new( System.Type type) {
+			return (global::Melvedex.Express.schemas.IFC4.IfcProductRepresentation)ModelFactoryImpl.createAttrElement( __getSchemaType(), this, 18, typeof( global::Melvedex.Express.schemas.IFC4.IfcProductRepresentation), type );
 		}
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelAssignsToProduct> ReferencedBy {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAssignsToProduct> ReferencedBy {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelAssignsToProduct>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 19, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelAssignsToProduct>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAssignsToProduct>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 19, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelAssignsToProduct>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -291,20 +291,20 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override Melvedex.Express.schemas.IFC4.types.IfcIdentifier Tag {
+		public override global::Melvedex.Express.schemas.IFC4.IfcIdentifier Tag {
 			get {
-		 		return (Melvedex.Express.schemas.IFC4.types.IfcIdentifier)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 20, typeof( Melvedex.Express.schemas.IFC4.types.IfcIdentifier ));
+		 		return (global::Melvedex.Express.schemas.IFC4.IfcIdentifier)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 20, typeof( global::Melvedex.Express.schemas.IFC4.IfcIdentifier ));
 			}
 			set {
-		 		ModelFactoryImpl.setAttrValue( __getSchemaType(), this, 20, value, typeof( Melvedex.Express.schemas.IFC4.types.IfcIdentifier ), false);
+		 		ModelFactoryImpl.setAttrValue( __getSchemaType(), this, 20, value, typeof( global::Melvedex.Express.schemas.IFC4.IfcIdentifier ), false);
 			}
 			
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelFillsElement> FillsVoids {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelFillsElement> FillsVoids {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelFillsElement>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 21, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelFillsElement>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelFillsElement>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 21, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelFillsElement>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -312,9 +312,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelConnectsElements> ConnectedTo {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelConnectsElements> ConnectedTo {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelConnectsElements>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 22, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelConnectsElements>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelConnectsElements>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 22, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelConnectsElements>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -322,9 +322,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelInterferesElements> IsInterferedByElements {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelInterferesElements> IsInterferedByElements {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelInterferesElements>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 23, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelInterferesElements>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelInterferesElements>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 23, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelInterferesElements>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -332,9 +332,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelInterferesElements> InterferesElements {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelInterferesElements> InterferesElements {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelInterferesElements>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 24, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelInterferesElements>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelInterferesElements>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 24, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelInterferesElements>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -342,9 +342,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelProjectsElement> HasProjections {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelProjectsElement> HasProjections {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelProjectsElement>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 25, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelProjectsElement>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelProjectsElement>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 25, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelProjectsElement>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -352,9 +352,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelReferencedInSpatialStructure> ReferencedInStructures {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelReferencedInSpatialStructure> ReferencedInStructures {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelReferencedInSpatialStructure>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 26, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelReferencedInSpatialStructure>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelReferencedInSpatialStructure>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 26, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelReferencedInSpatialStructure>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -362,9 +362,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelVoidsElement> HasOpenings {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelVoidsElement> HasOpenings {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelVoidsElement>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 27, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelVoidsElement>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelVoidsElement>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 27, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelVoidsElement>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -372,9 +372,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelConnectsWithRealizingElements> IsConnectionRealization {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelConnectsWithRealizingElements> IsConnectionRealization {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelConnectsWithRealizingElements>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 28, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelConnectsWithRealizingElements>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelConnectsWithRealizingElements>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 28, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelConnectsWithRealizingElements>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -382,9 +382,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelSpaceBoundary> ProvidesBoundaries {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelSpaceBoundary> ProvidesBoundaries {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelSpaceBoundary>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 29, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelSpaceBoundary>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelSpaceBoundary>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 29, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelSpaceBoundary>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -392,9 +392,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelConnectsElements> ConnectedFrom {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelConnectsElements> ConnectedFrom {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelConnectsElements>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 30, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelConnectsElements>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelConnectsElements>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 30, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelConnectsElements>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -402,9 +402,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelContainedInSpatialStructure> ContainedInStructure {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelContainedInSpatialStructure> ContainedInStructure {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelContainedInSpatialStructure>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 31, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelContainedInSpatialStructure>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelContainedInSpatialStructure>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 31, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelContainedInSpatialStructure>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -412,9 +412,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelConnectsPortToElement> HasPorts {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelConnectsPortToElement> HasPorts {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelConnectsPortToElement>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 32, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelConnectsPortToElement>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelConnectsPortToElement>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 32, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelConnectsPortToElement>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -422,9 +422,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelFlowControlElements> HasControlElements {
+		public override InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelFlowControlElements> HasControlElements {
 			get {
-		 		return (InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelFlowControlElements>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 33, typeof( InverseType<Melvedex.Express.schemas.IFC4.entities.IfcRelFlowControlElements>));
+		 		return (InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelFlowControlElements>)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 33, typeof( InverseType<global::Melvedex.Express.schemas.IFC4.IfcRelFlowControlElements>));
 			}
 			protected set { 
 	 			throw new NoWriteException("Not allowed to write into redeclared or derived field.");
@@ -432,14 +432,14 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	 	} 
 		
 		 
-		public override Melvedex.Express.schemas.IFC4.enums.IfcBoilerTypeEnum PredefinedType {
+		public override global::Melvedex.Express.schemas.IFC4.IfcBoilerTypeEnum PredefinedType {
 			get {
 		 		// PredefinedType is an enum, so the cast unboxes the value. If the slot holds
 		 		// null, the cast throws instead of returning a default.
-		 		return (Melvedex.Express.schemas.IFC4.enums.IfcBoilerTypeEnum)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 34, typeof( Melvedex.Express.schemas.IFC4.enums.IfcBoilerTypeEnum ));
+		 		return (global::Melvedex.Express.schemas.IFC4.IfcBoilerTypeEnum)ModelFactoryImpl.getAttrValue( __getSchemaType(), this, 34, typeof( global::Melvedex.Express.schemas.IFC4.IfcBoilerTypeEnum ));
 			}
 			set {
-		 		ModelFactoryImpl.setAttrValue( __getSchemaType(), this, 34, value, typeof( Melvedex.Express.schemas.IFC4.enums.IfcBoilerTypeEnum ), false);
+		 		ModelFactoryImpl.setAttrValue( __getSchemaType(), this, 34, value, typeof( global::Melvedex.Express.schemas.IFC4.IfcBoilerTypeEnum ), false);
 			}
 			
 	 	} 
@@ -448,7 +448,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 			/// Returned by getFacadeType. It is static, so every instance reports the same entity
 			/// type.
 			/// </summary>
-			protected static    System.Type __facadeType = typeof( Melvedex.Express.schemas.IFC4.entities.IfcBoiler );
+			protected static    System.Type __facadeType = typeof( global::Melvedex.Express.schemas.IFC4.IfcBoiler );
 
 			 /// <summary>
 			 /// Names are listed in slot order, so the name at array index i belongs to slot i + 1.

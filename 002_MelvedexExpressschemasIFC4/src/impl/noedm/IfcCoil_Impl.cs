@@ -4,7 +4,6 @@ using System;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl.noedm;
 using Melvedex.Express.runtime;
-using Melvedex.Express.builtin;
 
 namespace Melvedex.Express.schemas.IFC4.impl.noedm
 {

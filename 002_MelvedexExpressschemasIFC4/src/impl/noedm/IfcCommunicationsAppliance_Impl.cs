@@ -22,7 +22,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm
         /// </summary>
         public System.Type __getSchemaType()
         {
-            return typeof(Melvedex.Express.schemas.IFC4);
+            return typeof(Melvedex.Express.schemas.IFC4.IFC4);
         }
         /// <summary>
         /// The entity key is the instance itself, so two wrappers count as the same entity only

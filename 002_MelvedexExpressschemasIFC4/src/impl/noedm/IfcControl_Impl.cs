@@ -1,7 +1,6 @@
 using System;
 
 using Melvedex.Express.runtime.impl.noedm;
-using Melvedex.Express.runtime.lib.markup;
 
 namespace Melvedex.Express.schemas.IFC4.impl.noedm
 {

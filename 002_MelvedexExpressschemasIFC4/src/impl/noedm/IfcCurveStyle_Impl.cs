@@ -1,13 +1,8 @@
 using System;
 
 using Melvedex.Express.runtime;
-using Melvedex.Express.runtime.schema;
 using Melvedex.Express.runtime.impl;
 using Melvedex.Express.runtime.impl.noedm;
-using Melvedex.Express.runtime.expressenv;
-using Melvedex.Express.runtime.parsing;
-using Melvedex.Express.runtime.factory;
-using Melvedex.Express.runtime.binding;
 using Melvedex.Express.runtime.basetypes;
 
 namespace Melvedex.Express.schemas.IFC4.impl.noedm

@@ -7,7 +7,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm
     /// reached by its position in one shared object array, so the order of the names in
     /// __attributeNames must stay the same as the order the indices below use.
     /// </summary>
-    public class IfcElementComponentType_Impl : Melvedex.Express.schemas.IFC4.impl.noedm.IfcElementComponentType, Melvedex.Express.runtime.impl.noedm.NoEDMObject
+    public class IfcElementComponentType_Impl : global::Melvedex.Express.schemas.IFC4.IfcElementComponentType, Melvedex.Express.runtime.impl.noedm.NoEDMObject
     {
         /// <summary>
         /// Object to store data for {@link Melvedex.Express.schemas.IFC4.impl.noedm.IfcElementComponentType_Impl}.
@@ -33,7 +33,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm
         {
             // All accessors pass this type to ModelFactoryImpl, so every attribute is resolved
             // against the IFC4 schema class and not against this entity class.
-            return typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IFC4);
+            return typeof(global::Melvedex.Express.schemas.IFC4.IFC4);
         }
 
         /// <summary>

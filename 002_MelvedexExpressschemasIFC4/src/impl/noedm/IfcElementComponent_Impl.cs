@@ -3,8 +3,6 @@ using System;
 using Melvedex.Express;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.expressContainers;
-using Melvedex.Express.runtime.expressPrimitives;
 using Melvedex.Express.runtime.impl.noedm;
 using Melvedex.Express.schemas.IFC4;
 

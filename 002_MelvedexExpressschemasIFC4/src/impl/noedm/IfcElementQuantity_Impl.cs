@@ -7,7 +7,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm
     /// array, and slot 0 holds the model. Its index numbering is separate from that of other entity
     /// classes, so the same attribute name can sit at a different index there.
     /// </summary>
-    public class IfcElementQuantity_Impl : Melvedex.Express.schemas.IFC4.impl.noedm.IfcElementQuantity, Melvedex.Express.runtime.impl.noedm.NoEDMObject
+    public class IfcElementQuantity_Impl : global::Melvedex.Express.schemas.IFC4.IfcElementQuantity, Melvedex.Express.runtime.impl.noedm.NoEDMObject
     {
         /// <summary>
         /// Object to store data for {@link Melvedex.Express.schemas.IFC4.impl.noedm.IfcElementQuantity_Impl}.
@@ -30,7 +30,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm
         /// </summary>
         public System.Type __getSchemaType()
         {
-            return typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IFC4);
+            return typeof(global::Melvedex.Express.schemas.IFC4.IFC4);
         }
 
         public override object getEntityKey()

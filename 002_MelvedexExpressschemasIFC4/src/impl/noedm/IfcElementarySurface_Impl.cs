@@ -1,8 +1,6 @@
 using System;
-using Melvedex.Express.runtime.Framework.lang;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl.noedm;
-using Melvedex.Express.runtime.impl.sdai;
 
 namespace Melvedex.Express.schemas.IFC4.impl.noedm {
     // Namespace games

@@ -5,8 +5,6 @@ using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.impl.noedm;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express;
-using Melvedex.Express.impl;
-using Melvedex.Express.impl.noedm;
 
 
 namespace Melvedex.Express.schemas.IFC4.impl.noedm

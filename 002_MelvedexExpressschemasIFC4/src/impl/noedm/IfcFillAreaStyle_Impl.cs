@@ -1,7 +1,6 @@
 using System;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl;
-using Melvedex.Express.runtime.impl.stepfile;
 using Melvedex.Express.runtime.impl.noedm;
 namespace Melvedex.Express.schemas.IFC4.impl.noedm  { 
 /// <summary>

@@ -1,9 +1,7 @@
 using System;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.internalAccess;
 using Melvedex.Express.runtime.impl.noedm;
-using Melvedex.Express.schemas.EXPRESS;
 namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 /// <summary>
 /// Implementation that keeps attribute values in an object array and reads and writes them only

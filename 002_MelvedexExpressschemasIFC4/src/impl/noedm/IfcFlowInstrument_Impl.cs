@@ -2,12 +2,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm
 {
 	using System;
 
-	using Melvedex.Express.easysdai.queryset;
-	using Melvedex.Express.easysdai.querysetswing;
 	using Melvedex.Express.runtime.basetypes;
-	using Melvedex.Express.runtime.indexer;
-	using Melvedex.Express.runtime.internalizedstring;
-	using Melvedex.Express.runtime.model;
 	using Melvedex.Express.runtime.impl.noedm;
 
 	/// <summary>

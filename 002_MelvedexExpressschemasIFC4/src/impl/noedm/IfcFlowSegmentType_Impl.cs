@@ -1,7 +1,6 @@
 using System;
 
 using Melvedex.Express.schemas.IFC4;
-using Melvedex.Express.runtime.@interface;
 using Melvedex.Express.runtime.impl.noedm;
 using Melvedex.Express.runtime.basetypes;
 

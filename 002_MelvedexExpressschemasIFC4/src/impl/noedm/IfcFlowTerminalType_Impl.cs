@@ -2,7 +2,6 @@ using System;
 using Melvedex.Express.runtime.impl.noedm;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.utils;
 using Melvedex.Express.schemas.IFC4;
 namespace Melvedex.Express.schemas.IFC4.impl.noedm
 {

@@ -1,11 +1,9 @@
 namespace Melvedex.Express.schemas.IFC4.impl.noedm {
   using System;
   using Melvedex.Express.runtime;
-  using Melvedex.Express.runtime.annotations;
   using Melvedex.Express.runtime.basetypes;
   using Melvedex.Express.runtime.impl;
   using Melvedex.Express.runtime.impl.noedm;
-  using Melvedex.Express.runtime.stepstore;
 
   /// <summary>
   /// Entity for IFC4 IfcIndexedTriangleTextureMap. It repeats the three IfcIndexedTextureMap

@@ -1,13 +1,9 @@
 using System;
 
-using Melvedex.EPM.IFC.IFC4.basetypes;
-using Melvedex.EPM.IFC.IFC4.interfaces;
-using Melvedex.EPM.IFC.IFC4.standard;
 
 using Melvedex.Express.runtime.impl.noedm;
 using Melvedex.Express.runtime.basetypes;
 
-using Melvedex.Express.schemas.IFC4.interfaces;
 
 namespace Melvedex.Express.schemas.IFC4.impl.noedm {
   /*

@@ -1,6 +1,5 @@
 using System;
 using Melvedex.Express.runtime.impl.noedm;
-using Melvedex.Express.runtime.io.stepfile;
 using Melvedex.Express.runtime.basetypes;
 
 namespace Melvedex.Express.schemas.IFC4.impl.noedm

@@ -69,11 +69,11 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourceDirectional_Impl.LayerAssignment'.
     /// </summary>
-    public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.noedm.IfcPresentationLayerAssignment> LayerAssignment {
+    public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcPresentationLayerAssignment> LayerAssignment {
       get {
         // Index 1 matches __attributeNames[0], "LayerAssignment". Every index in this class is the
         // name's position plus one, because slot 0 is the model.
-        return (Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.noedm.IfcPresentationLayerAssignment>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 1, typeof(Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.noedm.IfcPresentationLayerAssignment>));
+        return (Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcPresentationLayerAssignment>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 1, typeof(Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcPresentationLayerAssignment>));
       }
       // Inverse links are only read here. Any assignment, even one from a subclass, throws
       // NoWriteException.
@@ -85,9 +85,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourceDirectional_Impl.StyledByItem'.
     /// </summary>
-    public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.noedm.IfcStyledItem> StyledByItem {
+    public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcStyledItem> StyledByItem {
       get {
-        return (Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.noedm.IfcStyledItem>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 2, typeof(Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.noedm.IfcStyledItem>));
+        return (Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcStyledItem>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 2, typeof(Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcStyledItem>));
       }
       // Like LayerAssignment, this inverse link rejects every write.
       protected set {
@@ -98,24 +98,24 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourceDirectional_Impl.Name'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcLabel Name {
+    public override global::Melvedex.Express.schemas.IFC4.IfcLabel Name {
       get {
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcLabel) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 3, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcLabel));
+        return (global::Melvedex.Express.schemas.IFC4.IfcLabel) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 3, typeof(global::Melvedex.Express.schemas.IFC4.IfcLabel));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 3, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcLabel), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 3, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcLabel), false);
       }
     }
 
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourceDirectional_Impl.LightColour'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb LightColour {
+    public override global::Melvedex.Express.schemas.IFC4.IfcColourRgb LightColour {
       get {
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 4, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb));
+        return (global::Melvedex.Express.schemas.IFC4.IfcColourRgb) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 4, typeof(global::Melvedex.Express.schemas.IFC4.IfcColourRgb));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 4, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 4, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcColourRgb), false);
       }
     }
 
@@ -124,47 +124,47 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
     /// </summary>
     /// <param name="type">Parameter type for this call.</param>
     /// <returns>A new instance of an attribute object to use.</returns>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb LightColour_new(System.Type type) {
+    public override global::Melvedex.Express.schemas.IFC4.IfcColourRgb LightColour_new(System.Type type) {
       // This creates the element in slot 4, the same slot LightColour reads. The requested type is
       // passed so the factory can build a concrete subtype of IfcColourRgb.
-      return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(this.__getSchemaType(), this, 4, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb), type);
+      return (global::Melvedex.Express.schemas.IFC4.IfcColourRgb) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(this.__getSchemaType(), this, 4, typeof(global::Melvedex.Express.schemas.IFC4.IfcColourRgb), type);
     }
 
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourceDirectional_Impl.AmbientIntensity'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure AmbientIntensity {
+    public override global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure AmbientIntensity {
       get {
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 5, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure));
+        return (global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 5, typeof(global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 5, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 5, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure), false);
       }
     }
 
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourceDirectional_Impl.Intensity'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure Intensity {
+    public override global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure Intensity {
       get {
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 6, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure));
+        return (global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 6, typeof(global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 6, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 6, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure), false);
       }
     }
 
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourceDirectional_Impl.Orientation'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcDirection Orientation {
+    public override global::Melvedex.Express.schemas.IFC4.IfcDirection Orientation {
       get {
         // Slot 7 is the last slot, so Orientation must stay last in __attributeNames. Adding an
         // attribute means appending a name, which enlarges the array built in the constructor.
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcDirection) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 7, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcDirection));
+        return (global::Melvedex.Express.schemas.IFC4.IfcDirection) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 7, typeof(global::Melvedex.Express.schemas.IFC4.IfcDirection));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 7, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcDirection), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 7, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcDirection), false);
       }
     }
 
@@ -173,10 +173,10 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
     /// </summary>
     /// <param name="type">Parameter type for this call.</param>
     /// <returns>A new instance of an attribute object to use.</returns>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcDirection Orientation_new(System.Type type) {
+    public override global::Melvedex.Express.schemas.IFC4.IfcDirection Orientation_new(System.Type type) {
       // This uses the same slot 7 as Orientation, so the element created here is the one the
       // getter returns.
-      return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcDirection) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(this.__getSchemaType(), this, 7, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcDirection), type);
+      return (global::Melvedex.Express.schemas.IFC4.IfcDirection) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(this.__getSchemaType(), this, 7, typeof(global::Melvedex.Express.schemas.IFC4.IfcDirection), type);
     }
 
     /// <summary>

@@ -66,11 +66,11 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourceGoniometric_Impl.LayerAssignment'.
     /// </summary>
-    public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.noedm.IfcPresentationLayerAssignment> LayerAssignment {
+    public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcPresentationLayerAssignment> LayerAssignment {
       get {
         // Slot 1 corresponds to __attributeNames[0]. Each accessor index is the name's position
         // plus one.
-        return (Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.noedm.IfcPresentationLayerAssignment>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 1, typeof(Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.noedm.IfcPresentationLayerAssignment>));
+        return (Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcPresentationLayerAssignment>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 1, typeof(Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcPresentationLayerAssignment>));
       }
       // Writes to inverse links always throw, including writes from derived classes.
       protected set {
@@ -81,9 +81,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourceGoniometric_Impl.StyledByItem'.
     /// </summary>
-    public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.noedm.IfcStyledItem> StyledByItem {
+    public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcStyledItem> StyledByItem {
       get {
-        return (Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.noedm.IfcStyledItem>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 2, typeof(Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.noedm.IfcStyledItem>));
+        return (Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcStyledItem>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 2, typeof(Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcStyledItem>));
       }
       // This inverse link is read-only in the same way as LayerAssignment.
       protected set {
@@ -94,24 +94,24 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourceGoniometric_Impl.Name'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcLabel Name {
+    public override global::Melvedex.Express.schemas.IFC4.IfcLabel Name {
       get {
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcLabel) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 3, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcLabel));
+        return (global::Melvedex.Express.schemas.IFC4.IfcLabel) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 3, typeof(global::Melvedex.Express.schemas.IFC4.IfcLabel));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 3, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcLabel), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 3, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcLabel), false);
       }
     }
 
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourceGoniometric_Impl.LightColour'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb LightColour {
+    public override global::Melvedex.Express.schemas.IFC4.IfcColourRgb LightColour {
       get {
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 4, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb));
+        return (global::Melvedex.Express.schemas.IFC4.IfcColourRgb) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 4, typeof(global::Melvedex.Express.schemas.IFC4.IfcColourRgb));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 4, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 4, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcColourRgb), false);
       }
     }
 
@@ -120,47 +120,47 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
     /// </summary>
     /// <param name="type">Parameter type for this call.</param>
     /// <returns>A new instance of an attribute object to use.</returns>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb LightColour_new(System.Type type) {
+    public override global::Melvedex.Express.schemas.IFC4.IfcColourRgb LightColour_new(System.Type type) {
       // This fills slot 4, the slot LightColour reads. The type argument selects which concrete
       // IfcColourRgb subtype is built.
-      return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(this.__getSchemaType(), this, 4, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb), type);
+      return (global::Melvedex.Express.schemas.IFC4.IfcColourRgb) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(this.__getSchemaType(), this, 4, typeof(global::Melvedex.Express.schemas.IFC4.IfcColourRgb), type);
     }
 
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourceGoniometric_Impl.AmbientIntensity'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure AmbientIntensity {
+    public override global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure AmbientIntensity {
       get {
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 5, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure));
+        return (global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 5, typeof(global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 5, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 5, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure), false);
       }
     }
 
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourceGoniometric_Impl.Intensity'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure Intensity {
+    public override global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure Intensity {
       get {
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 6, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure));
+        return (global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 6, typeof(global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 6, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 6, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure), false);
       }
     }
 
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourceGoniometric_Impl.Position'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcAxis2Placement3D Position {
+    public override global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D Position {
       get {
         // Position is an IfcAxis2Placement3D here, unlike the positional light, which stores an
         // IfcCartesianPoint in the same slot 7.
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcAxis2Placement3D) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 7, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcAxis2Placement3D));
+        return (global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 7, typeof(global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 7, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcAxis2Placement3D), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 7, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D), false);
       }
     }
 
@@ -169,20 +169,20 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
     /// </summary>
     /// <param name="type">Parameter type for this call.</param>
     /// <returns>A new instance of an attribute object to use.</returns>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcAxis2Placement3D Position_new(System.Type type) {
+    public override global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D Position_new(System.Type type) {
       // This creates the element in slot 7, the same slot Position reads and writes.
-      return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcAxis2Placement3D) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(this.__getSchemaType(), this, 7, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcAxis2Placement3D), type);
+      return (global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(this.__getSchemaType(), this, 7, typeof(global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D), type);
     }
 
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourceGoniometric_Impl.ColourAppearance'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb ColourAppearance {
+    public override global::Melvedex.Express.schemas.IFC4.IfcColourRgb ColourAppearance {
       get {
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 8, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb));
+        return (global::Melvedex.Express.schemas.IFC4.IfcColourRgb) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 8, typeof(global::Melvedex.Express.schemas.IFC4.IfcColourRgb));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 8, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 8, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcColourRgb), false);
       }
     }
 
@@ -191,62 +191,62 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
     /// </summary>
     /// <param name="type">Parameter type for this call.</param>
     /// <returns>A new instance of an attribute object to use.</returns>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb ColourAppearance_new(System.Type type) {
+    public override global::Melvedex.Express.schemas.IFC4.IfcColourRgb ColourAppearance_new(System.Type type) {
       // This uses slot 8, shared with the ColourAppearance getter and setter.
-      return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(this.__getSchemaType(), this, 8, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb), type);
+      return (global::Melvedex.Express.schemas.IFC4.IfcColourRgb) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(this.__getSchemaType(), this, 8, typeof(global::Melvedex.Express.schemas.IFC4.IfcColourRgb), type);
     }
 
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourceGoniometric_Impl.ColourTemperature'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcThermodynamicTemperatureMeasure ColourTemperature {
+    public override global::Melvedex.Express.schemas.IFC4.IfcThermodynamicTemperatureMeasure ColourTemperature {
       get {
         // ColourTemperature (slot 9), LuminousFlux (slot 10) and LightEmissionSource (slot 11)
         // have no _new helper. They are assigned only through their setters.
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcThermodynamicTemperatureMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 9, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcThermodynamicTemperatureMeasure));
+        return (global::Melvedex.Express.schemas.IFC4.IfcThermodynamicTemperatureMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 9, typeof(global::Melvedex.Express.schemas.IFC4.IfcThermodynamicTemperatureMeasure));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 9, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcThermodynamicTemperatureMeasure), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 9, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcThermodynamicTemperatureMeasure), false);
       }
     }
 
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourceGoniometric_Impl.LuminousFlux'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcLuminousFluxMeasure LuminousFlux {
+    public override global::Melvedex.Express.schemas.IFC4.IfcLuminousFluxMeasure LuminousFlux {
       get {
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcLuminousFluxMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 10, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcLuminousFluxMeasure));
+        return (global::Melvedex.Express.schemas.IFC4.IfcLuminousFluxMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 10, typeof(global::Melvedex.Express.schemas.IFC4.IfcLuminousFluxMeasure));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 10, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcLuminousFluxMeasure), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 10, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcLuminousFluxMeasure), false);
       }
     }
 
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourceGoniometric_Impl.LightEmissionSource'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightEmissionSourceEnum LightEmissionSource {
+    public override global::Melvedex.Express.schemas.IFC4.IfcLightEmissionSourceEnum LightEmissionSource {
       get {
         // The getter result is cast to the enum type, so the factory must hand back that exact
         // type for slot 11.
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightEmissionSourceEnum) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 11, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightEmissionSourceEnum));
+        return (global::Melvedex.Express.schemas.IFC4.IfcLightEmissionSourceEnum) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 11, typeof(global::Melvedex.Express.schemas.IFC4.IfcLightEmissionSourceEnum));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 11, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightEmissionSourceEnum), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 11, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcLightEmissionSourceEnum), false);
       }
     }
 
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourceGoniometric_Impl.LightDistributionDataSource'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightDistributionDataSourceSelect LightDistributionDataSource {
+    public override global::Melvedex.Express.schemas.IFC4.IfcLightDistributionDataSourceSelect LightDistributionDataSource {
       get {
         // Slot 12 is the last slot of the 13-slot array, so LightDistributionDataSource must
         // remain the final name in __attributeNames.
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightDistributionDataSourceSelect) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 12, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightDistributionDataSourceSelect));
+        return (global::Melvedex.Express.schemas.IFC4.IfcLightDistributionDataSourceSelect) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 12, typeof(global::Melvedex.Express.schemas.IFC4.IfcLightDistributionDataSourceSelect));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 12, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightDistributionDataSourceSelect), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 12, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcLightDistributionDataSourceSelect), false);
       }
     }
 
@@ -255,9 +255,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
     /// </summary>
     /// <param name="type">Parameter type for this call.</param>
     /// <returns>A new instance of an attribute object to use.</returns>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightDistributionDataSourceSelect LightDistributionDataSource_new(System.Type type) {
+    public override global::Melvedex.Express.schemas.IFC4.IfcLightDistributionDataSourceSelect LightDistributionDataSource_new(System.Type type) {
       // The type argument picks which concrete member of the select is created in slot 12.
-      return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightDistributionDataSourceSelect) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(this.__getSchemaType(), this, 12, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightDistributionDataSourceSelect), type);
+      return (global::Melvedex.Express.schemas.IFC4.IfcLightDistributionDataSourceSelect) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(this.__getSchemaType(), this, 12, typeof(global::Melvedex.Express.schemas.IFC4.IfcLightDistributionDataSourceSelect), type);
     }
 
     /// <summary>

@@ -65,10 +65,10 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourcePositional_Impl.LayerAssignment'.
     /// </summary>
-    public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.noedm.IfcPresentationLayerAssignment> LayerAssignment {
+    public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcPresentationLayerAssignment> LayerAssignment {
       get {
         // Slot 1 is the first attribute slot and corresponds to __attributeNames[0].
-        return (Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.noedm.IfcPresentationLayerAssignment>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 1, typeof(Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.noedm.IfcPresentationLayerAssignment>));
+        return (Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcPresentationLayerAssignment>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 1, typeof(Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcPresentationLayerAssignment>));
       }
       // Inverse attributes cannot be written. The setter exists only to satisfy the override, and
       // it always throws.
@@ -80,9 +80,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourcePositional_Impl.StyledByItem'.
     /// </summary>
-    public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.noedm.IfcStyledItem> StyledByItem {
+    public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcStyledItem> StyledByItem {
       get {
-        return (Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.noedm.IfcStyledItem>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 2, typeof(Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC4.impl.noedm.IfcStyledItem>));
+        return (Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcStyledItem>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 2, typeof(Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcStyledItem>));
       }
       // This inverse link is read-only as well.
       protected set {
@@ -93,24 +93,24 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourcePositional_Impl.Name'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcLabel Name {
+    public override global::Melvedex.Express.schemas.IFC4.IfcLabel Name {
       get {
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcLabel) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 3, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcLabel));
+        return (global::Melvedex.Express.schemas.IFC4.IfcLabel) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 3, typeof(global::Melvedex.Express.schemas.IFC4.IfcLabel));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 3, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcLabel), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 3, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcLabel), false);
       }
     }
 
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourcePositional_Impl.LightColour'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb LightColour {
+    public override global::Melvedex.Express.schemas.IFC4.IfcColourRgb LightColour {
       get {
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 4, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb));
+        return (global::Melvedex.Express.schemas.IFC4.IfcColourRgb) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 4, typeof(global::Melvedex.Express.schemas.IFC4.IfcColourRgb));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 4, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 4, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcColourRgb), false);
       }
     }
 
@@ -119,46 +119,46 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
     /// </summary>
     /// <param name="type">Parameter type for this call.</param>
     /// <returns>A new instance of an attribute object to use.</returns>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb LightColour_new(System.Type type) {
+    public override global::Melvedex.Express.schemas.IFC4.IfcColourRgb LightColour_new(System.Type type) {
       // This creates the colour element in slot 4, the same slot the LightColour accessors use.
-      return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(this.__getSchemaType(), this, 4, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcColourRgb), type);
+      return (global::Melvedex.Express.schemas.IFC4.IfcColourRgb) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(this.__getSchemaType(), this, 4, typeof(global::Melvedex.Express.schemas.IFC4.IfcColourRgb), type);
     }
 
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourcePositional_Impl.AmbientIntensity'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure AmbientIntensity {
+    public override global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure AmbientIntensity {
       get {
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 5, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure));
+        return (global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 5, typeof(global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 5, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 5, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure), false);
       }
     }
 
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourcePositional_Impl.Intensity'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure Intensity {
+    public override global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure Intensity {
       get {
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 6, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure));
+        return (global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 6, typeof(global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 6, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcNormalisedRatioMeasure), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 6, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcNormalisedRatioMeasure), false);
       }
     }
 
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourcePositional_Impl.Position'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcCartesianPoint Position {
+    public override global::Melvedex.Express.schemas.IFC4.IfcCartesianPoint Position {
       get {
         // Slot 7 holds an IfcCartesianPoint for this class, even though the goniometric light uses
         // the same slot for a full placement.
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcCartesianPoint) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 7, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcCartesianPoint));
+        return (global::Melvedex.Express.schemas.IFC4.IfcCartesianPoint) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 7, typeof(global::Melvedex.Express.schemas.IFC4.IfcCartesianPoint));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 7, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcCartesianPoint), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 7, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcCartesianPoint), false);
       }
     }
 
@@ -167,60 +167,60 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
     /// </summary>
     /// <param name="type">Parameter type for this call.</param>
     /// <returns>A new instance of an attribute object to use.</returns>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcCartesianPoint Position_new(System.Type type) {
+    public override global::Melvedex.Express.schemas.IFC4.IfcCartesianPoint Position_new(System.Type type) {
       // This creates the point in slot 7, so the Position getter returns the element created here.
-      return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcCartesianPoint) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(this.__getSchemaType(), this, 7, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcCartesianPoint), type);
+      return (global::Melvedex.Express.schemas.IFC4.IfcCartesianPoint) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(this.__getSchemaType(), this, 7, typeof(global::Melvedex.Express.schemas.IFC4.IfcCartesianPoint), type);
     }
 
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourcePositional_Impl.Radius'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcPositiveLengthMeasure Radius {
+    public override global::Melvedex.Express.schemas.IFC4.IfcPositiveLengthMeasure Radius {
       get {
         // Radius through QuadricAttenuation (slots 8 to 11) have no _new helper and are set only
         // by assignment.
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcPositiveLengthMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 8, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcPositiveLengthMeasure));
+        return (global::Melvedex.Express.schemas.IFC4.IfcPositiveLengthMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 8, typeof(global::Melvedex.Express.schemas.IFC4.IfcPositiveLengthMeasure));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 8, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcPositiveLengthMeasure), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 8, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcPositiveLengthMeasure), false);
       }
     }
 
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourcePositional_Impl.ConstantAttenuation'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcReal ConstantAttenuation {
+    public override global::Melvedex.Express.schemas.IFC4.IfcReal ConstantAttenuation {
       get {
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcReal) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 9, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcReal));
+        return (global::Melvedex.Express.schemas.IFC4.IfcReal) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 9, typeof(global::Melvedex.Express.schemas.IFC4.IfcReal));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 9, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcReal), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 9, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcReal), false);
       }
     }
 
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourcePositional_Impl.DistanceAttenuation'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcReal DistanceAttenuation {
+    public override global::Melvedex.Express.schemas.IFC4.IfcReal DistanceAttenuation {
       get {
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcReal) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 10, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcReal));
+        return (global::Melvedex.Express.schemas.IFC4.IfcReal) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 10, typeof(global::Melvedex.Express.schemas.IFC4.IfcReal));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 10, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcReal), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 10, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcReal), false);
       }
     }
 
     /// <summary>
     /// Implementation of late-bound attribute 'Melvedex.Express.schemas.IFC4.impl.noedm.IfcLightSourcePositional_Impl.QuadricAttenuation'.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.impl.noedm.IfcReal QuadricAttenuation {
+    public override global::Melvedex.Express.schemas.IFC4.IfcReal QuadricAttenuation {
       get {
         // Slot 11 is the highest index. QuadricAttenuation must stay the last name, or this
         // accessor will read past the attribute list.
-        return (Melvedex.Express.schemas.IFC4.impl.noedm.IfcReal) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 11, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcReal));
+        return (global::Melvedex.Express.schemas.IFC4.IfcReal) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(this.__getSchemaType(), this, 11, typeof(global::Melvedex.Express.schemas.IFC4.IfcReal));
       }
       set {
-        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 11, value, typeof(Melvedex.Express.schemas.IFC4.impl.noedm.IfcReal), false);
+        Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(this.__getSchemaType(), this, 11, value, typeof(global::Melvedex.Express.schemas.IFC4.IfcReal), false);
       }
     }
 

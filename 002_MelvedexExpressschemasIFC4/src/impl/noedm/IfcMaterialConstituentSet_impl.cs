@@ -1,7 +1,6 @@
 using System;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl.noedm;
-using Melvedex.Express.runtime.propdef;
 
 namespace Melvedex.Express.schemas.IFC4.impl.noedm
 {

@@ -1,5 +1,4 @@
 using System;
-using Melvedex.Express.runtime.implqueryinterface;
 using Melvedex.Express.runtime.impl.noedm;
 using System.Xml.Serialization;
 

@@ -14,7 +14,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm{
 		/// Every entity here reports the IFC4 schema type, and each accessor passes it to the
 		/// factory along with the position.
 		/// </summary>
-		public System.Type __getSchemaType() { return typeof(Melvedex.Express.schemas.IFC4); }
+		public System.Type __getSchemaType() { return typeof(Melvedex.Express.schemas.IFC4.IFC4); }
 		// interface Melvedex.Express.runtime.impl.noedm.NoEDMObject - END
 
 		public override object getEntityKey() { return this; }

@@ -9,7 +9,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm{
 		// interface Melvedex.Express.runtime.impl.noedm.NoEDMObject
 		protected object __data;
 		public object __getData() { return __data; }
-		public System.Type __getSchemaType() { return typeof(Melvedex.Express.schemas.IFC4); }
+		public System.Type __getSchemaType() { return typeof(Melvedex.Express.schemas.IFC4.IFC4); }
 		// interface Melvedex.Express.runtime.impl.noedm.NoEDMObject - END
 
 		public override object getEntityKey() { return this; }

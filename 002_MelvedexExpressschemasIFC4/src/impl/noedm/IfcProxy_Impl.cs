@@ -1,13 +1,8 @@
 using System;
 
 using Melvedex.Express.runtime.impl.noedm;
-using Melvedex.Express.runtime.types;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime;
-using Melvedex.Express.runtime.constraints;
-using Melvedex.Express.runtime.dictionary;
-using Melvedex.Express.runtime.info;
-using Melvedex.Express.runtime.select;
 
 namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	/// <summary>

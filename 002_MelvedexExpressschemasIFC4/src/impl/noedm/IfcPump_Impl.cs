@@ -6,10 +6,6 @@ using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.impl;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl.noedm;
-using List = Melvedex.Express.runtime.basetypes.ListType;
-using Set = Melvedex.Express.runtime.basetypes.SetType;
-using Bag = Melvedex.Express.runtime.basetypes.BagType;
-using Array = Melvedex.Express.runtime.basetypes.ArrayType;
 using System.Collections.Generic;
 namespace Melvedex.Express.schemas.IFC4.impl.noedm
 {

@@ -3,7 +3,6 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
   using Melvedex.Express.runtime;
   using Melvedex.Express.runtime.impl.noedm;
   using Melvedex.Express.runtime.basetypes;
-  using EEX=Melvedex.Express.runtime.ExpressException;
   
   /// <summary>
   /// Stores the attribute values of one weight quantity; slot 0 of the data array is the model, and

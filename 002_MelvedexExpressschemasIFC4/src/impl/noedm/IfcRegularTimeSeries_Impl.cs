@@ -2,7 +2,6 @@ using System;
 using Melvedex.Express;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl.noedm;
-using ExpressObject = Melvedex.Express.runtime.basetypes.ExpressObject;
 using NoWriteException = Melvedex.Express.runtime.basetypes.NoWriteException;
 
 namespace Melvedex.Express.schemas.IFC4.impl.noedm 

@@ -1,11 +1,7 @@
 using System;
-using Melvedex.Express.schemas.IFC4.type.noedm;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.impl.noedm;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.schemas.IFC4.type.basetypes;
-using Melvedex.Express.schemas.IFC4.entity.impl.noedm;
-using Melvedex.Express.schemas.IFC4.entity.noedm;
 
 namespace Melvedex.Express.schemas.IFC4.impl.noedm
 {

@@ -54,9 +54,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
                         /// Inverse attribute at index 1, the first name in __attributeNames. It is
                         /// read-only because its value comes from entities that point at this one.
                         /// </summary>
-                        public override Melvedex.Express.runtime.basetypes.InverseType<schemas.IFC4.impl.noedm.IfcPresentationLayerAssignment> LayerAssignment {
+                        public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcPresentationLayerAssignment> LayerAssignment {
                                 get {
-                                                return ((Melvedex.Express.runtime.basetypes.InverseType<schemas.IFC4.impl.noedm.IfcPresentationLayerAssignment>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 1, (typeof(Melvedex.Express.runtime.basetypes.InverseType<schemas.IFC4.impl.noedm.IfcPresentationLayerAssignment>))));
+                                                return ((Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcPresentationLayerAssignment>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 1, (typeof(Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcPresentationLayerAssignment>))));
                                 }
 
 				// Writing an inverse or derived attribute always throws. The setter is protected,
@@ -66,9 +66,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 				}
                         }
                 
-                        public override Melvedex.Express.runtime.basetypes.InverseType<schemas.IFC4.impl.noedm.IfcStyledItem> StyledByItem {
+                        public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcStyledItem> StyledByItem {
                                 get {
-                                                return ((Melvedex.Express.runtime.basetypes.InverseType<schemas.IFC4.impl.noedm.IfcStyledItem>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 2, (typeof(Melvedex.Express.runtime.basetypes.InverseType<schemas.IFC4.impl.noedm.IfcStyledItem>))));
+                                                return ((Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcStyledItem>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 2, (typeof(Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcStyledItem>))));
                                 }
 
 				protected set {
@@ -80,9 +80,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
                         /// Dim is derived. It is looked up by name rather than by index because it
                         /// has no entry in __attributeNames and no slot in the data array.
                         /// </summary>
-                        public override schemas.IFC4.impl.noedm.IfcDimensionCount Dim {
+                        public override global::Melvedex.Express.schemas.IFC4.IfcDimensionCount Dim {
                                 get {
-                                                return ((schemas.IFC4.impl.noedm.IfcDimensionCount) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValueDerived(__getSchemaType(),this, "Dim", (typeof(schemas.IFC4.impl.noedm.IfcDimensionCount))));
+                                                return ((global::Melvedex.Express.schemas.IFC4.IfcDimensionCount) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValueDerived(__getSchemaType(),this, "Dim", (typeof(global::Melvedex.Express.schemas.IFC4.IfcDimensionCount))));
                                 }
 
 				protected set {
@@ -95,12 +95,12 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
                         /// __attributeNames plus one. Reordering the names without renumbering
                         /// would make these accessors read and write the wrong slot.
                         /// </summary>
-                        public override schemas.IFC4.impl.noedm.IfcProfileDef SweptArea {
+                        public override global::Melvedex.Express.schemas.IFC4.IfcProfileDef SweptArea {
                                 get {
-                                                return ((schemas.IFC4.impl.noedm.IfcProfileDef) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 3, (typeof(schemas.IFC4.impl.noedm.IfcProfileDef))));
+                                                return ((global::Melvedex.Express.schemas.IFC4.IfcProfileDef) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 3, (typeof(global::Melvedex.Express.schemas.IFC4.IfcProfileDef))));
                                 } 
 				set {
-					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 3, value, (typeof(schemas.IFC4.impl.noedm.IfcProfileDef)),false);
+					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 3, value, (typeof(global::Melvedex.Express.schemas.IFC4.IfcProfileDef)),false);
 				}
                         }
                 
@@ -109,46 +109,46 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
                         /// factory and returns it. The type argument picks the concrete subtype of
                         /// IfcProfileDef.
                         /// </summary>
-                        public override schemas.IFC4.impl.noedm.IfcProfileDef SweptArea_new(System.Type type) {
-                                return (schemas.IFC4.impl.noedm.IfcProfileDef) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(schemas.IFC4.impl.noedm.IfcProfileDef),type);
+                        public override global::Melvedex.Express.schemas.IFC4.IfcProfileDef SweptArea_new(System.Type type) {
+                                return (global::Melvedex.Express.schemas.IFC4.IfcProfileDef) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(global::Melvedex.Express.schemas.IFC4.IfcProfileDef),type);
                         }
                 
-                        public override schemas.IFC4.impl.noedm.IfcAxis2Placement3D Position {
+                        public override global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D Position {
                                 get {
-                                                return ((schemas.IFC4.impl.noedm.IfcAxis2Placement3D) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 4, (typeof(schemas.IFC4.impl.noedm.IfcAxis2Placement3D))));
+                                                return ((global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 4, (typeof(global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D))));
                                 } 
 				set {
-					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 4, value, (typeof(schemas.IFC4.impl.noedm.IfcAxis2Placement3D)),false);
+					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 4, value, (typeof(global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D)),false);
 				}
                         }
                 
-                        public override schemas.IFC4.impl.noedm.IfcAxis2Placement3D Position_new(System.Type type) {
-                                return (schemas.IFC4.impl.noedm.IfcAxis2Placement3D) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(schemas.IFC4.impl.noedm.IfcAxis2Placement3D),type);
+                        public override global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D Position_new(System.Type type) {
+                                return (global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D),type);
                         }
                 
-                        public override schemas.IFC4.impl.noedm.IfcAxis1Placement Axis {
+                        public override global::Melvedex.Express.schemas.IFC4.IfcAxis1Placement Axis {
                                 get {
-                                                return ((schemas.IFC4.impl.noedm.IfcAxis1Placement) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 5, (typeof(schemas.IFC4.impl.noedm.IfcAxis1Placement))));
+                                                return ((global::Melvedex.Express.schemas.IFC4.IfcAxis1Placement) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 5, (typeof(global::Melvedex.Express.schemas.IFC4.IfcAxis1Placement))));
                                 } 
 				set {
-					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 5, value, (typeof(schemas.IFC4.impl.noedm.IfcAxis1Placement)),false);
+					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 5, value, (typeof(global::Melvedex.Express.schemas.IFC4.IfcAxis1Placement)),false);
 				}
                         }
                 
-                        public override schemas.IFC4.impl.noedm.IfcAxis1Placement Axis_new(System.Type type) {
-                                return (schemas.IFC4.impl.noedm.IfcAxis1Placement) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 5, typeof(schemas.IFC4.impl.noedm.IfcAxis1Placement),type);
+                        public override global::Melvedex.Express.schemas.IFC4.IfcAxis1Placement Axis_new(System.Type type) {
+                                return (global::Melvedex.Express.schemas.IFC4.IfcAxis1Placement) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 5, typeof(global::Melvedex.Express.schemas.IFC4.IfcAxis1Placement),type);
                         }
                 
                         /// <summary>
                         /// Angle has a setter but no _new method, so callers assign a value
                         /// directly instead of having the factory create one.
                         /// </summary>
-                        public override schemas.IFC4.impl.noedm.IfcPlaneAngleMeasure Angle {
+                        public override global::Melvedex.Express.schemas.IFC4.IfcPlaneAngleMeasure Angle {
                                 get {
-                                                return ((schemas.IFC4.impl.noedm.IfcPlaneAngleMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 6, (typeof(schemas.IFC4.impl.noedm.IfcPlaneAngleMeasure))));
+                                                return ((global::Melvedex.Express.schemas.IFC4.IfcPlaneAngleMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 6, (typeof(global::Melvedex.Express.schemas.IFC4.IfcPlaneAngleMeasure))));
                                 } 
 				set {
-					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 6, value, (typeof(schemas.IFC4.impl.noedm.IfcPlaneAngleMeasure)),false);
+					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 6, value, (typeof(global::Melvedex.Express.schemas.IFC4.IfcPlaneAngleMeasure)),false);
 				}
                         }
                 
@@ -156,9 +156,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
                         /// AxisLine is derived like Dim: it is read by name, has no slot, and
                         /// rejects writes.
                         /// </summary>
-                        public override schemas.IFC4.impl.noedm.IfcLine AxisLine {
+                        public override global::Melvedex.Express.schemas.IFC4.IfcLine AxisLine {
                                 get {
-                                                return ((schemas.IFC4.impl.noedm.IfcLine) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValueDerived(__getSchemaType(),this, "AxisLine", (typeof(schemas.IFC4.impl.noedm.IfcLine))));
+                                                return ((global::Melvedex.Express.schemas.IFC4.IfcLine) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValueDerived(__getSchemaType(),this, "AxisLine", (typeof(global::Melvedex.Express.schemas.IFC4.IfcLine))));
                                 }
 
 				protected set {
@@ -170,17 +170,17 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
                         /// EndSweptArea uses index 7, the highest slot. Adding an attribute after
                         /// it needs both a new name and a larger index.
                         /// </summary>
-                        public override schemas.IFC4.impl.noedm.IfcProfileDef EndSweptArea {
+                        public override global::Melvedex.Express.schemas.IFC4.IfcProfileDef EndSweptArea {
                                 get {
-                                                return ((schemas.IFC4.impl.noedm.IfcProfileDef) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 7, (typeof(schemas.IFC4.impl.noedm.IfcProfileDef))));
+                                                return ((global::Melvedex.Express.schemas.IFC4.IfcProfileDef) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 7, (typeof(global::Melvedex.Express.schemas.IFC4.IfcProfileDef))));
                                 } 
 				set {
-					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 7, value, (typeof(schemas.IFC4.impl.noedm.IfcProfileDef)),false);
+					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 7, value, (typeof(global::Melvedex.Express.schemas.IFC4.IfcProfileDef)),false);
 				}
                         }
                 
-                        public override schemas.IFC4.impl.noedm.IfcProfileDef EndSweptArea_new(System.Type type) {
-                                return (schemas.IFC4.impl.noedm.IfcProfileDef) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 7, typeof(schemas.IFC4.impl.noedm.IfcProfileDef),type);
+                        public override global::Melvedex.Express.schemas.IFC4.IfcProfileDef EndSweptArea_new(System.Type type) {
+                                return (global::Melvedex.Express.schemas.IFC4.IfcProfileDef) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 7, typeof(global::Melvedex.Express.schemas.IFC4.IfcProfileDef),type);
                         }
                 
                         /// <summary>

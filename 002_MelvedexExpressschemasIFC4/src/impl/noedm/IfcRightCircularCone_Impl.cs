@@ -47,9 +47,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
                         /// Inverse attribute at index 1. It is read-only and filled from the
                         /// referencing side.
                         /// </summary>
-                        public override Melvedex.Express.runtime.basetypes.InverseType<schemas.IFC4.impl.noedm.IfcPresentationLayerAssignment> LayerAssignment {
+                        public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcPresentationLayerAssignment> LayerAssignment {
                                 get {
-                                                return ((Melvedex.Express.runtime.basetypes.InverseType<schemas.IFC4.impl.noedm.IfcPresentationLayerAssignment>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 1, (typeof(Melvedex.Express.runtime.basetypes.InverseType<schemas.IFC4.impl.noedm.IfcPresentationLayerAssignment>))));
+                                                return ((Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcPresentationLayerAssignment>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 1, (typeof(Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcPresentationLayerAssignment>))));
                                 }
 
 				// Any write to an inverse or derived attribute throws NoWriteException.
@@ -58,9 +58,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 				}
                         }
                 
-                        public override Melvedex.Express.runtime.basetypes.InverseType<schemas.IFC4.impl.noedm.IfcStyledItem> StyledByItem {
+                        public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcStyledItem> StyledByItem {
                                 get {
-                                                return ((Melvedex.Express.runtime.basetypes.InverseType<schemas.IFC4.impl.noedm.IfcStyledItem>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 2, (typeof(Melvedex.Express.runtime.basetypes.InverseType<schemas.IFC4.impl.noedm.IfcStyledItem>))));
+                                                return ((Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcStyledItem>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 2, (typeof(Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcStyledItem>))));
                                 }
 
 				protected set {
@@ -72,12 +72,12 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
                         /// Position uses index 3, the third name in __attributeNames. The index
                         /// must move if that list is reordered.
                         /// </summary>
-                        public override schemas.IFC4.impl.noedm.IfcAxis2Placement3D Position {
+                        public override global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D Position {
                                 get {
-                                                return ((schemas.IFC4.impl.noedm.IfcAxis2Placement3D) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 3, (typeof(schemas.IFC4.impl.noedm.IfcAxis2Placement3D))));
+                                                return ((global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 3, (typeof(global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D))));
                                 } 
 				set {
-					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 3, value, (typeof(schemas.IFC4.impl.noedm.IfcAxis2Placement3D)),false);
+					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 3, value, (typeof(global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D)),false);
 				}
                         }
                 
@@ -85,17 +85,17 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
                         /// Creates and stores a new placement of the given type in slot 3 and
                         /// returns it.
                         /// </summary>
-                        public override schemas.IFC4.impl.noedm.IfcAxis2Placement3D Position_new(System.Type type) {
-                                return (schemas.IFC4.impl.noedm.IfcAxis2Placement3D) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(schemas.IFC4.impl.noedm.IfcAxis2Placement3D),type);
+                        public override global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D Position_new(System.Type type) {
+                                return (global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D),type);
                         }
                 
                         /// <summary>
                         /// Dim is derived and read by name. It has no slot in the data array, so it
                         /// does not count toward the array size.
                         /// </summary>
-                        public override schemas.IFC4.impl.noedm.IfcDimensionCount Dim {
+                        public override global::Melvedex.Express.schemas.IFC4.IfcDimensionCount Dim {
                                 get {
-                                                return ((schemas.IFC4.impl.noedm.IfcDimensionCount) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValueDerived(__getSchemaType(),this, "Dim", (typeof(schemas.IFC4.impl.noedm.IfcDimensionCount))));
+                                                return ((global::Melvedex.Express.schemas.IFC4.IfcDimensionCount) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValueDerived(__getSchemaType(),this, "Dim", (typeof(global::Melvedex.Express.schemas.IFC4.IfcDimensionCount))));
                                 }
 
 				protected set {
@@ -107,24 +107,24 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
                         /// Height uses index 4. Its setter passes false as the last factory
                         /// argument, the same as every other settable attribute here.
                         /// </summary>
-                        public override schemas.IFC4.impl.noedm.IfcPositiveLengthMeasure Height {
+                        public override global::Melvedex.Express.schemas.IFC4.IfcPositiveLengthMeasure Height {
                                 get {
-                                                return ((schemas.IFC4.impl.noedm.IfcPositiveLengthMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 4, (typeof(schemas.IFC4.impl.noedm.IfcPositiveLengthMeasure))));
+                                                return ((global::Melvedex.Express.schemas.IFC4.IfcPositiveLengthMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 4, (typeof(global::Melvedex.Express.schemas.IFC4.IfcPositiveLengthMeasure))));
                                 } 
 				set {
-					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 4, value, (typeof(schemas.IFC4.impl.noedm.IfcPositiveLengthMeasure)),false);
+					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 4, value, (typeof(global::Melvedex.Express.schemas.IFC4.IfcPositiveLengthMeasure)),false);
 				}
                         }
                 
                         /// <summary>
                         /// BottomRadius uses index 5, the last slot of the 6-element array.
                         /// </summary>
-                        public override schemas.IFC4.impl.noedm.IfcPositiveLengthMeasure BottomRadius {
+                        public override global::Melvedex.Express.schemas.IFC4.IfcPositiveLengthMeasure BottomRadius {
                                 get {
-                                                return ((schemas.IFC4.impl.noedm.IfcPositiveLengthMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 5, (typeof(schemas.IFC4.impl.noedm.IfcPositiveLengthMeasure))));
+                                                return ((global::Melvedex.Express.schemas.IFC4.IfcPositiveLengthMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 5, (typeof(global::Melvedex.Express.schemas.IFC4.IfcPositiveLengthMeasure))));
                                 } 
 				set {
-					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 5, value, (typeof(schemas.IFC4.impl.noedm.IfcPositiveLengthMeasure)),false);
+					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 5, value, (typeof(global::Melvedex.Express.schemas.IFC4.IfcPositiveLengthMeasure)),false);
 				}
                         }
                 

@@ -48,9 +48,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
                         /// Inverse attribute at index 1. It is read-only because its contents come
                         /// from entities that reference this one.
                         /// </summary>
-                        public override Melvedex.Express.runtime.basetypes.InverseType<schemas.IFC4.impl.noedm.IfcPresentationLayerAssignment> LayerAssignment {
+                        public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcPresentationLayerAssignment> LayerAssignment {
                                 get {
-                                                return ((Melvedex.Express.runtime.basetypes.InverseType<schemas.IFC4.impl.noedm.IfcPresentationLayerAssignment>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 1, (typeof(Melvedex.Express.runtime.basetypes.InverseType<schemas.IFC4.impl.noedm.IfcPresentationLayerAssignment>))));
+                                                return ((Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcPresentationLayerAssignment>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 1, (typeof(Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcPresentationLayerAssignment>))));
                                 }
 
 				// Writing here always throws. The setter is protected and exists only to satisfy
@@ -60,9 +60,9 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 				}
                         }
                 
-                        public override Melvedex.Express.runtime.basetypes.InverseType<schemas.IFC4.impl.noedm.IfcStyledItem> StyledByItem {
+                        public override Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcStyledItem> StyledByItem {
                                 get {
-                                                return ((Melvedex.Express.runtime.basetypes.InverseType<schemas.IFC4.impl.noedm.IfcStyledItem>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 2, (typeof(Melvedex.Express.runtime.basetypes.InverseType<schemas.IFC4.impl.noedm.IfcStyledItem>))));
+                                                return ((Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcStyledItem>) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 2, (typeof(Melvedex.Express.runtime.basetypes.InverseType<global::Melvedex.Express.schemas.IFC4.IfcStyledItem>))));
                                 }
 
 				protected set {
@@ -74,12 +74,12 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
                         /// Index 3 equals the position of "Position" in __attributeNames plus one.
                         /// Keep the two in step when editing.
                         /// </summary>
-                        public override schemas.IFC4.impl.noedm.IfcAxis2Placement3D Position {
+                        public override global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D Position {
                                 get {
-                                                return ((schemas.IFC4.impl.noedm.IfcAxis2Placement3D) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 3, (typeof(schemas.IFC4.impl.noedm.IfcAxis2Placement3D))));
+                                                return ((global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 3, (typeof(global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D))));
                                 } 
 				set {
-					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 3, value, (typeof(schemas.IFC4.impl.noedm.IfcAxis2Placement3D)),false);
+					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 3, value, (typeof(global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D)),false);
 				}
                         }
                 
@@ -87,17 +87,17 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
                         /// Creates a new placement of the requested type in slot 3 through the
                         /// factory and returns it.
                         /// </summary>
-                        public override schemas.IFC4.impl.noedm.IfcAxis2Placement3D Position_new(System.Type type) {
-                                return (schemas.IFC4.impl.noedm.IfcAxis2Placement3D) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(schemas.IFC4.impl.noedm.IfcAxis2Placement3D),type);
+                        public override global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D Position_new(System.Type type) {
+                                return (global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(global::Melvedex.Express.schemas.IFC4.IfcAxis2Placement3D),type);
                         }
                 
                         /// <summary>
                         /// Derived dimension, read by name. It has no stored slot and rejects
                         /// writes.
                         /// </summary>
-                        public override schemas.IFC4.impl.noedm.IfcDimensionCount Dim {
+                        public override global::Melvedex.Express.schemas.IFC4.IfcDimensionCount Dim {
                                 get {
-                                                return ((schemas.IFC4.impl.noedm.IfcDimensionCount) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValueDerived(__getSchemaType(),this, "Dim", (typeof(schemas.IFC4.impl.noedm.IfcDimensionCount))));
+                                                return ((global::Melvedex.Express.schemas.IFC4.IfcDimensionCount) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValueDerived(__getSchemaType(),this, "Dim", (typeof(global::Melvedex.Express.schemas.IFC4.IfcDimensionCount))));
                                 }
 
 				protected set {
@@ -109,24 +109,24 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm {
                         /// Height is stored at index 4 and can be set. The factory receives the
                         /// declared type together with the value.
                         /// </summary>
-                        public override schemas.IFC4.impl.noedm.IfcPositiveLengthMeasure Height {
+                        public override global::Melvedex.Express.schemas.IFC4.IfcPositiveLengthMeasure Height {
                                 get {
-                                                return ((schemas.IFC4.impl.noedm.IfcPositiveLengthMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 4, (typeof(schemas.IFC4.impl.noedm.IfcPositiveLengthMeasure))));
+                                                return ((global::Melvedex.Express.schemas.IFC4.IfcPositiveLengthMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 4, (typeof(global::Melvedex.Express.schemas.IFC4.IfcPositiveLengthMeasure))));
                                 } 
 				set {
-					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 4, value, (typeof(schemas.IFC4.impl.noedm.IfcPositiveLengthMeasure)),false);
+					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 4, value, (typeof(global::Melvedex.Express.schemas.IFC4.IfcPositiveLengthMeasure)),false);
 				}
                         }
                 
                         /// <summary>
                         /// Radius uses index 5, the final slot of the data array.
                         /// </summary>
-                        public override schemas.IFC4.impl.noedm.IfcPositiveLengthMeasure Radius {
+                        public override global::Melvedex.Express.schemas.IFC4.IfcPositiveLengthMeasure Radius {
                                 get {
-                                                return ((schemas.IFC4.impl.noedm.IfcPositiveLengthMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 5, (typeof(schemas.IFC4.impl.noedm.IfcPositiveLengthMeasure))));
+                                                return ((global::Melvedex.Express.schemas.IFC4.IfcPositiveLengthMeasure) Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.getAttrValue(__getSchemaType(),this, 5, (typeof(global::Melvedex.Express.schemas.IFC4.IfcPositiveLengthMeasure))));
                                 } 
 				set {
-					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 5, value, (typeof(schemas.IFC4.impl.noedm.IfcPositiveLengthMeasure)),false);
+					Melvedex.Express.runtime.impl.noedm.ModelFactoryImpl.setAttrValue(__getSchemaType(),this, 5, value, (typeof(global::Melvedex.Express.schemas.IFC4.IfcPositiveLengthMeasure)),false);
 				}
                         }
                 

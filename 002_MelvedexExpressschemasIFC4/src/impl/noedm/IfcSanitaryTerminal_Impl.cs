@@ -2,8 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl.noedm;
-using Melvedex.Express.runtime.language.basetypes;
-using Melvedex.Express.runtime.language.impl;
 
 
 namespace Melvedex.Express.schemas.IFC4.impl.noedm {
@@ -70,14 +68,14 @@ public class IfcSanitaryTerminal_Impl : IfcSanitaryTerminal, Melvedex.Express.ru
     /// <summary>
     /// Position 1 corresponds to "GlobalId", the first entry in __attributeNames.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.type.IfcGloballyUniqueId GlobalId {
+    public override global::Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId GlobalId {
         get {
-            return ( Melvedex.Express.schemas.IFC4.type.IfcGloballyUniqueId ) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof( Melvedex.Express.schemas.IFC4.type.IfcGloballyUniqueId ) ); 
+            return ( global::Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId ) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof( global::Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId ) ); 
         }
         // This is the only setter that passes true as the last argument. Every other writable
         // attribute passes false, so this call has to keep that flag if it is edited.
         set {
-            ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof( Melvedex.Express.schemas.IFC4.type.IfcGloballyUniqueId ), true );
+            ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof( global::Melvedex.Express.schemas.IFC4.IfcGloballyUniqueId ), true );
         }
     }
 
@@ -99,21 +97,21 @@ public class IfcSanitaryTerminal_Impl : IfcSanitaryTerminal, Melvedex.Express.ru
         return ( Melvedex.Express.schemas.IFC4.IfcOwnerHistory ) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof( Melvedex.Express.schemas.IFC4.IfcOwnerHistory ), type );
     }
 
-    public override Melvedex.Express.schemas.IFC4.type.IfcLabel Name {
+    public override global::Melvedex.Express.schemas.IFC4.IfcLabel Name {
         get {
-            return ( Melvedex.Express.schemas.IFC4.type.IfcLabel ) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof( Melvedex.Express.schemas.IFC4.type.IfcLabel ) ); 
+            return ( global::Melvedex.Express.schemas.IFC4.IfcLabel ) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof( global::Melvedex.Express.schemas.IFC4.IfcLabel ) ); 
         }
         set {
-            ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof( Melvedex.Express.schemas.IFC4.type.IfcLabel ), false );
+            ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof( global::Melvedex.Express.schemas.IFC4.IfcLabel ), false );
         }
     }
 
-    public override Melvedex.Express.schemas.IFC4.type.IfcText Description {
+    public override global::Melvedex.Express.schemas.IFC4.IfcText Description {
         get {
-            return ( Melvedex.Express.schemas.IFC4.type.IfcText ) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof( Melvedex.Express.schemas.IFC4.type.IfcText ) ); 
+            return ( global::Melvedex.Express.schemas.IFC4.IfcText ) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof( global::Melvedex.Express.schemas.IFC4.IfcText ) ); 
         }
         set {
-            ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof( Melvedex.Express.schemas.IFC4.type.IfcText ), false );
+            ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof( global::Melvedex.Express.schemas.IFC4.IfcText ), false );
         }
     }
 
@@ -189,12 +187,12 @@ public class IfcSanitaryTerminal_Impl : IfcSanitaryTerminal, Melvedex.Express.ru
     /// Position 12 comes after eleven earlier names, so ObjectType reads the twelfth name and sits
     /// in data slot 12.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.type.IfcLabel ObjectType {
+    public override global::Melvedex.Express.schemas.IFC4.IfcLabel ObjectType {
         get {
-            return ( Melvedex.Express.schemas.IFC4.type.IfcLabel ) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 12, typeof( Melvedex.Express.schemas.IFC4.type.IfcLabel ) ); 
+            return ( global::Melvedex.Express.schemas.IFC4.IfcLabel ) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 12, typeof( global::Melvedex.Express.schemas.IFC4.IfcLabel ) ); 
         }
         set {
-            ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 12, value, typeof( Melvedex.Express.schemas.IFC4.type.IfcLabel ), false );
+            ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 12, value, typeof( global::Melvedex.Express.schemas.IFC4.IfcLabel ), false );
         }
     }
 
@@ -285,12 +283,12 @@ public class IfcSanitaryTerminal_Impl : IfcSanitaryTerminal, Melvedex.Express.ru
     /// Tag sits at position 20. That is the slot after the ReferencedBy inverse, so reordering the
     /// inverse names would shift this index.
     /// </summary>
-    public override Melvedex.Express.schemas.IFC4.type.IfcIdentifier Tag {
+    public override global::Melvedex.Express.schemas.IFC4.IfcIdentifier Tag {
         get {
-            return ( Melvedex.Express.schemas.IFC4.type.IfcIdentifier ) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 20, typeof( Melvedex.Express.schemas.IFC4.type.IfcIdentifier ) ); 
+            return ( global::Melvedex.Express.schemas.IFC4.IfcIdentifier ) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 20, typeof( global::Melvedex.Express.schemas.IFC4.IfcIdentifier ) ); 
         }
         set {
-            ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 20, value, typeof( Melvedex.Express.schemas.IFC4.type.IfcIdentifier ), false );
+            ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 20, value, typeof( global::Melvedex.Express.schemas.IFC4.IfcIdentifier ), false );
         }
     }
 

@@ -4,7 +4,6 @@ using Melvedex.Express.runtime.attributes;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl;
 using Melvedex.Express.runtime.impl.noedm;
-using Melvedex.Express.util.impl;
 
 namespace Melvedex.Express.schemas.IFC4.impl.noedm {
     /// <summary>

@@ -1,5 +1,4 @@
 using Melvedex.Express.schemas.IFC4.impl.noedm;
-using Melvedex.Express.schemas.IFC4.ifc.kernel;
 using Melvedex.Express.runtime.impl.noedm;
 using Melvedex.Express.runtime.basetypes;
 using System;

@@ -2,7 +2,6 @@ using System;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.impl;
 using Melvedex.Express.runtime.impl.noedm;
-using Melvedex.Express.runtime.util;
 
 namespace Melvedex.Express.schemas.IFC4.impl.noedm
 {
@@ -26,7 +25,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm
         {
             // Every class in this file reports the same schema type. It is passed first to each
             // attribute read and write, so the factory resolves the attribute against that schema.
-            return typeof (impl.IFC4);
+            return typeof (global::Melvedex.Express.schemas.IFC4.IFC4);
         }
         /// <summary>
         /// The order here fixes the slot layout: the name at position i lives in __data slot i + 1.
@@ -228,7 +227,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm
         protected static System.Type __facadeType = typeof (IfcStructuralLoadSingleDisplacementDistortion);
         public System.Type __getSchemaType()
         {
-            return typeof (impl.IFC4);
+            return typeof (global::Melvedex.Express.schemas.IFC4.IFC4);
         }
         /// <summary>
         /// The first seven names and their order match IfcStructuralLoadSingleDisplacement, so
@@ -430,7 +429,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm
         protected static System.Type __facadeType = typeof (IfcStructuralLoadSingleForce);
         public System.Type __getSchemaType()
         {
-            return typeof (impl.IFC4);
+            return typeof (global::Melvedex.Express.schemas.IFC4.IFC4);
         }
         /// <summary>
         /// The force and moment components occupy slots 2 to 7, in the order listed here. Forces
@@ -611,7 +610,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm
         protected static System.Type __facadeType = typeof (IfcStructuralLoadSingleForceWarping);
         public System.Type __getSchemaType()
         {
-            return typeof (impl.IFC4);
+            return typeof (global::Melvedex.Express.schemas.IFC4.IFC4);
         }
         /// <summary>
         /// This keeps the seven names of IfcStructuralLoadSingleForce in the same order and appends
@@ -809,7 +808,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm
         protected static System.Type __facadeType = typeof (IfcStructuralLoadStatic);
         public System.Type __getSchemaType()
         {
-            return typeof (impl.IFC4);
+            return typeof (global::Melvedex.Express.schemas.IFC4.IFC4);
         }
         /// <summary>
         /// Only "Name" is listed, so this type has a single attribute slot.
@@ -885,7 +884,7 @@ namespace Melvedex.Express.schemas.IFC4.impl.noedm
         protected static System.Type __facadeType = typeof (IfcStructuralLoadTemperature);
         public System.Type __getSchemaType()
         {
-            return typeof (impl.IFC4);
+            return typeof (global::Melvedex.Express.schemas.IFC4.IFC4);
         }
         /// <summary>
         /// The temperature components follow Name, with DeltaTConstant in slot 2, DeltaTY in slot 3

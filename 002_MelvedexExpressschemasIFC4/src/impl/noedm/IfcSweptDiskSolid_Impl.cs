@@ -4,7 +4,6 @@ using Melvedex.Express.schemas.IFC4;
 using Melvedex.Express.runtime.impl.noedm;
 
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.utils;
 
 namespace Melvedex.Express.schemas.IFC4.impl.noedm
 {

@@ -1,9 +1,6 @@
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl.noedm;
-using Melvedex.Express.schemas.IFC4.runtime;
-using Melvedex.Express.schemas.IFC4.runtime.attribute;
-using Melvedex.Express.schemas.IFC4.runtime.ee;
 
 namespace Melvedex.Express.schemas.IFC4.impl.noedm
 {

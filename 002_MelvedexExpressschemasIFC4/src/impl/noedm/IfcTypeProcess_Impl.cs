@@ -1,16 +1,7 @@
-using IFC4BuildingComponents;
-using IFC4MaterialResource;
-using Melvedex.Express.schemas.IFC4.Enumerations.Noedm;
-using Melvedex.Express.schemas.IFC4.Select.Noedm;
 using Melvedex.Express.runtime.impl.noedm;
 using Melvedex.Express.runtime.basetypes;
-using NoEDM4iFM;
 using Melvedex.Express;
-using Melvedex.Express.schemas.IFC4.TypeDefAndSelect.Noedm;
 using Melvedex.Express.schemas.IFC4;
-using Melvedex.Express.schemas.IFC4.Select;
-using Melvedex.Express.schemas.IFC4.TypeDefAndSelect;
-using Melvedex.Express.schemas.IFC4.Enumerations;
 namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 	/// <summary>
 	/// Data class for a process type definition; every attribute is kept in the in-memory model and

@@ -1,8 +1,6 @@
 using System;
-using Melvedex.Express.runtime.logical;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl.noedm;
-using Melvedex.Express.runtime.iim;
 namespace Melvedex.Express.schemas.IFC4.impl.noedm{
     public class IfcValve_Impl : IfcValve, Melvedex.Express.runtime.impl.noedm.NoEDMObject {
 

@@ -3,8 +3,6 @@ using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl;
 using Melvedex.Express.runtime.impl.noedm;
-using Melvedex.Express.expressqueries;
-using Melvedex.Express.indexqueries;
 
 namespace Melvedex.Express.schemas.IFC4.impl.noedm {
 public class IfcWindowStyle_Impl : IfcWindowStyle, NoEDMObject {

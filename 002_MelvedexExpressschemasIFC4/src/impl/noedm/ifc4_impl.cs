@@ -4,7 +4,6 @@ using System.Data.Objects.DataClasses;
 using Melvedex.Express.schemas.IFC4;
 using Melvedex.Express.schemas.IFC4.impl;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.io;
 
 
 namespace Melvedex.Express.schemas.IFC4.impl.noedm {
