@@ -188,11 +188,6 @@ namespace zenreLia.Plugin.ModelIFCExporter.Schema
         /// <summary>
         /// Value of the property.
         /// </summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
-        [global::System.SerializableAttribute()]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-        [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
         public partial class IfcPropertyBoundedValueSetPointValue {
 
             /// <summary>
