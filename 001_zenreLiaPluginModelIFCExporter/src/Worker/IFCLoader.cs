@@ -208,7 +208,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
                 pb.Init("Writing IFC File...", "Please wait...", 0, 100, 10);
                 Application.DoEvents();
                 // The source filename is also passed to SaveScene.
-                engine.SaveScene(Path.ChangeExtension(filename, ".nwd"), tempFile, filename);
+                engine.SaveScene(new object[] { Path.ChangeExtension(filename, ".nwd"), tempFile, filename });
                 pb.UpdateProgress(100, out canceled);
             }
             else
@@ -275,7 +275,6 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
 
         private List<double> GetSolidModelPointList(IfcSolidModel solidModel, double[] matrix, Vector3D dif, Vector3D placement)
         {
-            System.Windows.Forms.MessageBox.Show("!");
             // Returns null for solid types not handled below. The same holds for the unbuilt
             // cases.
             if (solidModel is IfcSweptAreaSolid)

@@ -871,7 +871,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
 
                                             if (!propertyDictionary.ContainsKey(template.Id))
                                             {
-                                                IfcPropertySet properties = model.newIfcPropertySet(null, null, name: template.Name, description: template.Description);
+                                                IfcPropertySet properties = model.newIfcPropertySet(null, null, Name: template.Name, Description: template.Description);
                                                 properties.HasProperties_new();
                                                 properties.OwnerHistory = ownerHistory;
                                                 propertyDictionary.Add(template.Id, properties);
@@ -950,7 +950,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
                     IfcPropertySet userDefinedSet = userDefinedPropertySets.Find(n => (string)n.Name == elProp.NavisworksAttribute);
                     if (userDefinedSet == null)
                     {
-                        userDefinedSet = model.newIfcPropertySet(null, null, name: elProp.NavisworksAttribute);
+                        userDefinedSet = model.newIfcPropertySet(null, null, Name: elProp.NavisworksAttribute);
                         userDefinedSet.Name = elProp.NavisworksAttribute;
                         userDefinedSet.HasProperties_new();
                         userDefinedSet.OwnerHistory = ownerHistory;
@@ -1696,7 +1696,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
             // one container, and its properties come from the first such element.
             if (package.ElementProperties.Any(n => n.IfcElementType == "IfcBuildingStorey"))
             {
-                spatialProperties = model.newIfcPropertySet(null, null, name: "IfcBuildingStorey", description: "IfcBuildingStorey");
+                spatialProperties = model.newIfcPropertySet(null, null, Name: "IfcBuildingStorey", Description: "IfcBuildingStorey");
                 spatialProperties.HasProperties_newIfNull();
                 // Throws if the schema has no template for IfcBuildingStorey.
                 var templates = propertyTemplateDictionary[typeof(IfcBuildingStorey)];

@@ -1,7 +1,6 @@
 namespace zenreLia.Plugin.ModelIFCExporter.Worker
 {
   using Melvedex.Express.runtime.basetypes;
-  using Melvedex.Express.runtime.support;
   using Melvedex.Express.schemas.IFC2X3;
   using Melvedex.Express.schemas.IFC2X3.extensions.model;
   using Melvedex.Express.schemas.IFC2X3.extensions.properties;

@@ -132,6 +132,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
         internal static bool _exportAsFaces = false;
         internal static double _angleAccuracy = 3.0;
 
+        [STAThread]
         static void Main(string[] args)
         {
             startTime = DateTime.Now;
@@ -153,6 +154,8 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
                 while ((_pipeServer.IsConnected))
                 {
                     string command = ReadCommandFromPipe();
+                    // A client that went away gives null (IsConnected stays true under Mono).
+                    if (command == null) break;
 
                     if (command != null && command.Length > 0)
                     {
@@ -420,7 +423,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
             //LINQ statement 
             int TotalWorkingThreads = 0;
             Application.DoEvents();
-            while ((TotalWorkingThreads = threads.Count((i => i.ThreadState == System.Threading.ThreadState.Running))) > 0)
+            while ((TotalWorkingThreads = threads.Count((i => i.IsAlive))) > 0)
             {
                 pb.UpdateProgress(threads.Count - TotalWorkingThreads, out isCanceled);
                 if (isCanceled)

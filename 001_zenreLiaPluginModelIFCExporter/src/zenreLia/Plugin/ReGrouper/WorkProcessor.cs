@@ -64,6 +64,7 @@ namespace zenreLia.Plugin.ReGrouper
         StreamReader _pipeReader;
         BinaryWriter _pipeBinWriter;
         int pipecount;
+        Process nameServerProcess;
 
         internal bool InitConnection(bool isAutomated)
         {
@@ -87,7 +88,7 @@ namespace zenreLia.Plugin.ReGrouper
                 myProcess.FileName = fileNames.GetValue(0).ToString();
                 myProcess.CreateNoWindow = true;
                 myProcess.WindowStyle = ProcessWindowStyle.Hidden;
-                Process nameServerProcess = new Process();
+                nameServerProcess = new Process();
                 myProcess.UseShellExecute = true;
                 nameServerProcess.StartInfo = myProcess;
                 nameServerProcess.Start();
@@ -132,7 +133,7 @@ namespace zenreLia.Plugin.ReGrouper
         {
             bool isRes = false;
             SendCommandToPipe(PipeCommands.InitCreator);
-            if (_pipeClient.NumberOfServerInstances > 0)
+            if (!nameServerProcess.HasExited)
                 isRes = true;
 
             return (isRes);
@@ -163,10 +164,7 @@ namespace zenreLia.Plugin.ReGrouper
             if (_pipeClient.IsConnected)
                 isRet = true;
 
-            while (_pipeClient.NumberOfServerInstances > 0)
-            {
-                //do nothing
-            }
+            nameServerProcess.WaitForExit();
 
             return (isRet);
         }

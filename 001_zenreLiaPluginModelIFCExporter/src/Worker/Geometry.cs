@@ -1,0 +1,5 @@
+namespace zenreLia.Plugin.ModelIFCExporter.Geometry
+{
+    // IfcJob imports this namespace; the geometry types themselves live in the Worker
+    // namespace, where the engines and the program find them.
+}
