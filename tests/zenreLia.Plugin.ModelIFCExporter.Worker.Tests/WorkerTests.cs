@@ -33,8 +33,10 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker.Tests
                     Row("Qto_WallBaseQuantities", "Length", "IfcWall", 1.0),
                     Row("Pset_BuildingStoreyCommon", "Name", "IfcBuildingStorey", "Level 1"),
                     new IfcElementProperties4 { IfcPropertyDescription = "User Defined", NavisworksAttribute = "Custom", NavisworksProperty = "Note", NavisworksPropertyValue = "hello" }));
-                worker.Send("AddPackage", Package4(LShape(), "IfcSlab", Color.FromArgb(20, 120, 220),
-                    Row("Pset_SlabCommon", "LoadBearing", "IfcSlab", 1)));
+                PathPackage4 slabPackage = Package4(LShape(), "IfcSlab", Color.FromArgb(20, 120, 220),
+                    Row("Pset_SlabCommon", "LoadBearing", "IfcSlab", 1));
+                slabPackage.ElementSubType = "floor";
+                worker.Send("AddPackage", slabPackage);
                 worker.Send("Close");
                 Assert.True(worker.WaitForExit(120000));
             }
@@ -66,6 +68,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker.Tests
             Assert.Contains("'Qto_WallBaseQuantities'", step.Text);
             Assert.Contains("IFCBUILDINGSTOREY(", step.Text);
             Assert.Contains("'Level 1'", step.Text);
+            Assert.Contains(".FLOOR.", step.Single("IFCSLABTYPE"));
         }
 
         [Fact]
@@ -75,7 +78,9 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker.Tests
             using (WorkerProcess worker = new WorkerProcess())
             {
                 worker.Send("Init", InitArgs(file, Units.Millimeters));
-                worker.Send("AddPackage", Package2x3(Box(), "Wall 1", "Level 2"));
+                PathPackage2x3 wallPackage = Package2x3(Box(), "Wall 1", "Level 2");
+                wallPackage.ElementSubType = "standard";
+                worker.Send("AddPackage", wallPackage);
                 worker.Send("Close");
                 Assert.True(worker.WaitForExit(120000));
             }
@@ -91,6 +96,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker.Tests
             Assert.Contains("IFCELEMENTQUANTITY(", step.Text);
             Assert.Equal("'Level 2'", step.Args(step.Single("IFCBUILDINGSTOREY"))[2]);
             Assert.Contains("IFCFACETEDBREP(", step.Text);
+            Assert.Contains(".STANDARD.", step.Single("IFCWALLTYPE"));
         }
 
         [Fact]

@@ -1546,7 +1546,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
                     {
                         type = (dynamic)typeFunction.Invoke(model, new object[] { model });
                         var modelEnum = ifcEnumTypes.FirstOrDefault(n => n.Name == package.ElementType + "TypeEnumEnum");
-                        ((dynamic)type).PredefinedType = Enum.Parse(modelEnum, package.ElementSubType.ToUpper());
+                        ((dynamic)type).PredefinedType = (dynamic)Enum.Parse(modelEnum, package.ElementSubType.ToUpper());
                     }
                 }
 

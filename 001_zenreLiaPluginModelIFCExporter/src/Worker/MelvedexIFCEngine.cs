@@ -1014,7 +1014,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
 
             object elementSubType = Enum.Parse(enumType, package.ElementSubType.ToUpper());
 
-            ((dynamic)ifcElementType).PredefinedType = elementSubType;
+            ((dynamic)ifcElementType).PredefinedType = (dynamic)elementSubType;
           }
         }
         else
@@ -1049,7 +1049,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
 
               object elementSubType = Enum.Parse(enumType, package.ElementSubType.ToUpper());
 
-              ((dynamic)ifcElementType).PredefinedType = elementSubType;
+              ((dynamic)ifcElementType).PredefinedType = (dynamic)elementSubType;
             }
           }
         }
