@@ -104,13 +104,12 @@ namespace zenreLia.Plugin.ModelIFCExport.Integration
 
                     if (result)
                     {
-                        while (System.Diagnostics.Process.GetProcessesByName("zenreLia.Plugin.ModelIFCExporter.Worker").Count() > 0)
+                        while (System.Diagnostics.Process.GetProcessesByName("zenreLia.Plugin.ModelIFCExporter.Worker").Count() > 0 || !ModelIFCExportEngine.WorkerProcess.HasExited)
                         {
                             System.Threading.Tasks.Task.Delay(5000).Wait();
                         }
 
                     }
-                    result = true;
 
                     messages.AddRange(ErrMessages.Instance.Messages);
                 }
