@@ -69,6 +69,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker.Tests
             Assert.Contains("IFCBUILDINGSTOREY(", step.Text);
             Assert.Contains("'Level 1'", step.Text);
             Assert.Contains(".FLOOR.", step.Single("IFCSLABTYPE"));
+            AssertCreatedNow(step);
         }
 
         [Fact]
@@ -97,6 +98,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker.Tests
             Assert.Equal("'Level 2'", step.Args(step.Single("IFCBUILDINGSTOREY"))[2]);
             Assert.Contains("IFCFACETEDBREP(", step.Text);
             Assert.Contains(".STANDARD.", step.Single("IFCWALLTYPE"));
+            AssertCreatedNow(step);
         }
 
         [Fact]
@@ -234,6 +236,13 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker.Tests
         }
 
         #region Helpers
+
+        static void AssertCreatedNow(Step step)
+        {
+            // IfcOwnerHistory.CreationDate is an IfcTimeStamp: seconds since 1970.
+            long now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+            Assert.InRange(long.Parse(step.Args(step.Single("IFCOWNERHISTORY"))[7]), now - 3600, now + 60);
+        }
 
         static string TempFile(string extension)
         {

@@ -125,9 +125,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
             ap.ApplicationFullName = new IfcLabel("zenreLia Smart IFC Exporter");               // Set application name
             ap.ApplicationIdentifier = new IfcIdentifier("IFCExporter");       // Set application identifier
 
-            // ToFileTimeUtc returns 100-ns ticks as a long, and the int cast keeps only the low 32
-            // bits.
-            IfcTimeStamp creationDate = new IfcTimeStamp((int)DateTime.Now.ToFileTimeUtc());
+            IfcTimeStamp creationDate = new IfcTimeStamp(DateTimeOffset.UtcNow.ToUnixTimeSeconds());
 
             ownerHistory = model.create<IfcOwnerHistory>();
             ownerHistory.OwningUser = po;

@@ -183,9 +183,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
       application.Version = new IfcLabel("1.0");
       application.ApplicationFullName = new IfcLabel("zenreLia Smart IFC Exporter");
       application.ApplicationIdentifier = new IfcIdentifier("IFCExporter");
-      // ToFileTimeUtc counts 100-nanosecond ticks since 1601, not the seconds since 1970 that an
-      // IFC timestamp holds.
-      IfcTimeStamp date = new IfcTimeStamp((long)DateTime.Now.ToFileTimeUtc());
+      IfcTimeStamp date = new IfcTimeStamp(DateTimeOffset.UtcNow.ToUnixTimeSeconds());
       this.ownerHistory = this.model.create<IfcOwnerHistory>();
       this.ownerHistory.OwningUser = person_and_org;
       this.ownerHistory.OwningApplication = application;
