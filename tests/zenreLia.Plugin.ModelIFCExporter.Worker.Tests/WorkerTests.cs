@@ -148,10 +148,13 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker.Tests
         {
             string ifc4 = TempFile(".ifc"), ifc2x3 = TempFile(".ifc"), moved = TempFile(".ifc");
             IfcJob job = new IfcJob();
-            Assert.True(job.Receive("Init", InitArgs(ifc4, Units.Meters)));
+            object[] init = InitArgs(ifc4, Units.Meters);
+            init[11] = true; // export as faces: the L-shaped prism becomes a brep
+            Assert.True(job.Receive("Init", init));
             Assert.True(job.Receive("AddPackage", new object[] { Package4(LShape(), "IfcSlab", Color.Red, Row("Pset_SlabCommon", "IsExternal", "IfcSlab", "Yes")) }));
             Assert.True(job.Receive("Close", null));
-            Assert.Contains("IFCEXTRUDEDAREASOLID(", File.ReadAllText(ifc4));
+            Assert.Contains("IFCFACETEDBREP(", File.ReadAllText(ifc4));
+            Assert.DoesNotContain("IFCEXTRUDEDAREASOLID(", File.ReadAllText(ifc4));
 
             job = new IfcJob();
             Assert.True(job.Receive("Init", InitArgs(ifc2x3, Units.Meters)));

@@ -212,9 +212,9 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
             }
             // These two arguments are read after the file check, so args must still hold at least
             // 13 entries even when the export is abandoned.
-            _exportAsFaces = (bool)args[11];
+            Program._exportAsFaces = (bool)args[11];
 
-            _angleAccuracy = (double)args[12];
+            Program._angleAccuracy = (double)args[12];
             #endregion
         }
 
