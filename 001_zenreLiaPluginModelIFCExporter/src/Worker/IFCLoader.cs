@@ -733,7 +733,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
                 case "MILS":
                     return Units.Mils;
                 case "MILE":
-                    return Units.Mils;
+                    return Units.Miles;
                 case "MICROINCHES":
                     return Units.Microinches;
                 case "MICROINCH":
