@@ -626,7 +626,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
         {
 
             double[] ret = new double[14];
-            if (solidModel.StyledByItem != null && solidModel.StyledByItem[0].Styles[0].Styles != null && solidModel.StyledByItem[0].Styles[0].Styles[0] is IfcSurfaceStyle && ((IfcSurfaceStyle)solidModel.StyledByItem[0].Styles[0].Styles[0]).Styles != null && ((IfcSurfaceStyle)solidModel.StyledByItem[0].Styles[0].Styles[0]).Styles[0] is IfcSurfaceStyleRendering)
+            if (solidModel.StyledByItem.getFirst() != null && solidModel.StyledByItem[0].Styles[0].Styles != null && solidModel.StyledByItem[0].Styles[0].Styles[0] is IfcSurfaceStyle && ((IfcSurfaceStyle)solidModel.StyledByItem[0].Styles[0].Styles[0]).Styles != null && ((IfcSurfaceStyle)solidModel.StyledByItem[0].Styles[0].Styles[0]).Styles[0] is IfcSurfaceStyleRendering)
             {
                 IfcSurfaceStyleRendering surface = (IfcSurfaceStyleRendering)((IfcSurfaceStyle)solidModel.StyledByItem[0].Styles[0].Styles[0]).Styles[0];
                 ret.SetValue(((IfcSurfaceStyleShading)surface).SurfaceColour.Red.Value, 0);
