@@ -1,4 +1,4 @@
-// Stands in for the NWD-creator worker (zenreLia.Plugin.ReGrouper.Worker.exe, a host program that writes Navisworks files): serves the zenreliapipe protocol of WorkProcessor and writes the received scene as text.
+// Stands in for the NWD-creator worker (zenreLia.Plugin.ReGrouper.Worker.exe, a host program that writes Navisworks files): serves the zenreliapipe commands that IFCLoader sends through WorkProcessor and writes the received scene as text.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -12,7 +12,7 @@ using System.Text;
 
 namespace zenreLia.Plugin.ReGrouper.Worker
 {
-    /// <summary>One group (or layer) of the scene, with its parts, properties and subgroups.</summary>
+    /// <summary>One group of the scene, with its parts and subgroups.</summary>
     internal class SceneNode
     {
         public string Kind;
@@ -20,7 +20,6 @@ namespace zenreLia.Plugin.ReGrouper.Worker
         public int Type;
         public List<SceneNode> Children = new List<SceneNode>();
         public List<object> Parts = new List<object>();
-        public List<object[]> Properties = new List<object[]>();
     }
 
     internal static class Program
@@ -49,10 +48,7 @@ namespace zenreLia.Plugin.ReGrouper.Worker
                 {
                     switch (line)
                     {
-                        case "InitServer":
                         case "InitCreator":
-                        case "IsAutomated":
-                        case "CloseObject":
                             break;
                         case "ExitCreator":
                             return 0;
@@ -61,22 +57,17 @@ namespace zenreLia.Plugin.ReGrouper.Worker
                             root.Name = "units " + units[0] + " -> " + units[1];
                             break;
                         case "StartGroup":
-                        case "Startlayer":
                             object[] group = ReadArgs(reader);
-                            SceneNode node = new SceneNode { Kind = line == "Startlayer" ? "Layer" : "Group", Name = group[0] as string, Type = group.Length > 1 ? (int)group[1] : 0 };
+                            SceneNode node = new SceneNode { Kind = "Group", Name = group[0] as string, Type = group.Length > 1 ? (int)group[1] : 0 };
                             open.Peek().Children.Add(node);
                             open.Push(node);
                             break;
                         case "CloseGroup":
-                        case "CloseLayer":
                             if (open.Count > 1)
                                 open.Pop();
                             break;
                         case "WriteObject":
                             open.Peek().Parts.Add(ReadArgs(reader)[0]);
-                            break;
-                        case "AddProperty":
-                            open.Peek().Properties.Add(ReadArgs(reader));
                             break;
                         case "SaveScene":
                             object[] files = ReadArgs(reader);
@@ -122,12 +113,9 @@ namespace zenreLia.Plugin.ReGrouper.Worker
         {
             text.AppendLine(indent + node.Kind + ": " + node.Name + (node.Kind == "Scene" ? "" : " (type " + node.Type + ")"));
             string inner = indent + "  ";
-            foreach (object[] p in node.Properties)
-                text.AppendLine(inner + "Property: [" + p[0] + "] " + p[3] + " = " + Convert.ToString(p[5], Inv) + (Equals(p[2], true) ? " (hidden)" : ""));
             foreach (object part in node.Parts)
             {
                 List<double> points = (Get(part, "PointData") as List<double>) ?? new List<double>();
-                List<double> lines = (Get(part, "LinePointData") as List<double>) ?? new List<double>();
                 double[] appearance = Get(part, "Appearance") as double[];
                 text.AppendLine(inner + "Part: " + Get(part, "PartDisplay") + " (group " + Get(part, "GroupDisplay") + ", layer " + Get(part, "LayerName") + ")");
                 if (appearance != null)
@@ -135,8 +123,6 @@ namespace zenreLia.Plugin.ReGrouper.Worker
                 text.AppendLine(inner + "  Triangles: " + points.Count / 9);
                 for (int i = 0; i + 8 < points.Count; i += 9)
                     text.AppendLine(inner + "    " + string.Join(" ", points.Skip(i).Take(9).Select(Num)));
-                if (lines.Count > 0)
-                    text.AppendLine(inner + "  Lines: " + lines.Count / 6);
                 IDictionary attributes = Get(part, "Attributes") as IDictionary;
                 if (attributes != null)
                 {
