@@ -48,6 +48,8 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker.Tests
             string shell = step.Resolve(step.Args(step.Single("IFCFACETEDBREP"))[0]);
             Assert.StartsWith("IFCCLOSEDSHELL(", shell);
             Assert.Equal(6, step.Refs(step.Args(shell)[0]).Count);
+            // Each face is one loop of 4 corners, the fanned top too.
+            Assert.All(step.Refs(step.Args(shell)[0]), f => Assert.Equal(4, step.Refs(step.Args(step.Resolve(step.Args(step.Resolve(step.Refs(step.Args(step.Resolve(f))[0]).Single()))[0]))[0]).Count));
             // The L is extruded 3 high from its 6-corner profile (closed polyline: 7 points).
             string solid = step.Single("IFCEXTRUDEDAREASOLID");
             Assert.Equal(3.0, double.Parse(step.Args(solid)[3], CultureInfo.InvariantCulture), 6);
@@ -193,24 +195,6 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker.Tests
             // hole counter-clockwise, so the face points along its normal.
             Assert.Equal(-9, Area(face.Loops[0], vertices), 9);
             Assert.Equal(1, Area(face.Loops[1], vertices), 9);
-        }
-
-        [Fact]
-        public void PrismIsExtrudedAndTheFannedBoxIsNot()
-        {
-            List<Coplanar> prism = GeometryExploder.ProcessGeometry(LShape(), out List<Point3d> vertices, out bool extruded, 3.0);
-            Assert.True(extruded);
-            Assert.Equal(8, prism.Count);
-            Coplanar cap = Assert.Single(prism, c => c.IsExtrudedFace);
-            Assert.Equal(3, cap.ExtrudeDirection.Length, 9);
-            Assert.Equal(6, cap.Loops.Single().LoopIndices.Count);
-
-            // The box's fanned top has 4 triangles and its bottom 2: no pair of caps matches, and
-            // the 4 top triangles still make one face of 4 corners.
-            List<Coplanar> box = GeometryExploder.ProcessGeometry(Box(), out vertices, out extruded, 3.0);
-            Assert.False(extruded);
-            Assert.Equal(6, box.Count);
-            Assert.All(box, c => Assert.Equal(4, c.Loops.Single().LoopIndices.Count));
         }
 
         [Theory]
