@@ -7,6 +7,7 @@ using Host;
 using Xunit;
 using zenreLia.Plugin.ModelIFCExport;
 using zenreLia.Plugin.ModelIFCExport.Integration;
+using zenreLia.Plugin.ModelIFCExporter.Worker;
 using Example = HostExample.Program;
 
 namespace zenreLia.Plugin.ModelIFCExport.Tests
@@ -29,9 +30,9 @@ namespace zenreLia.Plugin.ModelIFCExport.Tests
             Directory.Delete(folder, true);
         }
 
-        string[] Parameters(string template, string schema, string output, string view = "")
+        string[] Parameters(string template, string schema, string output, string view = "", string units = "Meters")
         {
-            return new[] { template, "", schema, "Meters", "Meters", output, Path.GetFileName(output), profile, view };
+            return new[] { template, "", schema, units, "Meters", output, Path.GetFileName(output), profile, view };
         }
 
         static int Count(string text, string entity)
@@ -40,16 +41,16 @@ namespace zenreLia.Plugin.ModelIFCExport.Tests
         }
 
         [Fact]
-        public void J6_Execute_WritesIfc4ForTheOpenDocument()
+        public void J6_Execute_WritesIfc2x3ForTheOpenDocument()
         {
             string output = Path.Combine(folder, "j6.ifc");
 
-            int code = new zenreLiaModelIFCExportPanel().Execute(Parameters("example", "IFC4", output));
+            int code = new zenreLiaModelIFCExportPanel().Execute(Parameters("example", "IFC2x3", output));
             ModelIFCExportEngine.WorkerProcess.WaitForExit();
 
             Assert.Equal(1, code);
             string ifc = File.ReadAllText(output);
-            Assert.Contains("FILE_SCHEMA(('IFC4'))", ifc);
+            Assert.Contains("FILE_SCHEMA(('IFC2X3'))", ifc);
             Assert.Equal(2, Count(ifc, "IFCWALL"));
             Assert.Equal(1, Count(ifc, "IFCSLAB"));
             Assert.Equal(1, Count(ifc, "IFCCOLUMN"));
@@ -59,20 +60,27 @@ namespace zenreLia.Plugin.ModelIFCExport.Tests
         }
 
         [Fact]
-        public void J7_ExecuteWithMessages_WaitsForTheWorkerAndReturnsItsResult_Ifc2x3()
+        public void J7_ExecuteWithMessages_WaitsForTheWorkerAndReturnsItsResult_Ifc4MillimetresAsMetres()
         {
             string output = Path.Combine(folder, "j7.ifc");
             List<string> messages = new List<string>();
+            ModelIFCExportTemplate template = Example.CreateTemplate();
+            template.Properties.Add(new IfcElementProperties4() { IfcPropertySetId = "IfcPhysicalSimpleQuantity", IfcProperty = "CountValue", NavisworksAttribute = "Element", NavisworksProperty = "Count" });
+            Example.WriteProfile(profile, new Hashtable() { { Example.TemplateName, template } });
+            ModelItem wall = new ModelItem() { IfcElementType = "IfcWall", Triangles = new double[] { 0, 0, 2700, 1000, 0, 2700, 0, 1000, 2700 } };
+            wall.Properties["Element"] = new Dictionary<string, object>() { { "Count", 1 } };
+            wall.Properties["Level"] = new Dictionary<string, object>() { { "Name", "Level 2" }, { "Elevation", 3000.0 } };
+            Application.ActiveDocument = new Document() { Items = { wall } };
 
-            bool result = new zenreLiaModelIFCExportPanel().ExecuteWithMessages(ref messages, Parameters(Example.TemplateName, "IFC2x3", output));
+            bool result = new zenreLiaModelIFCExportPanel().ExecuteWithMessages(ref messages, Parameters(Example.TemplateName, "IFC4", output, "", "Millimeters"));
 
             Assert.True(result);
             Assert.Empty(messages);
             Assert.True(ModelIFCExportEngine.WorkerProcess.HasExited);
             string ifc = File.ReadAllText(output);
-            Assert.Contains("FILE_SCHEMA(('IFC2X3'))", ifc);
-            Assert.Equal(2, Count(ifc, "IFCWALL"));
-            Assert.Contains("'Wall 1'", ifc);
+            Assert.Contains("FILE_SCHEMA(('IFC4'))", ifc);
+            Assert.Matches("IFCBUILDINGSTOREY\\(.*'Level 2'.*,3\\.\\);", ifc);
+            Assert.Equal(1, Count(ifc, "IFCQUANTITYCOUNT"));
         }
 
         [Fact]

@@ -130,6 +130,10 @@ namespace zenreLia.Plugin.ModelIFCExport
                 object value = GetValue(item, row);
                 if (value != null)
                 {
+                    if (row.IfcElementType == "IfcBuildingStorey" && row.IfcProperty == "Elevation")
+                        value = Convert.ToDouble(value) * scale;
+                    else if (row.IfcPropertySetId == "IfcPhysicalSimpleQuantity")
+                        value = Convert.ToDouble(value);
                     properties.Add(new IfcElementProperties4()
                     {
                         SchemaName = row.SchemaName, DisplayName = row.DisplayName, IfcPropertyId = row.IfcPropertyId, IfcProperty = row.IfcProperty,
