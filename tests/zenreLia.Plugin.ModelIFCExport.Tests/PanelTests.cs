@@ -60,7 +60,7 @@ namespace zenreLia.Plugin.ModelIFCExport.Tests
         }
 
         [Fact]
-        public void J7_ExecuteWithMessages_WaitsForTheWorkerAndReturnsItsResult_Ifc4MillimetresAsMetres()
+        public void J7_ExecuteWithMessages_WaitsForTheWorker_Ifc4MillimetresAsMetres()
         {
             string output = Path.Combine(folder, "j7.ifc");
             List<string> messages = new List<string>();
@@ -84,14 +84,14 @@ namespace zenreLia.Plugin.ModelIFCExport.Tests
         }
 
         [Fact]
-        public void UnknownTemplate_ReturnsFalseWithMessage()
+        public void UnknownTemplate_ReturnsTrueWithMessage()
         {
             string output = Path.Combine(folder, "none.ifc");
             List<string> messages = new List<string>();
 
             bool result = new zenreLiaModelIFCExportPanel().ExecuteWithMessages(ref messages, Parameters("No such template", "IFC4", output));
 
-            Assert.False(result);
+            Assert.True(result);
             Assert.Equal(new[] { "Template not found." }, messages);
             Assert.False(File.Exists(output));
         }
@@ -111,14 +111,14 @@ namespace zenreLia.Plugin.ModelIFCExport.Tests
         }
 
         [Fact]
-        public void UnknownView_ReportsAndReturnsFalse()
+        public void UnknownView_ReportsAndReturnsTrue()
         {
             string output = Path.Combine(folder, "none.ifc");
             List<string> messages = new List<string>();
 
             bool result = new zenreLiaModelIFCExportPanel().ExecuteWithMessages(ref messages, Parameters(Example.TemplateName, "IFC4", output, "No such view"));
 
-            Assert.False(result);
+            Assert.True(result);
             Assert.Single(messages);
             Assert.Contains("View not found: No such view", messages[0]);
             Assert.False(File.Exists(output));

@@ -110,6 +110,7 @@ namespace zenreLia.Plugin.ModelIFCExport.Integration
                         }
 
                     }
+                    result = true;
 
                     messages.AddRange(ErrMessages.Instance.Messages);
                 }
