@@ -13,14 +13,12 @@ using zenreLia.Plugin.ModelIFCExportIntegration;
 
 namespace zenreLia.Plugin.ModelIFCExport
 {
-    /// <summary>
-    /// The worker's client: starts zenreLia.Plugin.ModelIFCExporter.Worker.exe and sends it the open document.
-    /// </summary>
+    // The worker's client: starts zenreLia.Plugin.ModelIFCExporter.Worker.exe and sends it the open document.
     public class ModelIFCExportEngine
     {
         const string WorkerFileName = "zenreLia.Plugin.ModelIFCExporter.Worker.exe";
 
-        //Length of one unit in meters
+        // Length of one unit in meters
         static readonly Dictionary<Units, double> UnitLengths = new Dictionary<Units, double>()
         {
             { Units.Meters, 1.0 }, { Units.Millimeters, 0.001 }, { Units.Centimeters, 0.01 }, { Units.Kilometers, 1000.0 },
@@ -28,23 +26,18 @@ namespace zenreLia.Plugin.ModelIFCExport
             { Units.Microinches, 0.0000000254 }, { Units.Mils, 0.0000254 }
         };
 
-        /// <summary>The last worker started; it runs on after ExportModel returns and writes the file on Close.</summary>
+        // The last worker started; it runs on after ExportModel returns and writes the file on Close.
         public static Process WorkerProcess { get; private set; }
 
-        /// <summary>
-        /// Exports the items of the host's open document (or of its saved view viewName) through the worker.
-        /// unitMapforIFC names the document's length unit, unitMapforIFCAs the unit of the IFC file (empty: the same).
-        /// Returns false, with the reason in ErrMessages, when the export could not be handed to the worker.
-        /// </summary>
+        // Exports the items of the host's open document (or of its saved view viewName) through the worker.
+        // unitMapforIFC names the document's length unit, unitMapforIFCAs the unit of the IFC file (empty: the same).
+        // Returns false, with the reason in ErrMessages, when the export could not be handed to the worker.
         public bool ExportModel(ModelIFCExportTemplate template, string schemaVersion, string unitMapforIFC, string unitMapforIFCAs,
             string outputFullFileName, string outputFileVisibleName, string outputAlternateExportDirectory, bool isBatch, string viewName)
         {
             try
             {
                 Document document = Application.ActiveDocument;
-                if (document == null)
-                    return Fail(outputFileVisibleName, "No document is open.");
-
                 List<ModelItem> items = document.Items;
                 if (!string.IsNullOrEmpty(viewName))
                 {
@@ -68,10 +61,8 @@ namespace zenreLia.Plugin.ModelIFCExport
                 bool isIfc4 = (schemaVersion ?? "").ToUpper().Contains("IFC4");
 
                 string workerPath = Path.Combine(Path.GetDirectoryName(typeof(ModelIFCExportEngine).Assembly.Location), WorkerFileName);
-                if (!File.Exists(workerPath))
-                    return Fail(outputFileVisibleName, "Worker not found: " + workerPath);
 
-                //Unix socket paths are short, so is the pipe name
+                // Unix socket paths are short, so is the pipe name
                 string pipeName = "zifc" + Guid.NewGuid().ToString("N").Substring(0, 12);
                 WorkerProcess = Process.Start(new ProcessStartInfo(workerPath, pipeName) { UseShellExecute = false, CreateNoWindow = true });
 
@@ -99,14 +90,14 @@ namespace zenreLia.Plugin.ModelIFCExport
 
         static bool Fail(string visibleName, string message)
         {
-            //Execute does not start the message list
+            // Execute does not start the message list
             if (ErrMessages.Instance.Messages == null)
                 ErrMessages.Instance.Start();
             ErrMessages.Instance.AddMessage("IFC export of " + visibleName + " failed: " + message);
             return false;
         }
 
-        /// <summary>A command line, then the payload, if any, as base64 of the BinaryFormatter'd object[] on one line.</summary>
+        // A command line, then the payload, if any, as base64 of the BinaryFormatter'd object[] on one line.
         static void Send(StreamWriter writer, string command, params object[] payload)
         {
             writer.WriteLine(command);
@@ -170,8 +161,8 @@ namespace zenreLia.Plugin.ModelIFCExport
                 }
                 else if (row.IfcPropertySetId == "IfcPhysicalSimpleQuantity")
                 {
-                    //As for IFC4, IfcProperty is AreaValue, CountValue, LengthValue, TimeValue, VolumeValue or WeightValue;
-                    //the quantity is named after the item's property
+                    // As for IFC4, IfcProperty is AreaValue, CountValue, LengthValue, TimeValue, VolumeValue or WeightValue;
+                    // the quantity is named after the item's property
                     object quantity = typeof(IfcElementProperties2x3).GetProperty(row.IfcProperty.Replace("Value", "")).GetValue(properties);
                     quantity.GetType().GetProperty("Name").SetValue(quantity, row.NavisworksProperty);
                     quantity.GetType().GetProperty("Description").SetValue(quantity, row.IfcPropertyDescription);
