@@ -421,7 +421,9 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
             {
                 long cx = (long)Math.Floor(sign * normal.x / cellSize), cy = (long)Math.Floor(sign * normal.y / cellSize), cz = (long)Math.Floor(sign * normal.z / cellSize);
                 for (long dx = -1; dx <= 1; dx++)
+                {
                     for (long dy = -1; dy <= 1; dy++)
+                    {
                         for (long dz = -1; dz <= 1; dz++)
                         {
                             if (classCells.TryGetValue(CellKey(cx + dx, cy + dy, cz + dz), out var candidates))
@@ -435,6 +437,8 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
                                 }
                             }
                         }
+                    }
+                }
             }
             return -1;
         }
@@ -512,11 +516,17 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
                 var face = faces[use.Value[0]];
                 uint[] directed;
                 if (use.Key == face.Edge12)
+                {
                     directed = new[] { face.Index1, face.Index2 };
+                }
                 else if (use.Key == face.Edge23)
+                {
                     directed = new[] { face.Index2, face.Index3 };
+                }
                 else
+                {
                     directed = new[] { face.Index3, face.Index1 };
+                }
                 int patch = root(use.Value[0]);
                 if (!boundary.ContainsKey(patch))
                 {
@@ -574,8 +584,14 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
                             {
                                 var dir = points[(int)patchEdges[c][1]] - points[(int)to];
                                 double turn = backAngle - Math.Atan2(Vector3D.DotProduct(dir, axisV), Vector3D.DotProduct(dir, axisU));
-                                while (turn <= 0) turn += 2 * Math.PI;
-                                while (turn > 2 * Math.PI) turn -= 2 * Math.PI;
+                                while (turn <= 0)
+                                {
+                                    turn += 2 * Math.PI;
+                                }
+                                while (turn > 2 * Math.PI)
+                                {
+                                    turn -= 2 * Math.PI;
+                                }
                                 if (turn < best)
                                 {
                                     best = turn;
