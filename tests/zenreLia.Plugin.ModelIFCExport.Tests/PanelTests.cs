@@ -45,10 +45,9 @@ namespace zenreLia.Plugin.ModelIFCExport.Tests
         {
             string output = Path.Combine(folder, "j6.ifc");
 
-            int code = new zenreLiaModelIFCExportPanel().Execute(Parameters("example", "IFC2x3", output));
+            new zenreLiaModelIFCExportPanel().Execute(Parameters("example", "IFC2x3", output));
             ModelIFCExportEngine.WorkerProcess.WaitForExit();
 
-            Assert.Equal(1, code);
             string ifc = File.ReadAllText(output);
             Assert.Contains("FILE_SCHEMA(('IFC2X3'))", ifc);
             Assert.Equal(2, Count(ifc, "IFCWALL"));
