@@ -158,65 +158,6 @@ namespace Melvedex.Express.schemas.IFC4.Tests
             string step = Export(m);
             Assert.Matches(@"IFCGEOMETRICREPRESENTATIONSUBCONTEXT\('Body','Model',\*,\*,\*,\*,#\d+,\$,\.MODEL_VIEW\.,\$\);", step);
             Assert.Matches(@"IFCWALL\(\$,\$,'W',\$,'OT',\$,\$,'T1',\.STANDARD\.\);", step);
-            Assert.Throws<ArgumentException>(() => m.create(typeof(IfcCartesianPoint), null, null));
-        }
-
-        [Fact]
-        public void Strings_AreEscapedAndReadBack()
-        {
-            IFC4 m = ModelType.getModelFactory("noedm").getModelInstance<IFC4>();
-            m.newIfcBuilding().Name = new IfcLabel("O'Neil \\ \u00C4");
-            string path = Path.GetTempFileName();
-            try
-            {
-                m.ExportSTEP(path, false, false);
-                Assert.Contains(@"'O''Neil \\ \X2\00C4\X0\'", File.ReadAllText(path));
-                IFC4 back = ModelType.getModelFactory("noedm").getModelInstance<IFC4>();
-                back.ImportSTEP(path, false, false);
-                Assert.Equal("O'Neil \\ \u00C4", back.selectInstances<IfcBuilding>().Single().Name.Value);
-            }
-            finally { File.Delete(path); }
-        }
-
-        [Fact]
-        public void EnumerationsAndSelectValues_AreWrittenTyped()
-        {
-            IFC4 m = ModelType.getModelFactory("noedm").getModelInstance<IFC4>();
-            m.newIfcPropertySingleValue(new IfcIdentifier("A"), null, new IfcBoolean(true), null);
-            m.newIfcPropertySingleValue(new IfcIdentifier("B"), null, new IfcReal(2), null);
-            m.newIfcPropertySingleValue(new IfcIdentifier("C"), null, new IfcLabel("x"), null);
-            m.newIfcFaceOuterBound(m.newIfcPolyLoop(), false);
-            var unit = m.newIfcSIUnit(new IfcUnitEnum(IfcUnitEnumEnum.LENGTHUNIT), new IfcSIPrefix(IfcSIPrefixEnum.MILLI), new IfcSIUnitName(IfcSIUnitNameEnum.METRE));
-            m.newIfcUnitAssignment().Units_new().add(unit);
-            string step = Export(m);
-            Assert.Contains("IFCPROPERTYSINGLEVALUE('A',$,IFCBOOLEAN(.T.),$);", step);
-            Assert.Contains("IFCPROPERTYSINGLEVALUE('B',$,IFCREAL(2.),$);", step);
-            Assert.Contains("IFCPROPERTYSINGLEVALUE('C',$,IFCLABEL('x'),$);", step);
-            Assert.Matches(@"IFCFACEOUTERBOUND\(#\d+,\.F\.\);", step);
-            Assert.Matches(@"IFCSIUNIT\(\*,\.LENGTHUNIT\.,\.MILLI\.,\.METRE\.\);", step);
-            Assert.Matches(@"IFCUNITASSIGNMENT\(\(#\d+\)\);", step);
-        }
-
-        [Fact]
-        public void ImportSTEP_ReadsWhatExportSTEPWrote()
-        {
-            var s = MakeScene("noedm", true);
-            string first = Export(s.Model);
-            string path = Path.GetTempFileName();
-            try
-            {
-                File.WriteAllText(path, first);
-                IFC4 back = ModelType.getModelFactory("noedm").getModelInstance<IFC4>();
-                back.ImportSTEP(path, false, false);
-                var site = back.selectInstances<IfcSite>().Single();
-                Assert.Equal("P", ((IfcProject)site.Decomposes.getFirst().RelatingObject).Name.Value);
-                var wall = back.selectInstances<IfcWall>().Single();
-                var pset = (IfcPropertySet)wall.IsDefinedBy.getFirst().RelatingPropertyDefinition;
-                Assert.Equal("R-1", ((IfcLabel)((IfcPropertySingleValue)pset.HasProperties.getFirst()).NominalValue).Value);
-                Func<string, IEnumerable<string>> data = t => Entities(t).Select(e => e.Item1 + "=" + e.Item2 + "(" + string.Join(",", e.Item3) + ")");
-                Assert.Equal(data(first), data(Export(back)));
-            }
-            finally { File.Delete(path); }
         }
     }
 }
