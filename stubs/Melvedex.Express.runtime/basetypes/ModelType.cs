@@ -95,16 +95,16 @@ namespace Melvedex.Express.runtime.basetypes
             return Melvedex.Express.runtime.impl.RtCore.validate(this, null);
         }
 
-        /// <summary>Reads an ISO-10303-21 file into this model; returns the number of instances read.</summary>
+        /// <summary>Reads an ISO-10303-21 file (plain text; zipped and rawCompressed are ignored) into this model; returns the number of instances read.</summary>
         public virtual int ImportSTEP(string fileName, bool zipped, bool rawCompressed)
         {
-            return Melvedex.Express.runtime.impl.RtStep.import(this, fileName, zipped, rawCompressed, getCreateElementDelegate());
+            return Melvedex.Express.runtime.impl.RtStep.import(this, fileName, getCreateElementDelegate());
         }
 
-        /// <summary>Writes this model as an ISO-10303-21 file.</summary>
+        /// <summary>Writes this model as a plain ISO-10303-21 file (zipped and rawCompressed are ignored).</summary>
         public virtual void ExportSTEP(string fileName, bool zipped, bool rawCompressed)
         {
-            Melvedex.Express.runtime.impl.RtStep.export(this, fileName, zipped, rawCompressed);
+            Melvedex.Express.runtime.impl.RtStep.export(this, fileName);
         }
 
         public virtual int ImportXML(string fileName, bool zipped, bool rawCompressed)

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Text;
 using Melvedex.Express.runtime.basetypes;
@@ -16,7 +15,7 @@ namespace Melvedex.Express.runtime.impl
     {
         // ================= export =================
 
-        public static void export(ModelType model, string fileName, bool zipped, bool rawCompressed)
+        public static void export(ModelType model, string fileName)
         {
             RtStore store = RtStore.of(model);
             List<object> all = store.snapshot();
@@ -24,7 +23,7 @@ namespace Melvedex.Express.runtime.impl
             foreach (object o in all) ids[o] = ids.Count + 1;
             Dictionary<long, int> untypedIds = new Dictionary<long, int>();
 
-            using (Stream s = openWrite(fileName, zipped, rawCompressed))
+            using (Stream s = new FileStream(fileName, FileMode.Create, FileAccess.Write))
             using (StreamWriter w = new StreamWriter(s, new UTF8Encoding(false)))
             {
                 w.NewLine = "\n";
@@ -48,40 +47,6 @@ namespace Melvedex.Express.runtime.impl
                 }
                 w.WriteLine("ENDSEC;");
                 w.WriteLine("END-ISO-10303-21;");
-            }
-        }
-
-        private static Stream openWrite(string fileName, bool zipped, bool rawCompressed)
-        {
-            Stream f = new FileStream(fileName, FileMode.Create, FileAccess.Write);
-            if (zipped)
-            {
-                ZipArchive z = new ZipArchive(f, ZipArchiveMode.Create, false);
-                return new ZipEntryStream(z, z.CreateEntry(Path.GetFileNameWithoutExtension(fileName) + ".ifc").Open());
-            }
-            return rawCompressed ? (Stream)new GZipStream(f, CompressionMode.Compress) : f;
-        }
-
-        /// <summary>Entry stream that also closes its archive.</summary>
-        private sealed class ZipEntryStream : Stream
-        {
-            private readonly ZipArchive zip;
-            private readonly Stream inner;
-            public ZipEntryStream(ZipArchive zip, Stream inner) { this.zip = zip; this.inner = inner; }
-            public override bool CanRead { get { return inner.CanRead; } }
-            public override bool CanSeek { get { return false; } }
-            public override bool CanWrite { get { return inner.CanWrite; } }
-            public override long Length { get { return inner.Length; } }
-            public override long Position { get { return inner.Position; } set { throw new NotSupportedException(); } }
-            public override void Flush() { inner.Flush(); }
-            public override int Read(byte[] buffer, int offset, int count) { return inner.Read(buffer, offset, count); }
-            public override long Seek(long offset, SeekOrigin origin) { throw new NotSupportedException(); }
-            public override void SetLength(long value) { throw new NotSupportedException(); }
-            public override void Write(byte[] buffer, int offset, int count) { inner.Write(buffer, offset, count); }
-            protected override void Dispose(bool disposing)
-            {
-                if (disposing) { inner.Dispose(); zip.Dispose(); }
-                base.Dispose(disposing);
             }
         }
 
@@ -241,10 +206,10 @@ namespace Melvedex.Express.runtime.impl
             public string text;
         }
 
-        public static int import(ModelType model, string fileName, bool zipped, bool rawCompressed, CommonImportExport.CreateElementDelegate create)
+        public static int import(ModelType model, string fileName, CommonImportExport.CreateElementDelegate create)
         {
             RtStore store = RtStore.of(model);
-            string text = readAll(fileName, zipped, rawCompressed);
+            string text = File.ReadAllText(fileName, Encoding.UTF8);
             Parser p = new Parser(text);
             List<Rec> recs = p.parse();
             string fileSchema = p.schema;
@@ -298,23 +263,6 @@ namespace Melvedex.Express.runtime.impl
                 }
             }
             return recs.Count;
-        }
-
-        private static string readAll(string fileName, bool zipped, bool rawCompressed)
-        {
-            using (Stream f = new FileStream(fileName, FileMode.Open, FileAccess.Read))
-            {
-                if (zipped)
-                {
-                    using (ZipArchive z = new ZipArchive(f, ZipArchiveMode.Read))
-                    {
-                        ZipArchiveEntry e = z.Entries.FirstOrDefault(x => x.Name.EndsWith(".ifc", StringComparison.OrdinalIgnoreCase)) ?? z.Entries.First();
-                        using (StreamReader r = new StreamReader(e.Open(), Encoding.UTF8)) return r.ReadToEnd();
-                    }
-                }
-                Stream s = rawCompressed ? (Stream)new GZipStream(f, CompressionMode.Decompress) : f;
-                using (StreamReader r = new StreamReader(s, Encoding.UTF8)) return r.ReadToEnd();
-            }
         }
 
         private sealed class Converter

@@ -151,12 +151,12 @@ namespace Melvedex.Express.runtime.impl.localedm
 
         public static int ImportSTEP(Type schema, ModelType model, string fileName, bool zipped, bool rawCompressed)
         {
-            return RtStep.import(model, fileName, zipped, rawCompressed, _create);
+            return RtStep.import(model, fileName, _create);
         }
 
         public static void ExportSTEP(Type schema, ModelType model, string fileName, bool zipped, bool rawCompressed)
         {
-            RtStep.export(model, fileName, zipped, rawCompressed);
+            RtStep.export(model, fileName);
         }
     }
 }
