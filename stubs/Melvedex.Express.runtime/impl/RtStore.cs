@@ -79,10 +79,10 @@ namespace Melvedex.Express.runtime.impl
         private readonly Dictionary<string, object> options = new Dictionary<string, object>();
         private readonly List<KeyValuePair<string, Action<RtStore, object>>> hooks = new List<KeyValuePair<string, Action<RtStore, object>>>();
         private readonly Dictionary<string, Dictionary<object, object>> hash = new Dictionary<string, Dictionary<object, object>>();
-        /// <summary>STEP parameter text of attributes whose value could not be converted on import (e.g. a reference
-        /// to an untyped instance); written back by export while the attribute stays unset.</summary>
         /// <summary>Instances by their number in the last imported STEP file (renumbering of kept parameter text).</summary>
         public Dictionary<long, object> importedIds;
+        /// <summary>STEP parameter text of attributes whose value could not be converted on import (e.g. a reference
+        /// to an untyped instance); written back by export while the attribute stays unset.</summary>
         public readonly Dictionary<object, Dictionary<int, string>> pending = new Dictionary<object, Dictionary<int, string>>(RtRefComparer.Instance);
 
         public abstract string backend { get; }
