@@ -54,7 +54,6 @@ namespace Melvedex.Express.runtime.basetypes
         IEnumerator IEnumerable.GetEnumerator() { return __items.GetEnumerator(); }
 
         internal virtual bool isUnique { get { return false; } }
-        internal abstract string kind { get; }
 
         internal bool rawAddT(T item)
         {
@@ -68,7 +67,6 @@ namespace Melvedex.Express.runtime.basetypes
         }
 
         Type Melvedex.Express.runtime.impl.RtAggregate.elementType { get { return typeof(T); } }
-        string Melvedex.Express.runtime.impl.RtAggregate.kind { get { return kind; } }
         int Melvedex.Express.runtime.impl.RtAggregate.count { get { return __items.Count; } }
         Melvedex.Express.runtime.impl.RtAggrBinding Melvedex.Express.runtime.impl.RtAggregate.binding
         {
@@ -85,15 +83,12 @@ namespace Melvedex.Express.runtime.basetypes
             if (__unique != null && item != null) __unique.Remove((T)item);
             return true;
         }
-        void Melvedex.Express.runtime.impl.RtAggregate.rawClear() { __items.Clear(); if (__unique != null) __unique.Clear(); }
         void Melvedex.Express.runtime.impl.RtAggregate.add(object item) { add((T)item); }
     }
 
     /// <summary>EXPRESS LIST: ordered, duplicates allowed.</summary>
     public abstract class ListType<T> : AggregateType<T>
     {
-        internal override string kind { get { return "LIST"; } }
-
         public static implicit operator ListType<T>(T[] items)
         {
             if (items == null) return null;
@@ -107,7 +102,6 @@ namespace Melvedex.Express.runtime.basetypes
     public abstract class SetType<T> : AggregateType<T>
     {
         internal override bool isUnique { get { return true; } }
-        internal override string kind { get { return "SET"; } }
 
         public static implicit operator SetType<T>(T[] items)
         {
@@ -130,8 +124,6 @@ namespace Melvedex.Express.runtime.basetypes
     /// <summary>EXPRESS BAG: unordered, duplicates allowed.</summary>
     public abstract class BagType<T> : AggregateType<T>
     {
-        internal override string kind { get { return "BAG"; } }
-
         public static implicit operator BagType<T>(T[] items)
         {
             if (items == null) return null;
@@ -144,8 +136,6 @@ namespace Melvedex.Express.runtime.basetypes
     /// <summary>EXPRESS ARRAY: fixed positions, elements may be unset (null).</summary>
     public abstract class ArrayType<T> : AggregateType<T>
     {
-        internal override string kind { get { return "ARRAY"; } }
-
         public static implicit operator ArrayType<T>(T[] items)
         {
             if (items == null) return null;
@@ -160,6 +150,5 @@ namespace Melvedex.Express.runtime.basetypes
     public abstract class InverseType<T> : AggregateType<T>
     {
         internal override bool isUnique { get { return true; } }
-        internal override string kind { get { return "INVERSE"; } }
     }
 }

@@ -44,7 +44,6 @@ namespace Melvedex.Express.runtime.impl
     /// <summary>Metadata of one entity facade: its attributes in slot order.</summary>
     internal sealed class RtEntityInfo
     {
-        public Type facade;
         public string name, upperName;
         public bool isAbstract;
         public RtAttr[] attrs;
@@ -54,7 +53,6 @@ namespace Melvedex.Express.runtime.impl
         public Dictionary<string, RtAttr> derivedByName = new Dictionary<string, RtAttr>();
         public Dictionary<string, List<RtAttr>> inversesByForward = new Dictionary<string, List<RtAttr>>();
         public Func<object, object> noedmCreate, localCreate;
-        public Type invalidImpl;
 
         public RtAttr find(string n)
         {
@@ -109,7 +107,7 @@ namespace Melvedex.Express.runtime.impl
                 RtEntityInfo done;
                 if (infoByType.TryGetValue(f, out done) && done != null) return done;
                 EDMEntityAttribute ea = (EDMEntityAttribute)f.GetCustomAttributes(typeof(EDMEntityAttribute), false)[0];
-                RtEntityInfo info = new RtEntityInfo { facade = f, name = ea.name, upperName = ea.name.ToUpperInvariant(), isAbstract = ea.isAbstract };
+                RtEntityInfo info = new RtEntityInfo { name = ea.name, upperName = ea.name.ToUpperInvariant(), isAbstract = ea.isAbstract };
                 List<Type> chain = new List<Type>();
                 for (Type c = f; c != null && c != typeof(object); c = c.BaseType)
                     if (c.IsDefined(typeof(EDMEntityAttribute), false)) chain.Insert(0, c);
@@ -177,7 +175,6 @@ namespace Melvedex.Express.runtime.impl
                 info.noedmCreate = noedm == null ? null : creator(noedm);
                 Type local = implType(f, "localedm");
                 info.localCreate = local == null ? null : creator(local);
-                info.invalidImpl = implType(f, "invalid");
                 infoByType[f] = info;
                 return info;
             }

@@ -234,7 +234,7 @@ namespace Melvedex.Express.runtime.impl
                 }
                 if (inst == null)
                 {
-                    inst = new RtUntyped { name = r.name, text = r.text };
+                    inst = new RtUntyped { text = r.text };
                     store.register(inst);
                 }
                 else typed.Add(new KeyValuePair<Rec, object>(r, inst));

@@ -14,13 +14,11 @@ namespace Melvedex.Express.runtime.impl
     internal interface RtAggregate : IEnumerable
     {
         Type elementType { get; }
-        string kind { get; }
         int count { get; }
         RtAggrBinding binding { get; set; }
         IEnumerable items { get; }
         bool rawAdd(object item);
         bool rawRemove(object item);
-        void rawClear();
         void add(object item);
     }
 
@@ -53,7 +51,6 @@ namespace Melvedex.Express.runtime.impl
     /// <summary>An instance read from a STEP file whose entity has no class in the binding; written back unchanged.</summary>
     internal sealed class RtUntyped
     {
-        public string name;
         public string text;   // everything after '=' up to the closing ';'
     }
 
@@ -167,11 +164,6 @@ namespace Melvedex.Express.runtime.impl
                 pos[inst] = items.Count;
                 items.Add(inst);
             }
-        }
-
-        public bool contains(object inst)
-        {
-            lock (sync) return pos.ContainsKey(inst);
         }
 
         /// <summary>The live instances (typed and untyped) in creation order.</summary>
