@@ -124,13 +124,6 @@ namespace Melvedex.Express.runtime.basetypes
     /// <summary>EXPRESS BAG: unordered, duplicates allowed.</summary>
     public abstract class BagType<T> : AggregateType<T>
     {
-        public static implicit operator BagType<T>(T[] items)
-        {
-            if (items == null) return null;
-            BagType<T> b = new Melvedex.Express.runtime.impl.RtBagType<T>();
-            foreach (T t in items) b.rawAddT(t);
-            return b;
-        }
     }
 
     /// <summary>EXPRESS ARRAY: fixed positions, elements may be unset (null).</summary>

@@ -25,7 +25,6 @@ namespace Melvedex.Express.runtime.basetypes
     {
         public ValidationResult() { Errors = new List<string>(); }
         public List<string> Errors { get; private set; }
-        public bool IsValid { get { return Errors.Count == 0; } }
     }
 
     /// <summary>Makes model instances of one back end ("noedm", "localedm" or the invalid one).</summary>

@@ -39,12 +39,6 @@ namespace Melvedex.Express.runtime.impl
                 store.set(inst, a, RtCore.coerce(RtCore.newGlobalId(provider), a.type), true);
             });
         }
-
-        /// <summary>The IFC base-64 compression (characters 0-9A-Za-z_$) of a Guid: 22 characters.</summary>
-        public static string Compress(Guid guid)
-        {
-            return RtCore.compressGuid(guid);
-        }
     }
 
     /// <summary>Gives each entity with an OwnerHistory attribute that is created afterwards in the model the given owner history.</summary>

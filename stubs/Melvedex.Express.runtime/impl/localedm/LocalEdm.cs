@@ -11,7 +11,6 @@ namespace Melvedex.Express.runtime.impl.localedm
     public interface LocalEDMObject
     {
         long __getId();
-        Type __getSchemaType();
     }
 
     /// <summary>Marks a localedm model class.</summary>
