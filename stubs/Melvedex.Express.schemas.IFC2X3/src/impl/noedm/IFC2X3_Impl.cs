@@ -57,24 +57,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
         return ModelFactoryImpl._create;
     }
 
-	public override void setOption(string name, object value) {
-		ModelFactoryImpl.setOption(this, name, value);
-	}
-
-	public override object getOption(string name) {
-		return ModelFactoryImpl.getOption(this, name);
-	}
-
 	protected override object selectInstancesByHashAttribute(System.Type type, string attrName, object value) {
 		return ModelFactoryImpl.selectInstancesByHashAttribute(__getSchemaType(), this, type, attrName, value);
 	}
 
   protected override ModelType.ITransaction getTransactionImpl() {
     return ModelFactoryImpl._ITransactionImpl;
-  }
-
-  protected override bool allowsConcurrency() {
-    return true;
   }
 
 	/// <summary>
