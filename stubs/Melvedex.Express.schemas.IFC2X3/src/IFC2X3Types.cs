@@ -72,7 +72,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcGloballyUniqueId GlobalId { get; set; }
         [EDMAttribute(@"OwnerHistory", type = "IfcOwnerHistory")]
         public abstract IfcOwnerHistory OwnerHistory { get; set; }
-        public abstract IfcOwnerHistory OwnerHistory_new(System.Type type);
         [EDMAttribute(@"Name", isOptional = "true", type = "IfcLabel")]
         public abstract IfcLabel Name { get; set; }
         [EDMAttribute(@"Description", isOptional = "true", type = "IfcText")]
@@ -264,7 +263,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Item", isOptional = "true", type = "IfcRepresentationItem")]
         public abstract IfcRepresentationItem Item { get; set; }
-        public abstract IfcRepresentationItem Item_new(System.Type type);
         [EDMAttribute(@"Styles", type = "SET[1:?] OF IfcPresentationStyleAssignment")]
         public abstract SetType<IfcPresentationStyleAssignment> Styles { get; set; }
         public abstract SetType<IfcPresentationStyleAssignment> Styles_new();
@@ -296,7 +294,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"OuterBoundary", type = "IfcCurve")]
         public abstract IfcCurve OuterBoundary { get; set; }
-        public abstract IfcCurve OuterBoundary_new(System.Type type);
         [EDMAttribute(@"InnerBoundaries", isOptional = "true", type = "SET[1:?] OF IfcCurve")]
         public abstract SetType<IfcCurve> InnerBoundaries { get; set; }
         public abstract SetType<IfcCurve> InnerBoundaries_new();
@@ -310,7 +307,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"FillStyleTarget", isOptional = "true", type = "IfcPoint")]
         public abstract IfcPoint FillStyleTarget { get; set; }
-        public abstract IfcPoint FillStyleTarget_new(System.Type type);
         [EDMAttribute(@"GlobalOrLocal", isOptional = "true", type = "IfcGlobalOrLocalEnum")]
         public abstract IfcGlobalOrLocalEnum GlobalOrLocal { get; set; }
     }
@@ -323,10 +319,8 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Item", type = "IfcGeometricRepresentationItem")]
         public abstract IfcGeometricRepresentationItem Item { get; set; }
-        public abstract IfcGeometricRepresentationItem Item_new(System.Type type);
         [EDMAttribute(@"TextureCoordinates", isOptional = "true", type = "IfcTextureCoordinate")]
         public abstract EntityType TextureCoordinates { get; set; }
-        public abstract EntityType TextureCoordinates_new(System.Type type);
     }
 
     /// <summary>
@@ -361,7 +355,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"ApplicationDeveloper", type = "IfcOrganization")]
         public abstract IfcOrganization ApplicationDeveloper { get; set; }
-        public abstract IfcOrganization ApplicationDeveloper_new(System.Type type);
         [EDMAttribute(@"Version", type = "IfcLabel")]
         public abstract IfcLabel Version { get; set; }
         [EDMAttribute(@"ApplicationFullName", type = "IfcLabel")]
@@ -390,7 +383,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"OuterCurve", type = "IfcCurve")]
         public abstract IfcCurve OuterCurve { get; set; }
-        public abstract IfcCurve OuterCurve_new(System.Type type);
     }
 
     /// <summary>
@@ -401,7 +393,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Curve", type = "IfcBoundedCurve")]
         public abstract IfcBoundedCurve Curve { get; set; }
-        public abstract IfcBoundedCurve Curve_new(System.Type type);
     }
 
     /// <summary>
@@ -423,7 +414,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Position", type = "IfcAxis2Placement2D")]
         public abstract IfcAxis2Placement2D Position { get; set; }
-        public abstract IfcAxis2Placement2D Position_new(System.Type type);
     }
 
     /// <summary>
@@ -479,7 +469,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Axis", isOptional = "true", type = "IfcDirection")]
         public abstract IfcDirection Axis { get; set; }
-        public abstract IfcDirection Axis_new(System.Type type);
     }
 
     /// <summary>
@@ -490,7 +479,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"RefDirection", isOptional = "true", type = "IfcDirection")]
         public abstract IfcDirection RefDirection { get; set; }
-        public abstract IfcDirection RefDirection_new(System.Type type);
     }
 
     /// <summary>
@@ -501,10 +489,8 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Axis", isOptional = "true", type = "IfcDirection")]
         public abstract IfcDirection Axis { get; set; }
-        public abstract IfcDirection Axis_new(System.Type type);
         [EDMAttribute(@"RefDirection", isOptional = "true", type = "IfcDirection")]
         public abstract IfcDirection RefDirection { get; set; }
-        public abstract IfcDirection RefDirection_new(System.Type type);
     }
 
     /// <summary>
@@ -546,10 +532,8 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"ObjectPlacement", isOptional = "true", type = "IfcObjectPlacement")]
         public abstract IfcObjectPlacement ObjectPlacement { get; set; }
-        public abstract IfcObjectPlacement ObjectPlacement_new(System.Type type);
         [EDMAttribute(@"Representation", isOptional = "true", type = "IfcProductRepresentation")]
         public abstract IfcProductRepresentation Representation { get; set; }
-        public abstract IfcProductRepresentation Representation_new(System.Type type);
     }
 
     /// <summary>
@@ -614,7 +598,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Position", type = "IfcAxis2Placement3D")]
         public abstract IfcAxis2Placement3D Position { get; set; }
-        public abstract IfcAxis2Placement3D Position_new(System.Type type);
     }
 
     /// <summary>
@@ -651,10 +634,8 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcBooleanOperator Operator { get; set; }
         [EDMAttribute(@"FirstOperand", type = "IfcBooleanOperand")]
         public abstract IfcBooleanOperand FirstOperand { get; set; }
-        public abstract IfcBooleanOperand FirstOperand_new(System.Type type);
         [EDMAttribute(@"SecondOperand", type = "IfcBooleanOperand")]
         public abstract IfcBooleanOperand SecondOperand { get; set; }
-        public abstract IfcBooleanOperand SecondOperand_new(System.Type type);
     }
 
     /// <summary>
@@ -689,7 +670,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Corner", type = "IfcCartesianPoint")]
         public abstract IfcCartesianPoint Corner { get; set; }
-        public abstract IfcCartesianPoint Corner_new(System.Type type);
         [EDMAttribute(@"XDim", type = "IfcPositiveLengthMeasure")]
         public abstract IfcPositiveLengthMeasure XDim { get; set; }
         [EDMAttribute(@"YDim", type = "IfcPositiveLengthMeasure")]
@@ -706,7 +686,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"BaseSurface", type = "IfcSurface")]
         public abstract IfcSurface BaseSurface { get; set; }
-        public abstract IfcSurface BaseSurface_new(System.Type type);
         [EDMAttribute(@"AgreementFlag", type = "PRIMITIVE")]
         public abstract System.Nullable<bool> AgreementFlag { get; set; }
     }
@@ -719,7 +698,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Enclosure", type = "IfcBoundingBox")]
         public abstract IfcBoundingBox Enclosure { get; set; }
-        public abstract IfcBoundingBox Enclosure_new(System.Type type);
     }
 
     /// <summary>
@@ -748,7 +726,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcLengthMeasure ElevationOfTerrain { get; set; }
         [EDMAttribute(@"BuildingAddress", isOptional = "true", type = "IfcPostalAddress")]
         public abstract EntityType BuildingAddress { get; set; }
-        public abstract EntityType BuildingAddress_new(System.Type type);
     }
 
     /// <summary>
@@ -890,13 +867,10 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Axis1", isOptional = "true", type = "IfcDirection")]
         public abstract IfcDirection Axis1 { get; set; }
-        public abstract IfcDirection Axis1_new(System.Type type);
         [EDMAttribute(@"Axis2", isOptional = "true", type = "IfcDirection")]
         public abstract IfcDirection Axis2 { get; set; }
-        public abstract IfcDirection Axis2_new(System.Type type);
         [EDMAttribute(@"LocalOrigin", type = "IfcCartesianPoint")]
         public abstract IfcCartesianPoint LocalOrigin { get; set; }
-        public abstract IfcCartesianPoint LocalOrigin_new(System.Type type);
         [EDMAttribute(@"Scale", isOptional = "true", type = "PRIMITIVE")]
         public abstract System.Nullable<double> Scale { get; set; }
     }
@@ -927,7 +901,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Axis3", isOptional = "true", type = "IfcDirection")]
         public abstract IfcDirection Axis3 { get; set; }
-        public abstract IfcDirection Axis3_new(System.Type type);
     }
 
     /// <summary>
@@ -1008,7 +981,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Position", type = "IfcAxis2Placement")]
         public abstract IfcAxis2Placement Position { get; set; }
-        public abstract IfcAxis2Placement Position_new(System.Type type);
     }
 
     /// <summary>
@@ -1159,7 +1131,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract System.Nullable<bool> SameSense { get; set; }
         [EDMAttribute(@"ParentCurve", type = "IfcCurve")]
         public abstract IfcCurve ParentCurve { get; set; }
-        public abstract IfcCurve ParentCurve_new(System.Type type);
         [EDMAttribute(@"UsingCurves", isInverseFor = @"IfcCompositeCurve.Segments", type = "SET[1:?] OF IfcCompositeCurve")]
         public abstract InverseType<IfcCompositeCurve> UsingCurves { get; protected set; }
     }
@@ -1213,7 +1184,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Dimensions", type = "IfcDimensionalExponents")]
         public abstract IfcDimensionalExponents Dimensions { get; set; }
-        public abstract IfcDimensionalExponents Dimensions_new(System.Type type);
         [EDMAttribute(@"UnitType", type = "IfcUnitEnum")]
         public abstract IfcUnitEnum UnitType { get; set; }
     }
@@ -1248,7 +1218,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcLabel Name { get; set; }
         [EDMAttribute(@"ConversionFactor", type = "IfcMeasureWithUnit")]
         public abstract IfcMeasureWithUnit ConversionFactor { get; set; }
-        public abstract IfcMeasureWithUnit ConversionFactor_new(System.Type type);
     }
 
     /// <summary>
@@ -1365,7 +1334,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"TreeRootExpression", type = "IfcCsgSelect")]
         public abstract IfcCsgSelect TreeRootExpression { get; set; }
-        public abstract IfcCsgSelect TreeRootExpression_new(System.Type type);
     }
 
     /// <summary>
@@ -1394,10 +1362,8 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"BasisSurface", type = "IfcPlane")]
         public abstract IfcPlane BasisSurface { get; set; }
-        public abstract IfcPlane BasisSurface_new(System.Type type);
         [EDMAttribute(@"OuterBoundary", type = "IfcCurve")]
         public abstract IfcCurve OuterBoundary { get; set; }
-        public abstract IfcCurve OuterBoundary_new(System.Type type);
         [EDMAttribute(@"InnerBoundaries", type = "SET[0:?] OF IfcCurve")]
         public abstract SetType<IfcCurve> InnerBoundaries { get; set; }
         public abstract SetType<IfcCurve> InnerBoundaries_new();
@@ -1421,13 +1387,10 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"CurveFont", isOptional = "true", type = "IfcCurveFontOrScaledCurveFontSelect")]
         public abstract IfcCurveFontOrScaledCurveFontSelect CurveFont { get; set; }
-        public abstract IfcCurveFontOrScaledCurveFontSelect CurveFont_new(System.Type type);
         [EDMAttribute(@"CurveWidth", isOptional = "true", type = "IfcSizeSelect")]
         public abstract IfcSizeSelect CurveWidth { get; set; }
-        public abstract IfcSizeSelect CurveWidth_new(System.Type type);
         [EDMAttribute(@"CurveColour", isOptional = "true", type = "IfcColour")]
         public abstract IfcColour CurveColour { get; set; }
-        public abstract IfcColour CurveColour_new(System.Type type);
     }
 
     /// <summary>
@@ -1448,10 +1411,8 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Definition", type = "IfcDefinedSymbolSelect")]
         public abstract IfcDefinedSymbolSelect Definition { get; set; }
-        public abstract IfcDefinedSymbolSelect Definition_new(System.Type type);
         [EDMAttribute(@"Target", type = "IfcCartesianTransformationOperator2D")]
         public abstract IfcCartesianTransformationOperator2D Target { get; set; }
-        public abstract IfcCartesianTransformationOperator2D Target_new(System.Type type);
     }
 
     /// <summary>
@@ -1462,10 +1423,8 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"ParentProfile", type = "IfcProfileDef")]
         public abstract IfcProfileDef ParentProfile { get; set; }
-        public abstract IfcProfileDef ParentProfile_new(System.Type type);
         [EDMAttribute(@"Operator", type = "IfcCartesianTransformationOperator2D")]
         public abstract IfcCartesianTransformationOperator2D Operator { get; set; }
-        public abstract IfcCartesianTransformationOperator2D Operator_new(System.Type type);
         [EDMAttribute(@"Label", isOptional = "true", type = "IfcLabel")]
         public abstract IfcLabel Label { get; set; }
     }
@@ -1496,7 +1455,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"AnnotatedCurve", type = "IfcAnnotationCurveOccurrence")]
         public abstract IfcAnnotationCurveOccurrence AnnotatedCurve { get; set; }
-        public abstract IfcAnnotationCurveOccurrence AnnotatedCurve_new(System.Type type);
     }
 
     /// <summary>
@@ -1678,7 +1636,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcPositiveLengthMeasure CasingDepth { get; set; }
         [EDMAttribute(@"ShapeAspectStyle", isOptional = "true", type = "IfcShapeAspect")]
         public abstract EntityType ShapeAspectStyle { get; set; }
-        public abstract EntityType ShapeAspectStyle_new(System.Type type);
     }
 
     /// <summary>
@@ -1697,7 +1654,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcDoorPanelPositionEnum PanelPosition { get; set; }
         [EDMAttribute(@"ShapeAspectStyle", isOptional = "true", type = "IfcShapeAspect")]
         public abstract EntityType ShapeAspectStyle { get; set; }
-        public abstract EntityType ShapeAspectStyle_new(System.Type type);
     }
 
     /// <summary>
@@ -1762,10 +1718,8 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"EdgeStart", type = "IfcVertex")]
         public abstract IfcVertex EdgeStart { get; set; }
-        public abstract IfcVertex EdgeStart_new(System.Type type);
         [EDMAttribute(@"EdgeEnd", type = "IfcVertex")]
         public abstract IfcVertex EdgeEnd { get; set; }
-        public abstract IfcVertex EdgeEnd_new(System.Type type);
     }
 
     /// <summary>
@@ -1776,7 +1730,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"EdgeGeometry", type = "IfcCurve")]
         public abstract IfcCurve EdgeGeometry { get; set; }
-        public abstract IfcCurve EdgeGeometry_new(System.Type type);
         [EDMAttribute(@"SameSense", type = "PRIMITIVE")]
         public abstract System.Nullable<bool> SameSense { get; set; }
     }
@@ -1965,7 +1918,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Position", type = "IfcAxis2Placement3D")]
         public abstract IfcAxis2Placement3D Position { get; set; }
-        public abstract IfcAxis2Placement3D Position_new(System.Type type);
     }
 
     /// <summary>
@@ -2058,10 +2010,8 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"SweptArea", type = "IfcProfileDef")]
         public abstract IfcProfileDef SweptArea { get; set; }
-        public abstract IfcProfileDef SweptArea_new(System.Type type);
         [EDMAttribute(@"Position", type = "IfcAxis2Placement3D")]
         public abstract IfcAxis2Placement3D Position { get; set; }
-        public abstract IfcAxis2Placement3D Position_new(System.Type type);
     }
 
     /// <summary>
@@ -2072,7 +2022,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"ExtrudedDirection", type = "IfcDirection")]
         public abstract IfcDirection ExtrudedDirection { get; set; }
-        public abstract IfcDirection ExtrudedDirection_new(System.Type type);
         [EDMAttribute(@"Depth", type = "IfcPositiveLengthMeasure")]
         public abstract IfcPositiveLengthMeasure Depth { get; set; }
     }
@@ -2107,7 +2056,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Bound", type = "IfcLoop")]
         public abstract IfcLoop Bound { get; set; }
-        public abstract IfcLoop Bound_new(System.Type type);
         [EDMAttribute(@"Orientation", type = "PRIMITIVE")]
         public abstract System.Nullable<bool> Orientation { get; set; }
     }
@@ -2128,7 +2076,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"FaceSurface", type = "IfcSurface")]
         public abstract IfcSurface FaceSurface { get; set; }
-        public abstract IfcSurface FaceSurface_new(System.Type type);
         [EDMAttribute(@"SameSense", type = "PRIMITIVE")]
         public abstract System.Nullable<bool> SameSense { get; set; }
     }
@@ -2141,7 +2088,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Outer", type = "IfcClosedShell")]
         public abstract IfcClosedShell Outer { get; set; }
-        public abstract IfcClosedShell Outer_new(System.Type type);
     }
 
     /// <summary>
@@ -2216,16 +2162,12 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"HatchLineAppearance", type = "IfcCurveStyle")]
         public abstract IfcCurveStyle HatchLineAppearance { get; set; }
-        public abstract IfcCurveStyle HatchLineAppearance_new(System.Type type);
         [EDMAttribute(@"StartOfNextHatchLine", type = "IfcHatchLineDistanceSelect")]
         public abstract IfcHatchLineDistanceSelect StartOfNextHatchLine { get; set; }
-        public abstract IfcHatchLineDistanceSelect StartOfNextHatchLine_new(System.Type type);
         [EDMAttribute(@"PointOfReferenceHatchLine", isOptional = "true", type = "IfcCartesianPoint")]
         public abstract IfcCartesianPoint PointOfReferenceHatchLine { get; set; }
-        public abstract IfcCartesianPoint PointOfReferenceHatchLine_new(System.Type type);
         [EDMAttribute(@"PatternStart", isOptional = "true", type = "IfcCartesianPoint")]
         public abstract IfcCartesianPoint PatternStart { get; set; }
-        public abstract IfcCartesianPoint PatternStart_new(System.Type type);
         [EDMAttribute(@"HatchLineAngle", type = "IfcPlaneAngleMeasure")]
         public abstract IfcPlaneAngleMeasure HatchLineAngle { get; set; }
     }
@@ -2238,7 +2180,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Symbol", type = "IfcAnnotationSymbolOccurrence")]
         public abstract IfcAnnotationSymbolOccurrence Symbol { get; set; }
-        public abstract IfcAnnotationSymbolOccurrence Symbol_new(System.Type type);
     }
 
     /// <summary>
@@ -2249,7 +2190,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"TilingPattern", type = "IfcOneDirectionRepeatFactor")]
         public abstract IfcOneDirectionRepeatFactor TilingPattern { get; set; }
-        public abstract IfcOneDirectionRepeatFactor TilingPattern_new(System.Type type);
         [EDMAttribute(@"Tiles", type = "SET[1:?] OF IfcFillAreaStyleTileShapeSelect")]
         public abstract SetType<IfcFillAreaStyleTileShapeSelect> Tiles { get; set; }
         public abstract SetType<IfcFillAreaStyleTileShapeSelect> Tiles_new();
@@ -2355,19 +2295,14 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcPropertySourceEnum PropertySource { get; set; }
         [EDMAttribute(@"FlowConditionTimeSeries", isOptional = "true", type = "IfcTimeSeries")]
         public abstract EntityType FlowConditionTimeSeries { get; set; }
-        public abstract EntityType FlowConditionTimeSeries_new(System.Type type);
         [EDMAttribute(@"VelocityTimeSeries", isOptional = "true", type = "IfcTimeSeries")]
         public abstract EntityType VelocityTimeSeries { get; set; }
-        public abstract EntityType VelocityTimeSeries_new(System.Type type);
         [EDMAttribute(@"FlowrateTimeSeries", isOptional = "true", type = "IfcTimeSeries")]
         public abstract EntityType FlowrateTimeSeries { get; set; }
-        public abstract EntityType FlowrateTimeSeries_new(System.Type type);
         [EDMAttribute(@"Fluid", type = "IfcMaterial")]
         public abstract EntityType Fluid { get; set; }
-        public abstract EntityType Fluid_new(System.Type type);
         [EDMAttribute(@"PressureTimeSeries", isOptional = "true", type = "IfcTimeSeries")]
         public abstract EntityType PressureTimeSeries { get; set; }
-        public abstract EntityType PressureTimeSeries_new(System.Type type);
         [EDMAttribute(@"UserDefinedPropertySource", isOptional = "true", type = "IfcLabel")]
         public abstract IfcLabel UserDefinedPropertySource { get; set; }
         [EDMAttribute(@"TemperatureSingleValue", isOptional = "true", type = "IfcThermodynamicTemperatureMeasure")]
@@ -2376,13 +2311,10 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcThermodynamicTemperatureMeasure WetBulbTemperatureSingleValue { get; set; }
         [EDMAttribute(@"WetBulbTemperatureTimeSeries", isOptional = "true", type = "IfcTimeSeries")]
         public abstract EntityType WetBulbTemperatureTimeSeries { get; set; }
-        public abstract EntityType WetBulbTemperatureTimeSeries_new(System.Type type);
         [EDMAttribute(@"TemperatureTimeSeries", isOptional = "true", type = "IfcTimeSeries")]
         public abstract EntityType TemperatureTimeSeries { get; set; }
-        public abstract EntityType TemperatureTimeSeries_new(System.Type type);
         [EDMAttribute(@"FlowrateSingleValue", isOptional = "true", type = "IfcDerivedMeasureValue")]
         public abstract IfcDerivedMeasureValue FlowrateSingleValue { get; set; }
-        public abstract IfcDerivedMeasureValue FlowrateSingleValue_new(System.Type type);
         [EDMAttribute(@"FlowConditionSingleValue", isOptional = "true", type = "IfcPositiveRatioMeasure")]
         public abstract IfcPositiveRatioMeasure FlowConditionSingleValue { get; set; }
         [EDMAttribute(@"VelocitySingleValue", isOptional = "true", type = "IfcLinearVelocityMeasure")]
@@ -2482,10 +2414,8 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract System.Nullable<double> Precision { get; set; }
         [EDMAttribute(@"WorldCoordinateSystem", type = "IfcAxis2Placement")]
         public abstract IfcAxis2Placement WorldCoordinateSystem { get; set; }
-        public abstract IfcAxis2Placement WorldCoordinateSystem_new(System.Type type);
         [EDMAttribute(@"TrueNorth", isOptional = "true", type = "IfcDirection")]
         public abstract IfcDirection TrueNorth { get; set; }
-        public abstract IfcDirection TrueNorth_new(System.Type type);
         [EDMAttribute(@"HasSubContexts", isInverseFor = @"IfcGeometricRepresentationSubContext.ParentContext", type = "SET[0:?] OF IfcGeometricRepresentationSubContext")]
         public abstract InverseType<IfcGeometricRepresentationSubContext> HasSubContexts { get; protected set; }
     }
@@ -2498,7 +2428,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"ParentContext", type = "IfcGeometricRepresentationContext")]
         public abstract IfcGeometricRepresentationContext ParentContext { get; set; }
-        public abstract IfcGeometricRepresentationContext ParentContext_new(System.Type type);
         [EDMAttribute(@"TargetScale", isOptional = "true", type = "IfcPositiveRatioMeasure")]
         public abstract IfcPositiveRatioMeasure TargetScale { get; set; }
         [EDMAttribute(@"TargetView", type = "IfcGeometricProjectionEnum")]
@@ -2539,10 +2468,8 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"PlacementLocation", type = "IfcVirtualGridIntersection")]
         public abstract EntityType PlacementLocation { get; set; }
-        public abstract EntityType PlacementLocation_new(System.Type type);
         [EDMAttribute(@"PlacementRefDirection", isOptional = "true", type = "IfcVirtualGridIntersection")]
         public abstract EntityType PlacementRefDirection { get; set; }
-        public abstract EntityType PlacementRefDirection_new(System.Type type);
     }
 
     /// <summary>
@@ -2639,7 +2566,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcLabel Name { get; set; }
         [EDMAttribute(@"LightColour", type = "IfcColourRgb")]
         public abstract IfcColourRgb LightColour { get; set; }
-        public abstract IfcColourRgb LightColour_new(System.Type type);
         [EDMAttribute(@"AmbientIntensity", isOptional = "true", type = "IfcNormalisedRatioMeasure")]
         public abstract IfcNormalisedRatioMeasure AmbientIntensity { get; set; }
         [EDMAttribute(@"Intensity", isOptional = "true", type = "IfcNormalisedRatioMeasure")]
@@ -2662,7 +2588,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Orientation", type = "IfcDirection")]
         public abstract IfcDirection Orientation { get; set; }
-        public abstract IfcDirection Orientation_new(System.Type type);
     }
 
     /// <summary>
@@ -2673,10 +2598,8 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Position", type = "IfcAxis2Placement3D")]
         public abstract IfcAxis2Placement3D Position { get; set; }
-        public abstract IfcAxis2Placement3D Position_new(System.Type type);
         [EDMAttribute(@"ColourAppearance", isOptional = "true", type = "IfcColourRgb")]
         public abstract IfcColourRgb ColourAppearance { get; set; }
-        public abstract IfcColourRgb ColourAppearance_new(System.Type type);
         [EDMAttribute(@"ColourTemperature", type = "IfcThermodynamicTemperatureMeasure")]
         public abstract IfcThermodynamicTemperatureMeasure ColourTemperature { get; set; }
         [EDMAttribute(@"LuminousFlux", type = "IfcLuminousFluxMeasure")]
@@ -2685,7 +2608,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcLightEmissionSourceEnum LightEmissionSource { get; set; }
         [EDMAttribute(@"LightDistributionDataSource", type = "IfcLightDistributionDataSourceSelect")]
         public abstract IfcLightDistributionDataSourceSelect LightDistributionDataSource { get; set; }
-        public abstract IfcLightDistributionDataSourceSelect LightDistributionDataSource_new(System.Type type);
     }
 
     /// <summary>
@@ -2696,7 +2618,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Position", type = "IfcCartesianPoint")]
         public abstract IfcCartesianPoint Position { get; set; }
-        public abstract IfcCartesianPoint Position_new(System.Type type);
         [EDMAttribute(@"Radius", type = "IfcPositiveLengthMeasure")]
         public abstract IfcPositiveLengthMeasure Radius { get; set; }
         [EDMAttribute(@"ConstantAttenuation", type = "IfcReal")]
@@ -2715,7 +2636,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Orientation", type = "IfcDirection")]
         public abstract IfcDirection Orientation { get; set; }
-        public abstract IfcDirection Orientation_new(System.Type type);
         [EDMAttribute(@"ConcentrationExponent", isOptional = "true", type = "IfcReal")]
         public abstract IfcReal ConcentrationExponent { get; set; }
         [EDMAttribute(@"SpreadAngle", type = "IfcPositivePlaneAngleMeasure")]
@@ -2732,10 +2652,8 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Pnt", type = "IfcCartesianPoint")]
         public abstract IfcCartesianPoint Pnt { get; set; }
-        public abstract IfcCartesianPoint Pnt_new(System.Type type);
         [EDMAttribute(@"Dir", type = "IfcVector")]
         public abstract IfcVector Dir { get; set; }
-        public abstract IfcVector Dir_new(System.Type type);
     }
 
     /// <summary>
@@ -2754,10 +2672,8 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"PlacementRelTo", isOptional = "true", type = "IfcObjectPlacement")]
         public abstract IfcObjectPlacement PlacementRelTo { get; set; }
-        public abstract IfcObjectPlacement PlacementRelTo_new(System.Type type);
         [EDMAttribute(@"RelativePlacement", type = "IfcAxis2Placement")]
         public abstract IfcAxis2Placement RelativePlacement { get; set; }
-        public abstract IfcAxis2Placement RelativePlacement_new(System.Type type);
     }
 
     /// <summary>
@@ -2768,10 +2684,8 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"MappingSource", type = "IfcRepresentationMap")]
         public abstract IfcRepresentationMap MappingSource { get; set; }
-        public abstract IfcRepresentationMap MappingSource_new(System.Type type);
         [EDMAttribute(@"MappingTarget", type = "IfcCartesianTransformationOperator")]
         public abstract IfcCartesianTransformationOperator MappingTarget { get; set; }
-        public abstract IfcCartesianTransformationOperator MappingTarget_new(System.Type type);
     }
 
     /// <summary>
@@ -2797,7 +2711,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"RepresentedMaterial", type = "IfcMaterial")]
         public abstract EntityType RepresentedMaterial { get; set; }
-        public abstract EntityType RepresentedMaterial_new(System.Type type);
     }
 
     /// <summary>
@@ -2808,10 +2721,8 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"ValueComponent", type = "IfcValue")]
         public abstract IfcValue ValueComponent { get; set; }
-        public abstract IfcValue ValueComponent_new(System.Type type);
         [EDMAttribute(@"UnitComponent", type = "IfcUnit")]
         public abstract IfcUnit UnitComponent { get; set; }
-        public abstract IfcUnit UnitComponent_new(System.Type type);
     }
 
     /// <summary>
@@ -2870,7 +2781,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"BasisCurve", type = "IfcCurve")]
         public abstract IfcCurve BasisCurve { get; set; }
-        public abstract IfcCurve BasisCurve_new(System.Type type);
         [EDMAttribute(@"Distance", type = "IfcLengthMeasure")]
         public abstract IfcLengthMeasure Distance { get; set; }
         [EDMAttribute(@"SelfIntersect", type = "PRIMITIVE")]
@@ -2885,14 +2795,12 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"BasisCurve", type = "IfcCurve")]
         public abstract IfcCurve BasisCurve { get; set; }
-        public abstract IfcCurve BasisCurve_new(System.Type type);
         [EDMAttribute(@"Distance", type = "IfcLengthMeasure")]
         public abstract IfcLengthMeasure Distance { get; set; }
         [EDMAttribute(@"SelfIntersect", type = "PRIMITIVE")]
         public abstract System.Nullable<LogicalType> SelfIntersect { get; set; }
         [EDMAttribute(@"RefDirection", type = "IfcDirection")]
         public abstract IfcDirection RefDirection { get; set; }
-        public abstract IfcDirection RefDirection_new(System.Type type);
     }
 
     /// <summary>
@@ -2903,7 +2811,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"RepeatFactor", type = "IfcVector")]
         public abstract IfcVector RepeatFactor { get; set; }
-        public abstract IfcVector RepeatFactor_new(System.Type type);
     }
 
     /// <summary>
@@ -2952,7 +2859,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"EdgeElement", type = "IfcEdge")]
         public abstract IfcEdge EdgeElement { get; set; }
-        public abstract IfcEdge EdgeElement_new(System.Type type);
         [EDMAttribute(@"Orientation", type = "PRIMITIVE")]
         public abstract System.Nullable<bool> Orientation { get; set; }
         /// <summary>Redeclared as derived here; the slot stays and is written as * in STEP.</summary>
@@ -2981,10 +2887,8 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"OwningUser", type = "IfcPersonAndOrganization")]
         public abstract IfcPersonAndOrganization OwningUser { get; set; }
-        public abstract IfcPersonAndOrganization OwningUser_new(System.Type type);
         [EDMAttribute(@"OwningApplication", type = "IfcApplication")]
         public abstract IfcApplication OwningApplication { get; set; }
-        public abstract IfcApplication OwningApplication_new(System.Type type);
         [EDMAttribute(@"State", isOptional = "true", type = "IfcStateEnum")]
         public abstract IfcStateEnum State { get; set; }
         [EDMAttribute(@"ChangeAction", type = "IfcChangeActionEnum")]
@@ -2993,10 +2897,8 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcTimeStamp LastModifiedDate { get; set; }
         [EDMAttribute(@"LastModifyingUser", isOptional = "true", type = "IfcPersonAndOrganization")]
         public abstract IfcPersonAndOrganization LastModifyingUser { get; set; }
-        public abstract IfcPersonAndOrganization LastModifyingUser_new(System.Type type);
         [EDMAttribute(@"LastModifyingApplication", isOptional = "true", type = "IfcApplication")]
         public abstract IfcApplication LastModifyingApplication { get; set; }
-        public abstract IfcApplication LastModifyingApplication_new(System.Type type);
         [EDMAttribute(@"CreationDate", type = "IfcTimeStamp")]
         public abstract IfcTimeStamp CreationDate { get; set; }
     }
@@ -3028,7 +2930,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcPositiveLengthMeasure FrameThickness { get; set; }
         [EDMAttribute(@"ShapeAspectStyle", isOptional = "true", type = "IfcShapeAspect")]
         public abstract EntityType ShapeAspectStyle { get; set; }
-        public abstract EntityType ShapeAspectStyle_new(System.Type type);
     }
 
     /// <summary>
@@ -3070,10 +2971,8 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"ThePerson", type = "IfcPerson")]
         public abstract IfcPerson ThePerson { get; set; }
-        public abstract IfcPerson ThePerson_new(System.Type type);
         [EDMAttribute(@"TheOrganization", type = "IfcOrganization")]
         public abstract IfcOrganization TheOrganization { get; set; }
-        public abstract IfcOrganization TheOrganization_new(System.Type type);
         [EDMAttribute(@"Roles", isOptional = "true", type = "LIST[1:?] OF IfcActorRole")]
         public abstract ListType<EntityType> Roles { get; set; }
         public abstract ListType<EntityType> Roles_new();
@@ -3118,7 +3017,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Unit", isOptional = "true", type = "IfcNamedUnit")]
         public abstract IfcNamedUnit Unit { get; set; }
-        public abstract IfcNamedUnit Unit_new(System.Type type);
     }
 
     /// <summary>
@@ -3173,7 +3071,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Placement", type = "IfcAxis2Placement")]
         public abstract IfcAxis2Placement Placement { get; set; }
-        public abstract IfcAxis2Placement Placement_new(System.Type type);
     }
 
     /// <summary>
@@ -3210,7 +3107,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"BasisCurve", type = "IfcCurve")]
         public abstract IfcCurve BasisCurve { get; set; }
-        public abstract IfcCurve BasisCurve_new(System.Type type);
         [EDMAttribute(@"PointParameter", type = "IfcParameterValue")]
         public abstract IfcParameterValue PointParameter { get; set; }
     }
@@ -3223,7 +3119,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"BasisSurface", type = "IfcSurface")]
         public abstract IfcSurface BasisSurface { get; set; }
-        public abstract IfcSurface BasisSurface_new(System.Type type);
         [EDMAttribute(@"PointParameterU", type = "IfcParameterValue")]
         public abstract IfcParameterValue PointParameterU { get; set; }
         [EDMAttribute(@"PointParameterV", type = "IfcParameterValue")]
@@ -3249,10 +3144,8 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Position", type = "IfcAxis2Placement3D")]
         public abstract IfcAxis2Placement3D Position { get; set; }
-        public abstract IfcAxis2Placement3D Position_new(System.Type type);
         [EDMAttribute(@"PolygonalBoundary", type = "IfcBoundedCurve")]
         public abstract IfcBoundedCurve PolygonalBoundary { get; set; }
-        public abstract IfcBoundedCurve PolygonalBoundary_new(System.Type type);
     }
 
     /// <summary>
@@ -3302,7 +3195,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract SetType<IfcRepresentationContext> RepresentationContexts_new();
         [EDMAttribute(@"UnitsInContext", type = "IfcUnitAssignment")]
         public abstract IfcUnitAssignment UnitsInContext { get; set; }
-        public abstract IfcUnitAssignment UnitsInContext_new(System.Type type);
     }
 
     /// <summary>
@@ -3337,13 +3229,10 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"UpperBoundValue", isOptional = "true", type = "IfcValue")]
         public abstract IfcValue UpperBoundValue { get; set; }
-        public abstract IfcValue UpperBoundValue_new(System.Type type);
         [EDMAttribute(@"LowerBoundValue", isOptional = "true", type = "IfcValue")]
         public abstract IfcValue LowerBoundValue { get; set; }
-        public abstract IfcValue LowerBoundValue_new(System.Type type);
         [EDMAttribute(@"Unit", isOptional = "true", type = "IfcUnit")]
         public abstract IfcUnit Unit { get; set; }
-        public abstract IfcUnit Unit_new(System.Type type);
     }
 
     /// <summary>
@@ -3357,7 +3246,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract ListType<IfcValue> EnumerationValues_new();
         [EDMAttribute(@"EnumerationReference", isOptional = "true", type = "IfcPropertyEnumeration")]
         public abstract EntityType EnumerationReference { get; set; }
-        public abstract EntityType EnumerationReference_new(System.Type type);
     }
 
     /// <summary>
@@ -3371,7 +3259,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract ListType<IfcValue> ListValues_new();
         [EDMAttribute(@"Unit", isOptional = "true", type = "IfcUnit")]
         public abstract IfcUnit Unit { get; set; }
-        public abstract IfcUnit Unit_new(System.Type type);
     }
 
     /// <summary>
@@ -3384,7 +3271,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcLabel UsageName { get; set; }
         [EDMAttribute(@"PropertyReference", type = "IfcObjectReferenceSelect")]
         public abstract IfcObjectReferenceSelect PropertyReference { get; set; }
-        public abstract IfcObjectReferenceSelect PropertyReference_new(System.Type type);
     }
 
     /// <summary>
@@ -3406,10 +3292,8 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"NominalValue", isOptional = "true", type = "IfcValue")]
         public abstract IfcValue NominalValue { get; set; }
-        public abstract IfcValue NominalValue_new(System.Type type);
         [EDMAttribute(@"Unit", isOptional = "true", type = "IfcUnit")]
         public abstract IfcUnit Unit { get; set; }
-        public abstract IfcUnit Unit_new(System.Type type);
     }
 
     /// <summary>
@@ -3428,10 +3312,8 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcText Expression { get; set; }
         [EDMAttribute(@"DefiningUnit", isOptional = "true", type = "IfcUnit")]
         public abstract IfcUnit DefiningUnit { get; set; }
-        public abstract IfcUnit DefiningUnit_new(System.Type type);
         [EDMAttribute(@"DefinedUnit", isOptional = "true", type = "IfcUnit")]
         public abstract IfcUnit DefinedUnit { get; set; }
-        public abstract IfcUnit DefinedUnit_new(System.Type type);
     }
 
     /// <summary>
@@ -3629,7 +3511,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"BasisSurface", type = "IfcSurface")]
         public abstract IfcSurface BasisSurface { get; set; }
-        public abstract IfcSurface BasisSurface_new(System.Type type);
         [EDMAttribute(@"U1", type = "IfcParameterValue")]
         public abstract IfcParameterValue U1 { get; set; }
         [EDMAttribute(@"V1", type = "IfcParameterValue")]
@@ -3725,7 +3606,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"RelatingObject", type = "IfcObjectDefinition")]
         public abstract IfcObjectDefinition RelatingObject { get; set; }
-        public abstract IfcObjectDefinition RelatingObject_new(System.Type type);
         [EDMAttribute(@"RelatedObjects", type = "SET[1:?] OF IfcObjectDefinition")]
         public abstract SetType<IfcObjectDefinition> RelatedObjects { get; set; }
         public abstract SetType<IfcObjectDefinition> RelatedObjects_new();
@@ -3760,7 +3640,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"RelatingGroup", type = "IfcGroup")]
         public abstract IfcGroup RelatingGroup { get; set; }
-        public abstract IfcGroup RelatingGroup_new(System.Type type);
     }
 
     /// <summary>
@@ -3782,7 +3661,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract SetType<IfcProduct> RelatedElements_new();
         [EDMAttribute(@"RelatingStructure", type = "IfcSpatialStructureElement")]
         public abstract IfcSpatialStructureElement RelatingStructure { get; set; }
-        public abstract IfcSpatialStructureElement RelatingStructure_new(System.Type type);
     }
 
     /// <summary>
@@ -3804,7 +3682,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"RelatingPropertyDefinition", type = "IfcPropertySetDefinition")]
         public abstract IfcPropertySetDefinition RelatingPropertyDefinition { get; set; }
-        public abstract IfcPropertySetDefinition RelatingPropertyDefinition_new(System.Type type);
     }
 
     /// <summary>
@@ -3815,7 +3692,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"RelatingType", type = "IfcTypeObject")]
         public abstract IfcTypeObject RelatingType { get; set; }
-        public abstract IfcTypeObject RelatingType_new(System.Type type);
     }
 
     /// <summary>
@@ -3845,7 +3721,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"ContextOfItems", type = "IfcRepresentationContext")]
         public abstract IfcRepresentationContext ContextOfItems { get; set; }
-        public abstract IfcRepresentationContext ContextOfItems_new(System.Type type);
         [EDMAttribute(@"RepresentationIdentifier", isOptional = "true", type = "IfcLabel")]
         public abstract IfcLabel RepresentationIdentifier { get; set; }
         [EDMAttribute(@"RepresentationType", isOptional = "true", type = "IfcLabel")]
@@ -3867,10 +3742,8 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"MappingOrigin", type = "IfcAxis2Placement")]
         public abstract IfcAxis2Placement MappingOrigin { get; set; }
-        public abstract IfcAxis2Placement MappingOrigin_new(System.Type type);
         [EDMAttribute(@"MappedRepresentation", type = "IfcRepresentation")]
         public abstract IfcRepresentation MappedRepresentation { get; set; }
-        public abstract IfcRepresentation MappedRepresentation_new(System.Type type);
         [EDMAttribute(@"MapUsage", isInverseFor = @"IfcMappedItem.MappingSource", type = "SET[0:?] OF IfcMappedItem")]
         public abstract InverseType<IfcMappedItem> MapUsage { get; protected set; }
     }
@@ -3883,7 +3756,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Axis", type = "IfcAxis1Placement")]
         public abstract IfcAxis1Placement Axis { get; set; }
-        public abstract IfcAxis1Placement Axis_new(System.Type type);
         [EDMAttribute(@"Angle", type = "IfcPlaneAngleMeasure")]
         public abstract IfcPlaneAngleMeasure Angle { get; set; }
     }
@@ -3975,7 +3847,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"SpineCurve", type = "IfcCompositeCurve")]
         public abstract IfcCompositeCurve SpineCurve { get; set; }
-        public abstract IfcCompositeCurve SpineCurve_new(System.Type type);
         [EDMAttribute(@"CrossSections", type = "LIST[2:?] OF IfcProfileDef")]
         public abstract ListType<IfcProfileDef> CrossSections { get; set; }
         public abstract ListType<IfcProfileDef> CrossSections_new();
@@ -4004,13 +3875,10 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcServiceLifeFactorTypeEnum PredefinedType { get; set; }
         [EDMAttribute(@"UpperValue", isOptional = "true", type = "IfcMeasureValue")]
         public abstract IfcMeasureValue UpperValue { get; set; }
-        public abstract IfcMeasureValue UpperValue_new(System.Type type);
         [EDMAttribute(@"MostUsedValue", type = "IfcMeasureValue")]
         public abstract IfcMeasureValue MostUsedValue { get; set; }
-        public abstract IfcMeasureValue MostUsedValue_new(System.Type type);
         [EDMAttribute(@"LowerValue", isOptional = "true", type = "IfcMeasureValue")]
         public abstract IfcMeasureValue LowerValue { get; set; }
-        public abstract IfcMeasureValue LowerValue_new(System.Type type);
     }
 
     /// <summary>
@@ -4056,7 +3924,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcLabel LandTitleNumber { get; set; }
         [EDMAttribute(@"SiteAddress", isOptional = "true", type = "IfcPostalAddress")]
         public abstract EntityType SiteAddress { get; set; }
-        public abstract EntityType SiteAddress_new(System.Type type);
     }
 
     /// <summary>
@@ -4102,12 +3969,10 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"SoundLevelTimeSeries", isOptional = "true", type = "IfcTimeSeries")]
         public abstract EntityType SoundLevelTimeSeries { get; set; }
-        public abstract EntityType SoundLevelTimeSeries_new(System.Type type);
         [EDMAttribute(@"Frequency", type = "IfcFrequencyMeasure")]
         public abstract IfcFrequencyMeasure Frequency { get; set; }
         [EDMAttribute(@"SoundLevelSingleValue", isOptional = "true", type = "IfcDerivedMeasureValue")]
         public abstract IfcDerivedMeasureValue SoundLevelSingleValue { get; set; }
-        public abstract IfcDerivedMeasureValue SoundLevelSingleValue_new(System.Type type);
     }
 
     /// <summary>
@@ -4152,7 +4017,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcPowerMeasure MinimumValue { get; set; }
         [EDMAttribute(@"ThermalLoadTimeSeriesValues", isOptional = "true", type = "IfcTimeSeries")]
         public abstract EntityType ThermalLoadTimeSeriesValues { get; set; }
-        public abstract EntityType ThermalLoadTimeSeriesValues_new(System.Type type);
         [EDMAttribute(@"UserDefinedThermalLoadSource", isOptional = "true", type = "IfcLabel")]
         public abstract IfcLabel UserDefinedThermalLoadSource { get; set; }
         [EDMAttribute(@"UserDefinedPropertySource", isOptional = "true", type = "IfcLabel")]
@@ -4267,7 +4131,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"ParentEdge", type = "IfcEdge")]
         public abstract IfcEdge ParentEdge { get; set; }
-        public abstract IfcEdge ParentEdge_new(System.Type type);
     }
 
     /// <summary>
@@ -4278,14 +4141,12 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Directrix", type = "IfcCurve")]
         public abstract IfcCurve Directrix { get; set; }
-        public abstract IfcCurve Directrix_new(System.Type type);
         [EDMAttribute(@"StartParam", type = "IfcParameterValue")]
         public abstract IfcParameterValue StartParam { get; set; }
         [EDMAttribute(@"EndParam", type = "IfcParameterValue")]
         public abstract IfcParameterValue EndParam { get; set; }
         [EDMAttribute(@"ReferenceSurface", type = "IfcSurface")]
         public abstract IfcSurface ReferenceSurface { get; set; }
-        public abstract IfcSurface ReferenceSurface_new(System.Type type);
     }
 
     /// <summary>
@@ -4296,10 +4157,8 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"SweptCurve", type = "IfcProfileDef")]
         public abstract IfcProfileDef SweptCurve { get; set; }
-        public abstract IfcProfileDef SweptCurve_new(System.Type type);
         [EDMAttribute(@"Position", type = "IfcAxis2Placement3D")]
         public abstract IfcAxis2Placement3D Position { get; set; }
-        public abstract IfcAxis2Placement3D Position_new(System.Type type);
     }
 
     /// <summary>
@@ -4310,7 +4169,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"ExtrudedDirection", type = "IfcDirection")]
         public abstract IfcDirection ExtrudedDirection { get; set; }
-        public abstract IfcDirection ExtrudedDirection_new(System.Type type);
         [EDMAttribute(@"Depth", type = "IfcLengthMeasure")]
         public abstract IfcLengthMeasure Depth { get; set; }
     }
@@ -4323,7 +4181,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"AxisPosition", type = "IfcAxis1Placement")]
         public abstract IfcAxis1Placement AxisPosition { get; set; }
-        public abstract IfcAxis1Placement AxisPosition_new(System.Type type);
     }
 
     /// <summary>
@@ -4347,16 +4204,12 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"DiffuseTransmissionColour", type = "IfcColourRgb")]
         public abstract IfcColourRgb DiffuseTransmissionColour { get; set; }
-        public abstract IfcColourRgb DiffuseTransmissionColour_new(System.Type type);
         [EDMAttribute(@"DiffuseReflectionColour", type = "IfcColourRgb")]
         public abstract IfcColourRgb DiffuseReflectionColour { get; set; }
-        public abstract IfcColourRgb DiffuseReflectionColour_new(System.Type type);
         [EDMAttribute(@"TransmissionColour", type = "IfcColourRgb")]
         public abstract IfcColourRgb TransmissionColour { get; set; }
-        public abstract IfcColourRgb TransmissionColour_new(System.Type type);
         [EDMAttribute(@"ReflectanceColour", type = "IfcColourRgb")]
         public abstract IfcColourRgb ReflectanceColour { get; set; }
-        public abstract IfcColourRgb ReflectanceColour_new(System.Type type);
     }
 
     /// <summary>
@@ -4379,7 +4232,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"SurfaceColour", type = "IfcColourRgb")]
         public abstract IfcColourRgb SurfaceColour { get; set; }
-        public abstract IfcColourRgb SurfaceColour_new(System.Type type);
     }
 
     /// <summary>
@@ -4392,22 +4244,16 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcNormalisedRatioMeasure Transparency { get; set; }
         [EDMAttribute(@"DiffuseColour", isOptional = "true", type = "IfcColourOrFactor")]
         public abstract IfcColourOrFactor DiffuseColour { get; set; }
-        public abstract IfcColourOrFactor DiffuseColour_new(System.Type type);
         [EDMAttribute(@"TransmissionColour", isOptional = "true", type = "IfcColourOrFactor")]
         public abstract IfcColourOrFactor TransmissionColour { get; set; }
-        public abstract IfcColourOrFactor TransmissionColour_new(System.Type type);
         [EDMAttribute(@"DiffuseTransmissionColour", isOptional = "true", type = "IfcColourOrFactor")]
         public abstract IfcColourOrFactor DiffuseTransmissionColour { get; set; }
-        public abstract IfcColourOrFactor DiffuseTransmissionColour_new(System.Type type);
         [EDMAttribute(@"ReflectionColour", isOptional = "true", type = "IfcColourOrFactor")]
         public abstract IfcColourOrFactor ReflectionColour { get; set; }
-        public abstract IfcColourOrFactor ReflectionColour_new(System.Type type);
         [EDMAttribute(@"SpecularColour", isOptional = "true", type = "IfcColourOrFactor")]
         public abstract IfcColourOrFactor SpecularColour { get; set; }
-        public abstract IfcColourOrFactor SpecularColour_new(System.Type type);
         [EDMAttribute(@"SpecularHighlight", isOptional = "true", type = "IfcSpecularHighlightSelect")]
         public abstract IfcSpecularHighlightSelect SpecularHighlight { get; set; }
-        public abstract IfcSpecularHighlightSelect SpecularHighlight_new(System.Type type);
         [EDMAttribute(@"ReflectanceMethod", type = "IfcReflectanceMethodEnum")]
         public abstract IfcReflectanceMethodEnum ReflectanceMethod { get; set; }
     }
@@ -4431,7 +4277,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Directrix", type = "IfcCurve")]
         public abstract IfcCurve Directrix { get; set; }
-        public abstract IfcCurve Directrix_new(System.Type type);
         [EDMAttribute(@"Radius", type = "IfcPositiveLengthMeasure")]
         public abstract IfcPositiveLengthMeasure Radius { get; set; }
         [EDMAttribute(@"InnerRadius", isOptional = "true", type = "IfcPositiveLengthMeasure")]
@@ -4460,7 +4305,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"StyleOfSymbol", type = "IfcSymbolStyleSelect")]
         public abstract IfcSymbolStyleSelect StyleOfSymbol { get; set; }
-        public abstract IfcSymbolStyleSelect StyleOfSymbol_new(System.Type type);
     }
 
     /// <summary>
@@ -4551,7 +4395,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcPresentableText Literal { get; set; }
         [EDMAttribute(@"Placement", type = "IfcAxis2Placement")]
         public abstract IfcAxis2Placement Placement { get; set; }
-        public abstract IfcAxis2Placement Placement_new(System.Type type);
         [EDMAttribute(@"Path", type = "IfcTextPath")]
         public abstract IfcTextPath Path { get; set; }
     }
@@ -4564,7 +4407,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Extent", type = "IfcPlanarExtent")]
         public abstract IfcPlanarExtent Extent { get; set; }
-        public abstract IfcPlanarExtent Extent_new(System.Type type);
         [EDMAttribute(@"BoxAlignment", type = "IfcBoxAlignment")]
         public abstract IfcBoxAlignment BoxAlignment { get; set; }
     }
@@ -4577,13 +4419,10 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"TextCharacterAppearance", isOptional = "true", type = "IfcCharacterStyleSelect")]
         public abstract IfcCharacterStyleSelect TextCharacterAppearance { get; set; }
-        public abstract IfcCharacterStyleSelect TextCharacterAppearance_new(System.Type type);
         [EDMAttribute(@"TextStyle", isOptional = "true", type = "IfcTextStyleSelect")]
         public abstract IfcTextStyleSelect TextStyle { get; set; }
-        public abstract IfcTextStyleSelect TextStyle_new(System.Type type);
         [EDMAttribute(@"TextFontStyle", type = "IfcTextFontSelect")]
         public abstract IfcTextFontSelect TextFontStyle { get; set; }
-        public abstract IfcTextFontSelect TextFontStyle_new(System.Type type);
     }
 
     /// <summary>
@@ -4652,7 +4491,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"BasisCurve", type = "IfcCurve")]
         public abstract IfcCurve BasisCurve { get; set; }
-        public abstract IfcCurve BasisCurve_new(System.Type type);
         [EDMAttribute(@"Trim1", type = "SET[1:2] OF IfcTrimmingSelect")]
         public abstract SetType<IfcTrimmingSelect> Trim1 { get; set; }
         public abstract SetType<IfcTrimmingSelect> Trim1_new();
@@ -4683,7 +4521,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"SecondRepeatFactor", type = "IfcVector")]
         public abstract IfcVector SecondRepeatFactor { get; set; }
-        public abstract IfcVector SecondRepeatFactor_new(System.Type type);
     }
 
     /// <summary>
@@ -4749,7 +4586,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Orientation", type = "IfcDirection")]
         public abstract IfcDirection Orientation { get; set; }
-        public abstract IfcDirection Orientation_new(System.Type type);
         [EDMAttribute(@"Magnitude", type = "IfcLengthMeasure")]
         public abstract IfcLengthMeasure Magnitude { get; set; }
     }
@@ -4770,7 +4606,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"LoopVertex", type = "IfcVertex")]
         public abstract IfcVertex LoopVertex { get; set; }
-        public abstract IfcVertex LoopVertex_new(System.Type type);
     }
 
     /// <summary>
@@ -4781,7 +4616,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"VertexGeometry", type = "IfcPoint")]
         public abstract IfcPoint VertexGeometry { get; set; }
-        public abstract IfcPoint VertexGeometry_new(System.Type type);
     }
 
     /// <summary>
@@ -4874,7 +4708,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcNormalisedRatioMeasure SecondMullionOffset { get; set; }
         [EDMAttribute(@"ShapeAspectStyle", isOptional = "true", type = "IfcShapeAspect")]
         public abstract EntityType ShapeAspectStyle { get; set; }
-        public abstract EntityType ShapeAspectStyle_new(System.Type type);
     }
 
     /// <summary>
@@ -4893,7 +4726,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcPositiveLengthMeasure FrameThickness { get; set; }
         [EDMAttribute(@"ShapeAspectStyle", isOptional = "true", type = "IfcShapeAspect")]
         public abstract EntityType ShapeAspectStyle { get; set; }
-        public abstract EntityType ShapeAspectStyle_new(System.Type type);
     }
 
     /// <summary>

@@ -26,12 +26,10 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcRepresentationItem Item { get { return (IfcRepresentationItem) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcRepresentationItem)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcRepresentationItem), false); } }
-    public override IfcRepresentationItem Item_new(Type type) { return (IfcRepresentationItem) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcRepresentationItem), type); }
     public override SetType<IfcPresentationStyleAssignment> Styles { get { return (SetType<IfcPresentationStyleAssignment>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(SetType<IfcPresentationStyleAssignment>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(SetType<IfcPresentationStyleAssignment>), false); } }
     public override SetType<IfcPresentationStyleAssignment> Styles_new() { return (SetType<IfcPresentationStyleAssignment>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 3, typeof(SetType<IfcPresentationStyleAssignment>), null); }
     public override IfcLabel Name { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcLabel), false); } }
     public override IfcPoint FillStyleTarget { get { return (IfcPoint) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcPoint)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcPoint), false); } }
-    public override IfcPoint FillStyleTarget_new(Type type) { return (IfcPoint) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 5, typeof(IfcPoint), type); }
     public override IfcGlobalOrLocalEnum GlobalOrLocal { get { return (IfcGlobalOrLocalEnum) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(IfcGlobalOrLocalEnum)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 6, value, typeof(IfcGlobalOrLocalEnum), false); } }
 
     protected static Type __facadeType = typeof(IfcAnnotationFillAreaOccurrence);

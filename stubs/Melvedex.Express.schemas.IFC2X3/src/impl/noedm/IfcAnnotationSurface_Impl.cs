@@ -26,9 +26,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcGeometricRepresentationItem Item { get { return (IfcGeometricRepresentationItem) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcGeometricRepresentationItem)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcGeometricRepresentationItem), false); } }
-    public override IfcGeometricRepresentationItem Item_new(Type type) { return (IfcGeometricRepresentationItem) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcGeometricRepresentationItem), type); }
     public override EntityType TextureCoordinates { get { return (EntityType) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(EntityType)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(EntityType), false); } }
-    public override EntityType TextureCoordinates_new(Type type) { return (EntityType) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(EntityType), type); }
 
     protected static Type __facadeType = typeof(IfcAnnotationSurface);
     private static String[] __attributeNames = {"StyledByItem", "Item", "TextureCoordinates"};

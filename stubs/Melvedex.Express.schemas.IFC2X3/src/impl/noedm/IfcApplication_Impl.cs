@@ -25,7 +25,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     override public Type getFacadeType() { return __facadeType; }
 
     public override IfcOrganization ApplicationDeveloper { get { return (IfcOrganization) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcOrganization)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcOrganization), false); } }
-    public override IfcOrganization ApplicationDeveloper_new(Type type) { return (IfcOrganization) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 1, typeof(IfcOrganization), type); }
     public override IfcLabel Version { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcLabel), false); } }
     public override IfcLabel ApplicationFullName { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLabel), false); } }
     public override IfcIdentifier ApplicationIdentifier { get { return (IfcIdentifier) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcIdentifier)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcIdentifier), false); } }

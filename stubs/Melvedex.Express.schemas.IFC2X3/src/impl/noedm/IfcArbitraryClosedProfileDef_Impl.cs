@@ -27,7 +27,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     public override IfcProfileTypeEnum ProfileType { get { return (IfcProfileTypeEnum) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcProfileTypeEnum)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcProfileTypeEnum), false); } }
     public override IfcLabel ProfileName { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcLabel), false); } }
     public override IfcCurve OuterCurve { get { return (IfcCurve) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcCurve)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcCurve), false); } }
-    public override IfcCurve OuterCurve_new(Type type) { return (IfcCurve) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcCurve), type); }
 
     protected static Type __facadeType = typeof(IfcArbitraryClosedProfileDef);
     private static String[] __attributeNames = {"ProfileType", "ProfileName", "OuterCurve"};

@@ -27,7 +27,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     public override IfcProfileTypeEnum ProfileType { get { return (IfcProfileTypeEnum) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcProfileTypeEnum)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcProfileTypeEnum), false); } }
     public override IfcLabel ProfileName { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcLabel), false); } }
     public override IfcBoundedCurve Curve { get { return (IfcBoundedCurve) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcBoundedCurve)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcBoundedCurve), false); } }
-    public override IfcBoundedCurve Curve_new(Type type) { return (IfcBoundedCurve) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcBoundedCurve), type); }
 
     protected static Type __facadeType = typeof(IfcArbitraryOpenProfileDef);
     private static String[] __attributeNames = {"ProfileType", "ProfileName", "Curve"};

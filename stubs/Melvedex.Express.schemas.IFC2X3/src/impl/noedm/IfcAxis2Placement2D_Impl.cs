@@ -28,7 +28,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     public override IfcCartesianPoint Location { get { return (IfcCartesianPoint) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcCartesianPoint)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcCartesianPoint), false); } }
     public override IfcCartesianPoint Location_new(Type type) { return (IfcCartesianPoint) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcCartesianPoint), type); }
     public override IfcDirection RefDirection { get { return (IfcDirection) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcDirection)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcDirection), false); } }
-    public override IfcDirection RefDirection_new(Type type) { return (IfcDirection) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcDirection), type); }
 
     protected static Type __facadeType = typeof(IfcAxis2Placement2D);
     private static String[] __attributeNames = {"StyledByItem", "Location", "RefDirection"};

@@ -27,9 +27,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcBooleanOperator Operator { get { return (IfcBooleanOperator) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcBooleanOperator)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcBooleanOperator), false); } }
     public override IfcBooleanOperand FirstOperand { get { return (IfcBooleanOperand) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcBooleanOperand)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcBooleanOperand), false); } }
-    public override IfcBooleanOperand FirstOperand_new(Type type) { return (IfcBooleanOperand) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcBooleanOperand), type); }
     public override IfcBooleanOperand SecondOperand { get { return (IfcBooleanOperand) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcBooleanOperand)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcBooleanOperand), false); } }
-    public override IfcBooleanOperand SecondOperand_new(Type type) { return (IfcBooleanOperand) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcBooleanOperand), type); }
 
     protected static Type __facadeType = typeof(IfcBooleanResult);
     private static String[] __attributeNames = {"StyledByItem", "Operator", "FirstOperand", "SecondOperand"};

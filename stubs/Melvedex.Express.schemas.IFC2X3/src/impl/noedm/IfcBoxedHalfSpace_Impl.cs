@@ -26,10 +26,8 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcSurface BaseSurface { get { return (IfcSurface) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcSurface)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcSurface), false); } }
-    public override IfcSurface BaseSurface_new(Type type) { return (IfcSurface) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcSurface), type); }
     public override System.Nullable<bool> AgreementFlag { get { return (System.Nullable<bool>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(System.Nullable<bool>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(System.Nullable<bool>), false); } }
     public override IfcBoundingBox Enclosure { get { return (IfcBoundingBox) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcBoundingBox)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcBoundingBox), false); } }
-    public override IfcBoundingBox Enclosure_new(Type type) { return (IfcBoundingBox) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcBoundingBox), type); }
 
     protected static Type __facadeType = typeof(IfcBoxedHalfSpace);
     private static String[] __attributeNames = {"StyledByItem", "BaseSurface", "AgreementFlag", "Enclosure"};

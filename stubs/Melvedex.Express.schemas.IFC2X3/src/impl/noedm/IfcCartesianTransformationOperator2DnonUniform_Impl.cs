@@ -26,11 +26,8 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcDirection Axis1 { get { return (IfcDirection) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcDirection)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcDirection), false); } }
-    public override IfcDirection Axis1_new(Type type) { return (IfcDirection) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcDirection), type); }
     public override IfcDirection Axis2 { get { return (IfcDirection) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcDirection)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcDirection), false); } }
-    public override IfcDirection Axis2_new(Type type) { return (IfcDirection) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcDirection), type); }
     public override IfcCartesianPoint LocalOrigin { get { return (IfcCartesianPoint) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcCartesianPoint)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcCartesianPoint), false); } }
-    public override IfcCartesianPoint LocalOrigin_new(Type type) { return (IfcCartesianPoint) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcCartesianPoint), type); }
     public override System.Nullable<double> Scale { get { return (System.Nullable<double>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(System.Nullable<double>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(System.Nullable<double>), false); } }
     public override System.Nullable<double> Scale2 { get { return (System.Nullable<double>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(System.Nullable<double>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 6, value, typeof(System.Nullable<double>), false); } }
 

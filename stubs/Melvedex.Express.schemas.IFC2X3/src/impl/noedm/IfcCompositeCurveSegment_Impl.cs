@@ -28,7 +28,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     public override IfcTransitionCode Transition { get { return (IfcTransitionCode) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcTransitionCode)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcTransitionCode), false); } }
     public override System.Nullable<bool> SameSense { get { return (System.Nullable<bool>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(System.Nullable<bool>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(System.Nullable<bool>), false); } }
     public override IfcCurve ParentCurve { get { return (IfcCurve) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcCurve)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcCurve), false); } }
-    public override IfcCurve ParentCurve_new(Type type) { return (IfcCurve) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcCurve), type); }
     public override InverseType<IfcCompositeCurve> UsingCurves { get { return (InverseType<IfcCompositeCurve>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(InverseType<IfcCompositeCurve>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
 
     protected static Type __facadeType = typeof(IfcCompositeCurveSegment);

@@ -25,11 +25,9 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     override public Type getFacadeType() { return __facadeType; }
 
     public override IfcDimensionalExponents Dimensions { get { return (IfcDimensionalExponents) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcDimensionalExponents)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcDimensionalExponents), false); } }
-    public override IfcDimensionalExponents Dimensions_new(Type type) { return (IfcDimensionalExponents) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 1, typeof(IfcDimensionalExponents), type); }
     public override IfcUnitEnum UnitType { get { return (IfcUnitEnum) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcUnitEnum)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcUnitEnum), false); } }
     public override IfcLabel Name { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLabel), false); } }
     public override IfcMeasureWithUnit ConversionFactor { get { return (IfcMeasureWithUnit) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcMeasureWithUnit)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcMeasureWithUnit), false); } }
-    public override IfcMeasureWithUnit ConversionFactor_new(Type type) { return (IfcMeasureWithUnit) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcMeasureWithUnit), type); }
 
     protected static Type __facadeType = typeof(IfcConversionBasedUnit);
     private static String[] __attributeNames = {"Dimensions", "UnitType", "Name", "ConversionFactor"};

@@ -26,7 +26,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcCsgSelect TreeRootExpression { get { return (IfcCsgSelect) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcCsgSelect)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcCsgSelect), false); } }
-    public override IfcCsgSelect TreeRootExpression_new(Type type) { return (IfcCsgSelect) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcCsgSelect), type); }
 
     protected static Type __facadeType = typeof(IfcCsgSolid);
     private static String[] __attributeNames = {"StyledByItem", "TreeRootExpression"};

@@ -26,9 +26,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcPlane BasisSurface { get { return (IfcPlane) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcPlane)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcPlane), false); } }
-    public override IfcPlane BasisSurface_new(Type type) { return (IfcPlane) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcPlane), type); }
     public override IfcCurve OuterBoundary { get { return (IfcCurve) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcCurve)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcCurve), false); } }
-    public override IfcCurve OuterBoundary_new(Type type) { return (IfcCurve) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcCurve), type); }
     public override SetType<IfcCurve> InnerBoundaries { get { return (SetType<IfcCurve>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(SetType<IfcCurve>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(SetType<IfcCurve>), false); } }
     public override SetType<IfcCurve> InnerBoundaries_new() { return (SetType<IfcCurve>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 4, typeof(SetType<IfcCurve>), null); }
 

@@ -26,11 +26,8 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override IfcLabel Name { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcLabel), false); } }
     public override IfcCurveFontOrScaledCurveFontSelect CurveFont { get { return (IfcCurveFontOrScaledCurveFontSelect) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcCurveFontOrScaledCurveFontSelect)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcCurveFontOrScaledCurveFontSelect), false); } }
-    public override IfcCurveFontOrScaledCurveFontSelect CurveFont_new(Type type) { return (IfcCurveFontOrScaledCurveFontSelect) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcCurveFontOrScaledCurveFontSelect), type); }
     public override IfcSizeSelect CurveWidth { get { return (IfcSizeSelect) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcSizeSelect)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcSizeSelect), false); } }
-    public override IfcSizeSelect CurveWidth_new(Type type) { return (IfcSizeSelect) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcSizeSelect), type); }
     public override IfcColour CurveColour { get { return (IfcColour) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcColour)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcColour), false); } }
-    public override IfcColour CurveColour_new(Type type) { return (IfcColour) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcColour), type); }
 
     protected static Type __facadeType = typeof(IfcCurveStyle);
     private static String[] __attributeNames = {"Name", "CurveFont", "CurveWidth", "CurveColour"};

@@ -26,9 +26,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcDefinedSymbolSelect Definition { get { return (IfcDefinedSymbolSelect) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcDefinedSymbolSelect)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcDefinedSymbolSelect), false); } }
-    public override IfcDefinedSymbolSelect Definition_new(Type type) { return (IfcDefinedSymbolSelect) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcDefinedSymbolSelect), type); }
     public override IfcCartesianTransformationOperator2D Target { get { return (IfcCartesianTransformationOperator2D) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcCartesianTransformationOperator2D)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcCartesianTransformationOperator2D), false); } }
-    public override IfcCartesianTransformationOperator2D Target_new(Type type) { return (IfcCartesianTransformationOperator2D) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcCartesianTransformationOperator2D), type); }
 
     protected static Type __facadeType = typeof(IfcDefinedSymbol);
     private static String[] __attributeNames = {"StyledByItem", "Definition", "Target"};

@@ -26,7 +26,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override IfcGloballyUniqueId GlobalId { get { return (IfcGloballyUniqueId) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcGloballyUniqueId)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcGloballyUniqueId), true); } }
     public override IfcOwnerHistory OwnerHistory { get { return (IfcOwnerHistory) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcOwnerHistory)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcOwnerHistory), false); } }
-    public override IfcOwnerHistory OwnerHistory_new(Type type) { return (IfcOwnerHistory) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcOwnerHistory), type); }
     public override IfcLabel Name { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLabel), false); } }
     public override IfcText Description { get { return (IfcText) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcText)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcText), false); } }
     public override InverseType<IfcRelDefinesByProperties> PropertyDefinitionOf { get { return (InverseType<IfcRelDefinesByProperties>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(InverseType<IfcRelDefinesByProperties>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
@@ -36,7 +35,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     public override IfcNormalisedRatioMeasure PanelWidth { get { return (IfcNormalisedRatioMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 9, typeof(IfcNormalisedRatioMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 9, value, typeof(IfcNormalisedRatioMeasure), false); } }
     public override IfcDoorPanelPositionEnum PanelPosition { get { return (IfcDoorPanelPositionEnum) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 10, typeof(IfcDoorPanelPositionEnum)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 10, value, typeof(IfcDoorPanelPositionEnum), false); } }
     public override EntityType ShapeAspectStyle { get { return (EntityType) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 11, typeof(EntityType)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 11, value, typeof(EntityType), false); } }
-    public override EntityType ShapeAspectStyle_new(Type type) { return (EntityType) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 11, typeof(EntityType), type); }
 
     protected static Type __facadeType = typeof(IfcDoorPanelProperties);
     private static String[] __attributeNames = {"GlobalId", "OwnerHistory", "Name", "Description", "PropertyDefinitionOf", "DefinesType", "PanelDepth", "PanelOperation", "PanelWidth", "PanelPosition", "ShapeAspectStyle"};

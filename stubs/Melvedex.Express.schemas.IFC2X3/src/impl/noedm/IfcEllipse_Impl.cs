@@ -26,7 +26,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcAxis2Placement Position { get { return (IfcAxis2Placement) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcAxis2Placement)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcAxis2Placement), false); } }
-    public override IfcAxis2Placement Position_new(Type type) { return (IfcAxis2Placement) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcAxis2Placement), type); }
     public override IfcPositiveLengthMeasure SemiAxis1 { get { return (IfcPositiveLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcPositiveLengthMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcPositiveLengthMeasure), false); } }
     public override IfcPositiveLengthMeasure SemiAxis2 { get { return (IfcPositiveLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcPositiveLengthMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcPositiveLengthMeasure), false); } }
 

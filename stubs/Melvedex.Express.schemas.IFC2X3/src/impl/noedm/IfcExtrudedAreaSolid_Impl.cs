@@ -26,11 +26,8 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcProfileDef SweptArea { get { return (IfcProfileDef) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcProfileDef)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcProfileDef), false); } }
-    public override IfcProfileDef SweptArea_new(Type type) { return (IfcProfileDef) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcProfileDef), type); }
     public override IfcAxis2Placement3D Position { get { return (IfcAxis2Placement3D) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcAxis2Placement3D)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcAxis2Placement3D), false); } }
-    public override IfcAxis2Placement3D Position_new(Type type) { return (IfcAxis2Placement3D) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcAxis2Placement3D), type); }
     public override IfcDirection ExtrudedDirection { get { return (IfcDirection) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcDirection)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcDirection), false); } }
-    public override IfcDirection ExtrudedDirection_new(Type type) { return (IfcDirection) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcDirection), type); }
     public override IfcPositiveLengthMeasure Depth { get { return (IfcPositiveLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcPositiveLengthMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcPositiveLengthMeasure), false); } }
 
     protected static Type __facadeType = typeof(IfcExtrudedAreaSolid);

@@ -26,7 +26,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcLoop Bound { get { return (IfcLoop) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcLoop)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcLoop), false); } }
-    public override IfcLoop Bound_new(Type type) { return (IfcLoop) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcLoop), type); }
     public override System.Nullable<bool> Orientation { get { return (System.Nullable<bool>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(System.Nullable<bool>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(System.Nullable<bool>), false); } }
 
     protected static Type __facadeType = typeof(IfcFaceOuterBound);

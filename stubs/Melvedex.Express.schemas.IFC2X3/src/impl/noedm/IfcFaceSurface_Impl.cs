@@ -28,7 +28,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     public override SetType<IfcFaceBound> Bounds { get { return (SetType<IfcFaceBound>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(SetType<IfcFaceBound>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(SetType<IfcFaceBound>), false); } }
     public override SetType<IfcFaceBound> Bounds_new() { return (SetType<IfcFaceBound>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 2, typeof(SetType<IfcFaceBound>), null); }
     public override IfcSurface FaceSurface { get { return (IfcSurface) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcSurface)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcSurface), false); } }
-    public override IfcSurface FaceSurface_new(Type type) { return (IfcSurface) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcSurface), type); }
     public override System.Nullable<bool> SameSense { get { return (System.Nullable<bool>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(System.Nullable<bool>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(System.Nullable<bool>), false); } }
 
     protected static Type __facadeType = typeof(IfcFaceSurface);

@@ -26,7 +26,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcClosedShell Outer { get { return (IfcClosedShell) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcClosedShell)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcClosedShell), false); } }
-    public override IfcClosedShell Outer_new(Type type) { return (IfcClosedShell) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcClosedShell), type); }
     public override SetType<IfcClosedShell> Voids { get { return (SetType<IfcClosedShell>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(SetType<IfcClosedShell>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(SetType<IfcClosedShell>), false); } }
     public override SetType<IfcClosedShell> Voids_new() { return (SetType<IfcClosedShell>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 3, typeof(SetType<IfcClosedShell>), null); }
 

@@ -26,13 +26,9 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcCurveStyle HatchLineAppearance { get { return (IfcCurveStyle) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcCurveStyle)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcCurveStyle), false); } }
-    public override IfcCurveStyle HatchLineAppearance_new(Type type) { return (IfcCurveStyle) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcCurveStyle), type); }
     public override IfcHatchLineDistanceSelect StartOfNextHatchLine { get { return (IfcHatchLineDistanceSelect) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcHatchLineDistanceSelect)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcHatchLineDistanceSelect), false); } }
-    public override IfcHatchLineDistanceSelect StartOfNextHatchLine_new(Type type) { return (IfcHatchLineDistanceSelect) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcHatchLineDistanceSelect), type); }
     public override IfcCartesianPoint PointOfReferenceHatchLine { get { return (IfcCartesianPoint) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcCartesianPoint)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcCartesianPoint), false); } }
-    public override IfcCartesianPoint PointOfReferenceHatchLine_new(Type type) { return (IfcCartesianPoint) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcCartesianPoint), type); }
     public override IfcCartesianPoint PatternStart { get { return (IfcCartesianPoint) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcCartesianPoint)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcCartesianPoint), false); } }
-    public override IfcCartesianPoint PatternStart_new(Type type) { return (IfcCartesianPoint) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 5, typeof(IfcCartesianPoint), type); }
     public override IfcPlaneAngleMeasure HatchLineAngle { get { return (IfcPlaneAngleMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(IfcPlaneAngleMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 6, value, typeof(IfcPlaneAngleMeasure), false); } }
 
     protected static Type __facadeType = typeof(IfcFillAreaStyleHatching);

@@ -26,7 +26,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcAnnotationSymbolOccurrence Symbol { get { return (IfcAnnotationSymbolOccurrence) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcAnnotationSymbolOccurrence)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcAnnotationSymbolOccurrence), false); } }
-    public override IfcAnnotationSymbolOccurrence Symbol_new(Type type) { return (IfcAnnotationSymbolOccurrence) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcAnnotationSymbolOccurrence), type); }
 
     protected static Type __facadeType = typeof(IfcFillAreaStyleTileSymbolWithStyle);
     private static String[] __attributeNames = {"StyledByItem", "Symbol"};

@@ -27,9 +27,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     public override InverseType<IfcProduct> PlacesObject { get { return (InverseType<IfcProduct>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcProduct>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override InverseType<IfcLocalPlacement> ReferencedByPlacements { get { return (InverseType<IfcLocalPlacement>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(InverseType<IfcLocalPlacement>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override EntityType PlacementLocation { get { return (EntityType) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(EntityType)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(EntityType), false); } }
-    public override EntityType PlacementLocation_new(Type type) { return (EntityType) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(EntityType), type); }
     public override EntityType PlacementRefDirection { get { return (EntityType) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(EntityType)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(EntityType), false); } }
-    public override EntityType PlacementRefDirection_new(Type type) { return (EntityType) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(EntityType), type); }
 
     protected static Type __facadeType = typeof(IfcGridPlacement);
     private static String[] __attributeNames = {"PlacesObject", "ReferencedByPlacements", "PlacementLocation", "PlacementRefDirection"};

@@ -27,11 +27,9 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcLabel Name { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcLabel), false); } }
     public override IfcColourRgb LightColour { get { return (IfcColourRgb) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcColourRgb)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcColourRgb), false); } }
-    public override IfcColourRgb LightColour_new(Type type) { return (IfcColourRgb) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcColourRgb), type); }
     public override IfcNormalisedRatioMeasure AmbientIntensity { get { return (IfcNormalisedRatioMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcNormalisedRatioMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcNormalisedRatioMeasure), false); } }
     public override IfcNormalisedRatioMeasure Intensity { get { return (IfcNormalisedRatioMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcNormalisedRatioMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcNormalisedRatioMeasure), false); } }
     public override IfcDirection Orientation { get { return (IfcDirection) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(IfcDirection)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 6, value, typeof(IfcDirection), false); } }
-    public override IfcDirection Orientation_new(Type type) { return (IfcDirection) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 6, typeof(IfcDirection), type); }
 
     protected static Type __facadeType = typeof(IfcLightSourceDirectional);
     private static String[] __attributeNames = {"StyledByItem", "Name", "LightColour", "AmbientIntensity", "Intensity", "Orientation"};

@@ -26,9 +26,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcCartesianPoint Pnt { get { return (IfcCartesianPoint) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcCartesianPoint)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcCartesianPoint), false); } }
-    public override IfcCartesianPoint Pnt_new(Type type) { return (IfcCartesianPoint) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcCartesianPoint), type); }
     public override IfcVector Dir { get { return (IfcVector) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcVector)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcVector), false); } }
-    public override IfcVector Dir_new(Type type) { return (IfcVector) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcVector), type); }
 
     protected static Type __facadeType = typeof(IfcLine);
     private static String[] __attributeNames = {"StyledByItem", "Pnt", "Dir"};

@@ -27,9 +27,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     public override InverseType<IfcProduct> PlacesObject { get { return (InverseType<IfcProduct>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcProduct>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override InverseType<IfcLocalPlacement> ReferencedByPlacements { get { return (InverseType<IfcLocalPlacement>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(InverseType<IfcLocalPlacement>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcObjectPlacement PlacementRelTo { get { return (IfcObjectPlacement) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcObjectPlacement)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcObjectPlacement), false); } }
-    public override IfcObjectPlacement PlacementRelTo_new(Type type) { return (IfcObjectPlacement) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcObjectPlacement), type); }
     public override IfcAxis2Placement RelativePlacement { get { return (IfcAxis2Placement) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcAxis2Placement)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcAxis2Placement), false); } }
-    public override IfcAxis2Placement RelativePlacement_new(Type type) { return (IfcAxis2Placement) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcAxis2Placement), type); }
 
     protected static Type __facadeType = typeof(IfcLocalPlacement);
     private static String[] __attributeNames = {"PlacesObject", "ReferencedByPlacements", "PlacementRelTo", "RelativePlacement"};

@@ -26,9 +26,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcRepresentationMap MappingSource { get { return (IfcRepresentationMap) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcRepresentationMap)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcRepresentationMap), false); } }
-    public override IfcRepresentationMap MappingSource_new(Type type) { return (IfcRepresentationMap) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcRepresentationMap), type); }
     public override IfcCartesianTransformationOperator MappingTarget { get { return (IfcCartesianTransformationOperator) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcCartesianTransformationOperator)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcCartesianTransformationOperator), false); } }
-    public override IfcCartesianTransformationOperator MappingTarget_new(Type type) { return (IfcCartesianTransformationOperator) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcCartesianTransformationOperator), type); }
 
     protected static Type __facadeType = typeof(IfcMappedItem);
     private static String[] __attributeNames = {"StyledByItem", "MappingSource", "MappingTarget"};

@@ -29,7 +29,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     public override ListType<IfcRepresentation> Representations { get { return (ListType<IfcRepresentation>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(ListType<IfcRepresentation>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(ListType<IfcRepresentation>), false); } }
     public override ListType<IfcRepresentation> Representations_new() { return (ListType<IfcRepresentation>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 3, typeof(ListType<IfcRepresentation>), null); }
     public override EntityType RepresentedMaterial { get { return (EntityType) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(EntityType)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(EntityType), false); } }
-    public override EntityType RepresentedMaterial_new(Type type) { return (EntityType) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(EntityType), type); }
 
     protected static Type __facadeType = typeof(IfcMaterialDefinitionRepresentation);
     private static String[] __attributeNames = {"Name", "Description", "Representations", "RepresentedMaterial"};

@@ -25,9 +25,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     override public Type getFacadeType() { return __facadeType; }
 
     public override IfcValue ValueComponent { get { return (IfcValue) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcValue)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcValue), false); } }
-    public override IfcValue ValueComponent_new(Type type) { return (IfcValue) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 1, typeof(IfcValue), type); }
     public override IfcUnit UnitComponent { get { return (IfcUnit) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcUnit)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcUnit), false); } }
-    public override IfcUnit UnitComponent_new(Type type) { return (IfcUnit) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcUnit), type); }
 
     protected static Type __facadeType = typeof(IfcMeasureWithUnit);
     private static String[] __attributeNames = {"ValueComponent", "UnitComponent"};

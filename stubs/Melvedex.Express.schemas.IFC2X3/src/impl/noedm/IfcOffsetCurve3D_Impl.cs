@@ -26,11 +26,9 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcCurve BasisCurve { get { return (IfcCurve) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcCurve)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcCurve), false); } }
-    public override IfcCurve BasisCurve_new(Type type) { return (IfcCurve) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcCurve), type); }
     public override IfcLengthMeasure Distance { get { return (IfcLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLengthMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLengthMeasure), false); } }
     public override System.Nullable<LogicalType> SelfIntersect { get { return (System.Nullable<LogicalType>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(System.Nullable<LogicalType>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(System.Nullable<LogicalType>), false); } }
     public override IfcDirection RefDirection { get { return (IfcDirection) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcDirection)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcDirection), false); } }
-    public override IfcDirection RefDirection_new(Type type) { return (IfcDirection) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 5, typeof(IfcDirection), type); }
 
     protected static Type __facadeType = typeof(IfcOffsetCurve3D);
     private static String[] __attributeNames = {"StyledByItem", "BasisCurve", "Distance", "SelfIntersect", "RefDirection"};

@@ -26,7 +26,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcVector RepeatFactor { get { return (IfcVector) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcVector)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcVector), false); } }
-    public override IfcVector RepeatFactor_new(Type type) { return (IfcVector) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcVector), type); }
 
     protected static Type __facadeType = typeof(IfcOneDirectionRepeatFactor);
     private static String[] __attributeNames = {"StyledByItem", "RepeatFactor"};

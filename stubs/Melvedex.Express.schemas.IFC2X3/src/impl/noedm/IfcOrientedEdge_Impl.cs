@@ -27,12 +27,9 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcVertex EdgeStart { get { return (IfcVertex) ModelFactoryImpl.getAttrValueDerived(__getSchemaType(), this, "EdgeStart", typeof(IfcVertex)); } set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcVertex EdgeStartRedeclaredInIfcOrientedEdge { get { return (IfcVertex) ModelFactoryImpl.getAttrValueDerived(__getSchemaType(), this, "EdgeStart", typeof(IfcVertex)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
-    public override IfcVertex EdgeStart_new(Type type) { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
     public override IfcVertex EdgeEnd { get { return (IfcVertex) ModelFactoryImpl.getAttrValueDerived(__getSchemaType(), this, "EdgeEnd", typeof(IfcVertex)); } set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcVertex EdgeEndRedeclaredInIfcOrientedEdge { get { return (IfcVertex) ModelFactoryImpl.getAttrValueDerived(__getSchemaType(), this, "EdgeEnd", typeof(IfcVertex)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
-    public override IfcVertex EdgeEnd_new(Type type) { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
     public override IfcEdge EdgeElement { get { return (IfcEdge) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcEdge)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcEdge), false); } }
-    public override IfcEdge EdgeElement_new(Type type) { return (IfcEdge) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcEdge), type); }
     public override System.Nullable<bool> Orientation { get { return (System.Nullable<bool>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(System.Nullable<bool>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(System.Nullable<bool>), false); } }
 
     protected static Type __facadeType = typeof(IfcOrientedEdge);

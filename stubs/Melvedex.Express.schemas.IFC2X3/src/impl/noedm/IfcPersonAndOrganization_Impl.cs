@@ -25,9 +25,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     override public Type getFacadeType() { return __facadeType; }
 
     public override IfcPerson ThePerson { get { return (IfcPerson) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcPerson)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcPerson), false); } }
-    public override IfcPerson ThePerson_new(Type type) { return (IfcPerson) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 1, typeof(IfcPerson), type); }
     public override IfcOrganization TheOrganization { get { return (IfcOrganization) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcOrganization)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcOrganization), false); } }
-    public override IfcOrganization TheOrganization_new(Type type) { return (IfcOrganization) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcOrganization), type); }
     public override ListType<EntityType> Roles { get { return (ListType<EntityType>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(ListType<EntityType>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(ListType<EntityType>), false); } }
     public override ListType<EntityType> Roles_new() { return (ListType<EntityType>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 3, typeof(ListType<EntityType>), null); }
 

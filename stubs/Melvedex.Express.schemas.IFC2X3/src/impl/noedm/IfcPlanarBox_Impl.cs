@@ -28,7 +28,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     public override IfcLengthMeasure SizeInX { get { return (IfcLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcLengthMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcLengthMeasure), false); } }
     public override IfcLengthMeasure SizeInY { get { return (IfcLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLengthMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLengthMeasure), false); } }
     public override IfcAxis2Placement Placement { get { return (IfcAxis2Placement) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcAxis2Placement)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcAxis2Placement), false); } }
-    public override IfcAxis2Placement Placement_new(Type type) { return (IfcAxis2Placement) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcAxis2Placement), type); }
 
     protected static Type __facadeType = typeof(IfcPlanarBox);
     private static String[] __attributeNames = {"StyledByItem", "SizeInX", "SizeInY", "Placement"};

@@ -26,7 +26,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcSurface BasisSurface { get { return (IfcSurface) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcSurface)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcSurface), false); } }
-    public override IfcSurface BasisSurface_new(Type type) { return (IfcSurface) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcSurface), type); }
     public override IfcParameterValue PointParameterU { get { return (IfcParameterValue) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcParameterValue)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcParameterValue), false); } }
     public override IfcParameterValue PointParameterV { get { return (IfcParameterValue) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcParameterValue)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcParameterValue), false); } }
 

@@ -26,12 +26,9 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcSurface BaseSurface { get { return (IfcSurface) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcSurface)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcSurface), false); } }
-    public override IfcSurface BaseSurface_new(Type type) { return (IfcSurface) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcSurface), type); }
     public override System.Nullable<bool> AgreementFlag { get { return (System.Nullable<bool>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(System.Nullable<bool>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(System.Nullable<bool>), false); } }
     public override IfcAxis2Placement3D Position { get { return (IfcAxis2Placement3D) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcAxis2Placement3D)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcAxis2Placement3D), false); } }
-    public override IfcAxis2Placement3D Position_new(Type type) { return (IfcAxis2Placement3D) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcAxis2Placement3D), type); }
     public override IfcBoundedCurve PolygonalBoundary { get { return (IfcBoundedCurve) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcBoundedCurve)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcBoundedCurve), false); } }
-    public override IfcBoundedCurve PolygonalBoundary_new(Type type) { return (IfcBoundedCurve) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 5, typeof(IfcBoundedCurve), type); }
 
     protected static Type __facadeType = typeof(IfcPolygonalBoundedHalfSpace);
     private static String[] __attributeNames = {"StyledByItem", "BaseSurface", "AgreementFlag", "Position", "PolygonalBoundary"};

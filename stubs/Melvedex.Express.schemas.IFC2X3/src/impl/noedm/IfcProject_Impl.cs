@@ -26,7 +26,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override IfcGloballyUniqueId GlobalId { get { return (IfcGloballyUniqueId) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcGloballyUniqueId)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcGloballyUniqueId), true); } }
     public override IfcOwnerHistory OwnerHistory { get { return (IfcOwnerHistory) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcOwnerHistory)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcOwnerHistory), false); } }
-    public override IfcOwnerHistory OwnerHistory_new(Type type) { return (IfcOwnerHistory) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcOwnerHistory), type); }
     public override IfcLabel Name { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLabel), false); } }
     public override IfcText Description { get { return (IfcText) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcText)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcText), false); } }
     public override InverseType<IfcRelAssigns> HasAssignments { get { return (InverseType<IfcRelAssigns>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(InverseType<IfcRelAssigns>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
@@ -39,7 +38,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     public override SetType<IfcRepresentationContext> RepresentationContexts { get { return (SetType<IfcRepresentationContext>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 12, typeof(SetType<IfcRepresentationContext>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 12, value, typeof(SetType<IfcRepresentationContext>), false); } }
     public override SetType<IfcRepresentationContext> RepresentationContexts_new() { return (SetType<IfcRepresentationContext>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 12, typeof(SetType<IfcRepresentationContext>), null); }
     public override IfcUnitAssignment UnitsInContext { get { return (IfcUnitAssignment) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 13, typeof(IfcUnitAssignment)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 13, value, typeof(IfcUnitAssignment), false); } }
-    public override IfcUnitAssignment UnitsInContext_new(Type type) { return (IfcUnitAssignment) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 13, typeof(IfcUnitAssignment), type); }
 
     protected static Type __facadeType = typeof(IfcProject);
     private static String[] __attributeNames = {"GlobalId", "OwnerHistory", "Name", "Description", "HasAssignments", "IsDecomposedBy", "Decomposes", "ObjectType", "IsDefinedBy", "LongName", "Phase", "RepresentationContexts", "UnitsInContext"};

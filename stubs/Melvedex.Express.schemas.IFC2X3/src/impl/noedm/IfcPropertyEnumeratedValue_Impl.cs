@@ -30,7 +30,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     public override ListType<IfcValue> EnumerationValues { get { return (ListType<IfcValue>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(ListType<IfcValue>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(ListType<IfcValue>), false); } }
     public override ListType<IfcValue> EnumerationValues_new() { return (ListType<IfcValue>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 4, typeof(ListType<IfcValue>), null); }
     public override EntityType EnumerationReference { get { return (EntityType) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(EntityType)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(EntityType), false); } }
-    public override EntityType EnumerationReference_new(Type type) { return (EntityType) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 5, typeof(EntityType), type); }
 
     protected static Type __facadeType = typeof(IfcPropertyEnumeratedValue);
     private static String[] __attributeNames = {"Name", "Description", "PartOfComplex", "EnumerationValues", "EnumerationReference"};

@@ -30,7 +30,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     public override ListType<IfcValue> ListValues { get { return (ListType<IfcValue>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(ListType<IfcValue>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(ListType<IfcValue>), false); } }
     public override ListType<IfcValue> ListValues_new() { return (ListType<IfcValue>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 4, typeof(ListType<IfcValue>), null); }
     public override IfcUnit Unit { get { return (IfcUnit) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcUnit)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcUnit), false); } }
-    public override IfcUnit Unit_new(Type type) { return (IfcUnit) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 5, typeof(IfcUnit), type); }
 
     protected static Type __facadeType = typeof(IfcPropertyListValue);
     private static String[] __attributeNames = {"Name", "Description", "PartOfComplex", "ListValues", "Unit"};

@@ -29,7 +29,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     public override InverseType<IfcComplexProperty> PartOfComplex { get { return (InverseType<IfcComplexProperty>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(InverseType<IfcComplexProperty>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcLabel UsageName { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcLabel), false); } }
     public override IfcObjectReferenceSelect PropertyReference { get { return (IfcObjectReferenceSelect) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcObjectReferenceSelect)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcObjectReferenceSelect), false); } }
-    public override IfcObjectReferenceSelect PropertyReference_new(Type type) { return (IfcObjectReferenceSelect) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 5, typeof(IfcObjectReferenceSelect), type); }
 
     protected static Type __facadeType = typeof(IfcPropertyReferenceValue);
     private static String[] __attributeNames = {"Name", "Description", "PartOfComplex", "UsageName", "PropertyReference"};

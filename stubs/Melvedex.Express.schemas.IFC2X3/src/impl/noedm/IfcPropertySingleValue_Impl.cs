@@ -28,9 +28,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     public override IfcText Description { get { return (IfcText) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcText)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcText), false); } }
     public override InverseType<IfcComplexProperty> PartOfComplex { get { return (InverseType<IfcComplexProperty>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(InverseType<IfcComplexProperty>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcValue NominalValue { get { return (IfcValue) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcValue)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcValue), false); } }
-    public override IfcValue NominalValue_new(Type type) { return (IfcValue) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcValue), type); }
     public override IfcUnit Unit { get { return (IfcUnit) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcUnit)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcUnit), false); } }
-    public override IfcUnit Unit_new(Type type) { return (IfcUnit) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 5, typeof(IfcUnit), type); }
 
     protected static Type __facadeType = typeof(IfcPropertySingleValue);
     private static String[] __attributeNames = {"Name", "Description", "PartOfComplex", "NominalValue", "Unit"};

@@ -33,9 +33,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     public override ListType<IfcValue> DefinedValues_new() { return (ListType<IfcValue>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 5, typeof(ListType<IfcValue>), null); }
     public override IfcText Expression { get { return (IfcText) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(IfcText)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 6, value, typeof(IfcText), false); } }
     public override IfcUnit DefiningUnit { get { return (IfcUnit) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 7, typeof(IfcUnit)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 7, value, typeof(IfcUnit), false); } }
-    public override IfcUnit DefiningUnit_new(Type type) { return (IfcUnit) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 7, typeof(IfcUnit), type); }
     public override IfcUnit DefinedUnit { get { return (IfcUnit) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 8, typeof(IfcUnit)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 8, value, typeof(IfcUnit), false); } }
-    public override IfcUnit DefinedUnit_new(Type type) { return (IfcUnit) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 8, typeof(IfcUnit), type); }
 
     protected static Type __facadeType = typeof(IfcPropertyTableValue);
     private static String[] __attributeNames = {"Name", "Description", "PartOfComplex", "DefiningValues", "DefinedValues", "Expression", "DefiningUnit", "DefinedUnit"};

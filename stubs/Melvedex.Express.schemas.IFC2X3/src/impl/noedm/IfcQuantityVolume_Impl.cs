@@ -28,7 +28,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     public override IfcText Description { get { return (IfcText) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcText)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcText), false); } }
     public override InverseType<IfcPhysicalComplexQuantity> PartOfComplex { get { return (InverseType<IfcPhysicalComplexQuantity>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(InverseType<IfcPhysicalComplexQuantity>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcNamedUnit Unit { get { return (IfcNamedUnit) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcNamedUnit)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcNamedUnit), false); } }
-    public override IfcNamedUnit Unit_new(Type type) { return (IfcNamedUnit) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcNamedUnit), type); }
     public override IfcVolumeMeasure VolumeValue { get { return (IfcVolumeMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcVolumeMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcVolumeMeasure), false); } }
 
     protected static Type __facadeType = typeof(IfcQuantityVolume);

@@ -26,13 +26,11 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override IfcGloballyUniqueId GlobalId { get { return (IfcGloballyUniqueId) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcGloballyUniqueId)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcGloballyUniqueId), true); } }
     public override IfcOwnerHistory OwnerHistory { get { return (IfcOwnerHistory) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcOwnerHistory)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcOwnerHistory), false); } }
-    public override IfcOwnerHistory OwnerHistory_new(Type type) { return (IfcOwnerHistory) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcOwnerHistory), type); }
     public override IfcLabel Name { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLabel), false); } }
     public override IfcText Description { get { return (IfcText) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcText)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcText), false); } }
     public override SetType<IfcProduct> RelatedElements { get { return (SetType<IfcProduct>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(SetType<IfcProduct>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(SetType<IfcProduct>), false); } }
     public override SetType<IfcProduct> RelatedElements_new() { return (SetType<IfcProduct>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 5, typeof(SetType<IfcProduct>), null); }
     public override IfcSpatialStructureElement RelatingStructure { get { return (IfcSpatialStructureElement) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(IfcSpatialStructureElement)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 6, value, typeof(IfcSpatialStructureElement), false); } }
-    public override IfcSpatialStructureElement RelatingStructure_new(Type type) { return (IfcSpatialStructureElement) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 6, typeof(IfcSpatialStructureElement), type); }
 
     protected static Type __facadeType = typeof(IfcRelContainedInSpatialStructure);
     private static String[] __attributeNames = {"GlobalId", "OwnerHistory", "Name", "Description", "RelatedElements", "RelatingStructure"};

@@ -25,9 +25,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     override public Type getFacadeType() { return __facadeType; }
 
     public override IfcAxis2Placement MappingOrigin { get { return (IfcAxis2Placement) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcAxis2Placement)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcAxis2Placement), false); } }
-    public override IfcAxis2Placement MappingOrigin_new(Type type) { return (IfcAxis2Placement) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 1, typeof(IfcAxis2Placement), type); }
     public override IfcRepresentation MappedRepresentation { get { return (IfcRepresentation) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcRepresentation)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcRepresentation), false); } }
-    public override IfcRepresentation MappedRepresentation_new(Type type) { return (IfcRepresentation) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcRepresentation), type); }
     public override InverseType<IfcMappedItem> MapUsage { get { return (InverseType<IfcMappedItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(InverseType<IfcMappedItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
 
     protected static Type __facadeType = typeof(IfcRepresentationMap);

@@ -26,11 +26,8 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcVertex EdgeStart { get { return (IfcVertex) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcVertex)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcVertex), false); } }
-    public override IfcVertex EdgeStart_new(Type type) { return (IfcVertex) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcVertex), type); }
     public override IfcVertex EdgeEnd { get { return (IfcVertex) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcVertex)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcVertex), false); } }
-    public override IfcVertex EdgeEnd_new(Type type) { return (IfcVertex) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcVertex), type); }
     public override IfcEdge ParentEdge { get { return (IfcEdge) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcEdge)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcEdge), false); } }
-    public override IfcEdge ParentEdge_new(Type type) { return (IfcEdge) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcEdge), type); }
 
     protected static Type __facadeType = typeof(IfcSubedge);
     private static String[] __attributeNames = {"StyledByItem", "EdgeStart", "EdgeEnd", "ParentEdge"};

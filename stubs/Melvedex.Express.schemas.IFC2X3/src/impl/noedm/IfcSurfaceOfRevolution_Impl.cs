@@ -26,11 +26,8 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcProfileDef SweptCurve { get { return (IfcProfileDef) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcProfileDef)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcProfileDef), false); } }
-    public override IfcProfileDef SweptCurve_new(Type type) { return (IfcProfileDef) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcProfileDef), type); }
     public override IfcAxis2Placement3D Position { get { return (IfcAxis2Placement3D) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcAxis2Placement3D)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcAxis2Placement3D), false); } }
-    public override IfcAxis2Placement3D Position_new(Type type) { return (IfcAxis2Placement3D) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcAxis2Placement3D), type); }
     public override IfcAxis1Placement AxisPosition { get { return (IfcAxis1Placement) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcAxis1Placement)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcAxis1Placement), false); } }
-    public override IfcAxis1Placement AxisPosition_new(Type type) { return (IfcAxis1Placement) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcAxis1Placement), type); }
 
     protected static Type __facadeType = typeof(IfcSurfaceOfRevolution);
     private static String[] __attributeNames = {"StyledByItem", "SweptCurve", "Position", "AxisPosition"};

@@ -25,13 +25,9 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     override public Type getFacadeType() { return __facadeType; }
 
     public override IfcColourRgb DiffuseTransmissionColour { get { return (IfcColourRgb) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcColourRgb)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcColourRgb), false); } }
-    public override IfcColourRgb DiffuseTransmissionColour_new(Type type) { return (IfcColourRgb) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 1, typeof(IfcColourRgb), type); }
     public override IfcColourRgb DiffuseReflectionColour { get { return (IfcColourRgb) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcColourRgb)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcColourRgb), false); } }
-    public override IfcColourRgb DiffuseReflectionColour_new(Type type) { return (IfcColourRgb) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcColourRgb), type); }
     public override IfcColourRgb TransmissionColour { get { return (IfcColourRgb) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcColourRgb)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcColourRgb), false); } }
-    public override IfcColourRgb TransmissionColour_new(Type type) { return (IfcColourRgb) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcColourRgb), type); }
     public override IfcColourRgb ReflectanceColour { get { return (IfcColourRgb) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcColourRgb)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcColourRgb), false); } }
-    public override IfcColourRgb ReflectanceColour_new(Type type) { return (IfcColourRgb) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcColourRgb), type); }
 
     protected static Type __facadeType = typeof(IfcSurfaceStyleLighting);
     private static String[] __attributeNames = {"DiffuseTransmissionColour", "DiffuseReflectionColour", "TransmissionColour", "ReflectanceColour"};

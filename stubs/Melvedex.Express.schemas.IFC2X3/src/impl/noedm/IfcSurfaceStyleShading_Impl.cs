@@ -25,7 +25,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     override public Type getFacadeType() { return __facadeType; }
 
     public override IfcColourRgb SurfaceColour { get { return (IfcColourRgb) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcColourRgb)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcColourRgb), false); } }
-    public override IfcColourRgb SurfaceColour_new(Type type) { return (IfcColourRgb) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 1, typeof(IfcColourRgb), type); }
 
     protected static Type __facadeType = typeof(IfcSurfaceStyleShading);
     private static String[] __attributeNames = {"SurfaceColour"};

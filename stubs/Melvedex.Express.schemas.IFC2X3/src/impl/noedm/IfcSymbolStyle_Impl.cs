@@ -26,7 +26,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override IfcLabel Name { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcLabel), false); } }
     public override IfcSymbolStyleSelect StyleOfSymbol { get { return (IfcSymbolStyleSelect) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcSymbolStyleSelect)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcSymbolStyleSelect), false); } }
-    public override IfcSymbolStyleSelect StyleOfSymbol_new(Type type) { return (IfcSymbolStyleSelect) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcSymbolStyleSelect), type); }
 
     protected static Type __facadeType = typeof(IfcSymbolStyle);
     private static String[] __attributeNames = {"Name", "StyleOfSymbol"};

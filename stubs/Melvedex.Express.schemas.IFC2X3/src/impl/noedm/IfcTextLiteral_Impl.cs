@@ -27,7 +27,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcPresentableText Literal { get { return (IfcPresentableText) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcPresentableText)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcPresentableText), false); } }
     public override IfcAxis2Placement Placement { get { return (IfcAxis2Placement) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcAxis2Placement)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcAxis2Placement), false); } }
-    public override IfcAxis2Placement Placement_new(Type type) { return (IfcAxis2Placement) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcAxis2Placement), type); }
     public override IfcTextPath Path { get { return (IfcTextPath) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcTextPath)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcTextPath), false); } }
 
     protected static Type __facadeType = typeof(IfcTextLiteral);

@@ -26,11 +26,8 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override IfcLabel Name { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcLabel), false); } }
     public override IfcCharacterStyleSelect TextCharacterAppearance { get { return (IfcCharacterStyleSelect) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcCharacterStyleSelect)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcCharacterStyleSelect), false); } }
-    public override IfcCharacterStyleSelect TextCharacterAppearance_new(Type type) { return (IfcCharacterStyleSelect) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcCharacterStyleSelect), type); }
     public override IfcTextStyleSelect TextStyle { get { return (IfcTextStyleSelect) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcTextStyleSelect)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcTextStyleSelect), false); } }
-    public override IfcTextStyleSelect TextStyle_new(Type type) { return (IfcTextStyleSelect) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcTextStyleSelect), type); }
     public override IfcTextFontSelect TextFontStyle { get { return (IfcTextFontSelect) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcTextFontSelect)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcTextFontSelect), false); } }
-    public override IfcTextFontSelect TextFontStyle_new(Type type) { return (IfcTextFontSelect) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcTextFontSelect), type); }
 
     protected static Type __facadeType = typeof(IfcTextStyle);
     private static String[] __attributeNames = {"Name", "TextCharacterAppearance", "TextStyle", "TextFontStyle"};

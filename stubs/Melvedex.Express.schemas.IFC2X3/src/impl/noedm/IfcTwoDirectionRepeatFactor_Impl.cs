@@ -26,9 +26,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcVector RepeatFactor { get { return (IfcVector) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcVector)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcVector), false); } }
-    public override IfcVector RepeatFactor_new(Type type) { return (IfcVector) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcVector), type); }
     public override IfcVector SecondRepeatFactor { get { return (IfcVector) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcVector)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcVector), false); } }
-    public override IfcVector SecondRepeatFactor_new(Type type) { return (IfcVector) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcVector), type); }
 
     protected static Type __facadeType = typeof(IfcTwoDirectionRepeatFactor);
     private static String[] __attributeNames = {"StyledByItem", "RepeatFactor", "SecondRepeatFactor"};

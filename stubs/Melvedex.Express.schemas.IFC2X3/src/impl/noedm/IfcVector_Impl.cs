@@ -26,7 +26,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcDirection Orientation { get { return (IfcDirection) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcDirection)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcDirection), false); } }
-    public override IfcDirection Orientation_new(Type type) { return (IfcDirection) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcDirection), type); }
     public override IfcLengthMeasure Magnitude { get { return (IfcLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLengthMeasure)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLengthMeasure), false); } }
 
     protected static Type __facadeType = typeof(IfcVector);

@@ -26,7 +26,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcVertex LoopVertex { get { return (IfcVertex) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcVertex)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcVertex), false); } }
-    public override IfcVertex LoopVertex_new(Type type) { return (IfcVertex) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcVertex), type); }
 
     protected static Type __facadeType = typeof(IfcVertexLoop);
     private static String[] __attributeNames = {"StyledByItem", "LoopVertex"};

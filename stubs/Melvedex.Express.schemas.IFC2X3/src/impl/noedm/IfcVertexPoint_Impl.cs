@@ -26,7 +26,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
 
     public override InverseType<IfcStyledItem> StyledByItem { get { return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcStyledItem>)); } protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); } }
     public override IfcPoint VertexGeometry { get { return (IfcPoint) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcPoint)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcPoint), false); } }
-    public override IfcPoint VertexGeometry_new(Type type) { return (IfcPoint) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcPoint), type); }
 
     protected static Type __facadeType = typeof(IfcVertexPoint);
     private static String[] __attributeNames = {"StyledByItem", "VertexGeometry"};
