@@ -417,40 +417,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     }
 
     /// <summary>
-    /// ENTITY IfcIShapeProfileDef (supertype of ( IfcAsymmetricIShapeProfileDef ))
-    /// </summary>
-    [EDMEntity(@"IfcIShapeProfileDef")]
-    public abstract class IfcIShapeProfileDef : IfcParameterizedProfileDef
-    {
-        [EDMAttribute(@"OverallWidth", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure OverallWidth { get; set; }
-        [EDMAttribute(@"OverallDepth", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure OverallDepth { get; set; }
-        [EDMAttribute(@"WebThickness", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure WebThickness { get; set; }
-        [EDMAttribute(@"FlangeThickness", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure FlangeThickness { get; set; }
-        [EDMAttribute(@"FilletRadius", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure FilletRadius { get; set; }
-    }
-
-    /// <summary>
-    /// ENTITY IfcAsymmetricIShapeProfileDef
-    /// </summary>
-    [EDMEntity(@"IfcAsymmetricIShapeProfileDef")]
-    public abstract class IfcAsymmetricIShapeProfileDef : IfcIShapeProfileDef
-    {
-        [EDMAttribute(@"TopFlangeWidth", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure TopFlangeWidth { get; set; }
-        [EDMAttribute(@"TopFlangeThickness", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure TopFlangeThickness { get; set; }
-        [EDMAttribute(@"TopFlangeFilletRadius", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure TopFlangeFilletRadius { get; set; }
-        [EDMAttribute(@"CentreOfGravityInY", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure CentreOfGravityInY { get; set; }
-    }
-
-    /// <summary>
     /// ENTITY IfcPlacement (supertype of ( IfcAxis1Placement, IfcAxis2Placement2D, IfcAxis2Placement3D ))
     /// </summary>
     [EDMEntity(@"IfcPlacement", isAbstract = true)]
@@ -775,26 +741,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     }
 
     /// <summary>
-    /// ENTITY IfcCShapeProfileDef
-    /// </summary>
-    [EDMEntity(@"IfcCShapeProfileDef")]
-    public abstract class IfcCShapeProfileDef : IfcParameterizedProfileDef
-    {
-        [EDMAttribute(@"Depth", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure Depth { get; set; }
-        [EDMAttribute(@"Width", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure Width { get; set; }
-        [EDMAttribute(@"WallThickness", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure WallThickness { get; set; }
-        [EDMAttribute(@"Girth", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure Girth { get; set; }
-        [EDMAttribute(@"InternalFilletRadius", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure InternalFilletRadius { get; set; }
-        [EDMAttribute(@"CentreOfGravityInX", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure CentreOfGravityInX { get; set; }
-    }
-
-    /// <summary>
     /// ENTITY IfcFlowFittingType (supertype of ( IfcCableCarrierFittingType, IfcDuctFittingType, IfcJunctionBoxType, IfcPipeFittingType ))
     /// </summary>
     [EDMEntity(@"IfcFlowFittingType", isAbstract = true)]
@@ -916,16 +862,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     }
 
     /// <summary>
-    /// ENTITY IfcCenterLineProfileDef
-    /// </summary>
-    [EDMEntity(@"IfcCenterLineProfileDef")]
-    public abstract class IfcCenterLineProfileDef : IfcArbitraryOpenProfileDef
-    {
-        [EDMAttribute(@"Thickness", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure Thickness { get; set; }
-    }
-
-    /// <summary>
     /// ENTITY IfcFeatureElement (supertype of ( IfcFeatureElementSubtraction, IfcFeatureElementAddition ))
     /// </summary>
     [EDMEntity(@"IfcFeatureElement", isAbstract = true)]
@@ -991,26 +927,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Radius", type = "IfcPositiveLengthMeasure")]
         public abstract IfcPositiveLengthMeasure Radius { get; set; }
-    }
-
-    /// <summary>
-    /// ENTITY IfcCircleProfileDef (supertype of ( IfcCircleHollowProfileDef ))
-    /// </summary>
-    [EDMEntity(@"IfcCircleProfileDef")]
-    public abstract class IfcCircleProfileDef : IfcParameterizedProfileDef
-    {
-        [EDMAttribute(@"Radius", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure Radius { get; set; }
-    }
-
-    /// <summary>
-    /// ENTITY IfcCircleHollowProfileDef
-    /// </summary>
-    [EDMEntity(@"IfcCircleHollowProfileDef")]
-    public abstract class IfcCircleHollowProfileDef : IfcCircleProfileDef
-    {
-        [EDMAttribute(@"WallThickness", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure WallThickness { get; set; }
     }
 
     /// <summary>
@@ -1258,64 +1174,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"PredefinedType", type = "IfcCoveringTypeEnum")]
         public abstract IfcCoveringTypeEnum PredefinedType { get; set; }
-    }
-
-    /// <summary>
-    /// ENTITY IfcCraneRailAShapeProfileDef
-    /// </summary>
-    [EDMEntity(@"IfcCraneRailAShapeProfileDef")]
-    public abstract class IfcCraneRailAShapeProfileDef : IfcParameterizedProfileDef
-    {
-        [EDMAttribute(@"OverallHeight", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure OverallHeight { get; set; }
-        [EDMAttribute(@"BaseWidth2", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure BaseWidth2 { get; set; }
-        [EDMAttribute(@"Radius", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure Radius { get; set; }
-        [EDMAttribute(@"HeadWidth", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure HeadWidth { get; set; }
-        [EDMAttribute(@"HeadDepth2", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure HeadDepth2 { get; set; }
-        [EDMAttribute(@"HeadDepth3", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure HeadDepth3 { get; set; }
-        [EDMAttribute(@"WebThickness", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure WebThickness { get; set; }
-        [EDMAttribute(@"BaseWidth4", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure BaseWidth4 { get; set; }
-        [EDMAttribute(@"BaseDepth1", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure BaseDepth1 { get; set; }
-        [EDMAttribute(@"BaseDepth2", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure BaseDepth2 { get; set; }
-        [EDMAttribute(@"BaseDepth3", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure BaseDepth3 { get; set; }
-        [EDMAttribute(@"CentreOfGravityInY", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure CentreOfGravityInY { get; set; }
-    }
-
-    /// <summary>
-    /// ENTITY IfcCraneRailFShapeProfileDef
-    /// </summary>
-    [EDMEntity(@"IfcCraneRailFShapeProfileDef")]
-    public abstract class IfcCraneRailFShapeProfileDef : IfcParameterizedProfileDef
-    {
-        [EDMAttribute(@"OverallHeight", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure OverallHeight { get; set; }
-        [EDMAttribute(@"HeadWidth", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure HeadWidth { get; set; }
-        [EDMAttribute(@"Radius", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure Radius { get; set; }
-        [EDMAttribute(@"HeadDepth2", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure HeadDepth2 { get; set; }
-        [EDMAttribute(@"HeadDepth3", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure HeadDepth3 { get; set; }
-        [EDMAttribute(@"WebThickness", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure WebThickness { get; set; }
-        [EDMAttribute(@"BaseDepth1", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure BaseDepth1 { get; set; }
-        [EDMAttribute(@"BaseDepth2", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure BaseDepth2 { get; set; }
-        [EDMAttribute(@"CentreOfGravityInY", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure CentreOfGravityInY { get; set; }
     }
 
     /// <summary>
@@ -1609,70 +1467,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     }
 
     /// <summary>
-    /// ENTITY IfcDoorLiningProperties
-    /// </summary>
-    [EDMEntity(@"IfcDoorLiningProperties")]
-    public abstract class IfcDoorLiningProperties : IfcPropertySetDefinition
-    {
-        [EDMAttribute(@"LiningDepth", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure LiningDepth { get; set; }
-        [EDMAttribute(@"LiningThickness", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure LiningThickness { get; set; }
-        [EDMAttribute(@"ThresholdDepth", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure ThresholdDepth { get; set; }
-        [EDMAttribute(@"ThresholdThickness", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure ThresholdThickness { get; set; }
-        [EDMAttribute(@"TransomThickness", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure TransomThickness { get; set; }
-        [EDMAttribute(@"TransomOffset", isOptional = "true", type = "IfcLengthMeasure")]
-        public abstract IfcLengthMeasure TransomOffset { get; set; }
-        [EDMAttribute(@"LiningOffset", isOptional = "true", type = "IfcLengthMeasure")]
-        public abstract IfcLengthMeasure LiningOffset { get; set; }
-        [EDMAttribute(@"ThresholdOffset", isOptional = "true", type = "IfcLengthMeasure")]
-        public abstract IfcLengthMeasure ThresholdOffset { get; set; }
-        [EDMAttribute(@"CasingThickness", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure CasingThickness { get; set; }
-        [EDMAttribute(@"CasingDepth", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure CasingDepth { get; set; }
-        [EDMAttribute(@"ShapeAspectStyle", isOptional = "true", type = "IfcShapeAspect")]
-        public abstract EntityType ShapeAspectStyle { get; set; }
-    }
-
-    /// <summary>
-    /// ENTITY IfcDoorPanelProperties
-    /// </summary>
-    [EDMEntity(@"IfcDoorPanelProperties")]
-    public abstract class IfcDoorPanelProperties : IfcPropertySetDefinition
-    {
-        [EDMAttribute(@"PanelDepth", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure PanelDepth { get; set; }
-        [EDMAttribute(@"PanelOperation", type = "IfcDoorPanelOperationEnum")]
-        public abstract IfcDoorPanelOperationEnum PanelOperation { get; set; }
-        [EDMAttribute(@"PanelWidth", isOptional = "true", type = "IfcNormalisedRatioMeasure")]
-        public abstract IfcNormalisedRatioMeasure PanelWidth { get; set; }
-        [EDMAttribute(@"PanelPosition", type = "IfcDoorPanelPositionEnum")]
-        public abstract IfcDoorPanelPositionEnum PanelPosition { get; set; }
-        [EDMAttribute(@"ShapeAspectStyle", isOptional = "true", type = "IfcShapeAspect")]
-        public abstract EntityType ShapeAspectStyle { get; set; }
-    }
-
-    /// <summary>
-    /// ENTITY IfcDoorStyle
-    /// </summary>
-    [EDMEntity(@"IfcDoorStyle")]
-    public abstract class IfcDoorStyle : IfcTypeProduct
-    {
-        [EDMAttribute(@"OperationType", type = "IfcDoorStyleOperationEnum")]
-        public abstract IfcDoorStyleOperationEnum OperationType { get; set; }
-        [EDMAttribute(@"ConstructionType", type = "IfcDoorStyleConstructionEnum")]
-        public abstract IfcDoorStyleConstructionEnum ConstructionType { get; set; }
-        [EDMAttribute(@"ParameterTakesPrecedence", type = "PRIMITIVE")]
-        public abstract System.Nullable<bool> ParameterTakesPrecedence { get; set; }
-        [EDMAttribute(@"Sizeable", type = "PRIMITIVE")]
-        public abstract System.Nullable<bool> Sizeable { get; set; }
-    }
-
-    /// <summary>
     /// ENTITY IfcDuctFittingType
     /// </summary>
     [EDMEntity(@"IfcDuctFittingType")]
@@ -1842,42 +1636,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     }
 
     /// <summary>
-    /// ENTITY IfcEnergyProperties (supertype of ( IfcElectricalBaseProperties ))
-    /// </summary>
-    [EDMEntity(@"IfcEnergyProperties")]
-    public abstract class IfcEnergyProperties : IfcPropertySetDefinition
-    {
-        [EDMAttribute(@"EnergySequence", isOptional = "true", type = "IfcEnergySequenceEnum")]
-        public abstract IfcEnergySequenceEnum EnergySequence { get; set; }
-        [EDMAttribute(@"UserDefinedEnergySequence", isOptional = "true", type = "IfcLabel")]
-        public abstract IfcLabel UserDefinedEnergySequence { get; set; }
-    }
-
-    /// <summary>
-    /// ENTITY IfcElectricalBaseProperties
-    /// </summary>
-    [EDMEntity(@"IfcElectricalBaseProperties")]
-    public abstract class IfcElectricalBaseProperties : IfcEnergyProperties
-    {
-        [EDMAttribute(@"ElectricCurrentType", isOptional = "true", type = "IfcElectricCurrentEnum")]
-        public abstract IfcElectricCurrentEnum ElectricCurrentType { get; set; }
-        [EDMAttribute(@"InputVoltage", type = "IfcElectricVoltageMeasure")]
-        public abstract IfcElectricVoltageMeasure InputVoltage { get; set; }
-        [EDMAttribute(@"InputFrequency", type = "IfcFrequencyMeasure")]
-        public abstract IfcFrequencyMeasure InputFrequency { get; set; }
-        [EDMAttribute(@"FullLoadCurrent", isOptional = "true", type = "IfcElectricCurrentMeasure")]
-        public abstract IfcElectricCurrentMeasure FullLoadCurrent { get; set; }
-        [EDMAttribute(@"MinimumCircuitCurrent", isOptional = "true", type = "IfcElectricCurrentMeasure")]
-        public abstract IfcElectricCurrentMeasure MinimumCircuitCurrent { get; set; }
-        [EDMAttribute(@"MaximumPowerInput", isOptional = "true", type = "IfcPowerMeasure")]
-        public abstract IfcPowerMeasure MaximumPowerInput { get; set; }
-        [EDMAttribute(@"RatedPowerInput", isOptional = "true", type = "IfcPowerMeasure")]
-        public abstract IfcPowerMeasure RatedPowerInput { get; set; }
-        [EDMAttribute(@"InputPhase", type = "PRIMITIVE")]
-        public abstract System.Nullable<long> InputPhase { get; set; }
-    }
-
-    /// <summary>
     /// ENTITY IfcElectricalElement
     /// </summary>
     [EDMEntity(@"IfcElectricalElement")]
@@ -1925,18 +1683,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     /// </summary>
     [EDMEntity(@"IfcEllipse")]
     public abstract class IfcEllipse : IfcConic
-    {
-        [EDMAttribute(@"SemiAxis1", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure SemiAxis1 { get; set; }
-        [EDMAttribute(@"SemiAxis2", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure SemiAxis2 { get; set; }
-    }
-
-    /// <summary>
-    /// ENTITY IfcEllipseProfileDef
-    /// </summary>
-    [EDMEntity(@"IfcEllipseProfileDef")]
-    public abstract class IfcEllipseProfileDef : IfcParameterizedProfileDef
     {
         [EDMAttribute(@"SemiAxis1", type = "IfcPositiveLengthMeasure")]
         public abstract IfcPositiveLengthMeasure SemiAxis1 { get; set; }
@@ -2286,44 +2032,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     }
 
     /// <summary>
-    /// ENTITY IfcFluidFlowProperties
-    /// </summary>
-    [EDMEntity(@"IfcFluidFlowProperties")]
-    public abstract class IfcFluidFlowProperties : IfcPropertySetDefinition
-    {
-        [EDMAttribute(@"PropertySource", type = "IfcPropertySourceEnum")]
-        public abstract IfcPropertySourceEnum PropertySource { get; set; }
-        [EDMAttribute(@"FlowConditionTimeSeries", isOptional = "true", type = "IfcTimeSeries")]
-        public abstract EntityType FlowConditionTimeSeries { get; set; }
-        [EDMAttribute(@"VelocityTimeSeries", isOptional = "true", type = "IfcTimeSeries")]
-        public abstract EntityType VelocityTimeSeries { get; set; }
-        [EDMAttribute(@"FlowrateTimeSeries", isOptional = "true", type = "IfcTimeSeries")]
-        public abstract EntityType FlowrateTimeSeries { get; set; }
-        [EDMAttribute(@"Fluid", type = "IfcMaterial")]
-        public abstract EntityType Fluid { get; set; }
-        [EDMAttribute(@"PressureTimeSeries", isOptional = "true", type = "IfcTimeSeries")]
-        public abstract EntityType PressureTimeSeries { get; set; }
-        [EDMAttribute(@"UserDefinedPropertySource", isOptional = "true", type = "IfcLabel")]
-        public abstract IfcLabel UserDefinedPropertySource { get; set; }
-        [EDMAttribute(@"TemperatureSingleValue", isOptional = "true", type = "IfcThermodynamicTemperatureMeasure")]
-        public abstract IfcThermodynamicTemperatureMeasure TemperatureSingleValue { get; set; }
-        [EDMAttribute(@"WetBulbTemperatureSingleValue", isOptional = "true", type = "IfcThermodynamicTemperatureMeasure")]
-        public abstract IfcThermodynamicTemperatureMeasure WetBulbTemperatureSingleValue { get; set; }
-        [EDMAttribute(@"WetBulbTemperatureTimeSeries", isOptional = "true", type = "IfcTimeSeries")]
-        public abstract EntityType WetBulbTemperatureTimeSeries { get; set; }
-        [EDMAttribute(@"TemperatureTimeSeries", isOptional = "true", type = "IfcTimeSeries")]
-        public abstract EntityType TemperatureTimeSeries { get; set; }
-        [EDMAttribute(@"FlowrateSingleValue", isOptional = "true", type = "IfcDerivedMeasureValue")]
-        public abstract IfcDerivedMeasureValue FlowrateSingleValue { get; set; }
-        [EDMAttribute(@"FlowConditionSingleValue", isOptional = "true", type = "IfcPositiveRatioMeasure")]
-        public abstract IfcPositiveRatioMeasure FlowConditionSingleValue { get; set; }
-        [EDMAttribute(@"VelocitySingleValue", isOptional = "true", type = "IfcLinearVelocityMeasure")]
-        public abstract IfcLinearVelocityMeasure VelocitySingleValue { get; set; }
-        [EDMAttribute(@"PressureSingleValue", isOptional = "true", type = "IfcPressureMeasure")]
-        public abstract IfcPressureMeasure PressureSingleValue { get; set; }
-    }
-
-    /// <summary>
     /// ENTITY IfcFooting
     /// </summary>
     [EDMEntity(@"IfcFooting")]
@@ -2461,18 +2169,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     }
 
     /// <summary>
-    /// ENTITY IfcGridPlacement
-    /// </summary>
-    [EDMEntity(@"IfcGridPlacement")]
-    public abstract class IfcGridPlacement : IfcObjectPlacement
-    {
-        [EDMAttribute(@"PlacementLocation", type = "IfcVirtualGridIntersection")]
-        public abstract EntityType PlacementLocation { get; set; }
-        [EDMAttribute(@"PlacementRefDirection", isOptional = "true", type = "IfcVirtualGridIntersection")]
-        public abstract EntityType PlacementRefDirection { get; set; }
-    }
-
-    /// <summary>
     /// ENTITY IfcGroup
     /// </summary>
     [EDMEntity(@"IfcGroup")]
@@ -2510,30 +2206,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"PredefinedType", type = "IfcJunctionBoxTypeEnum")]
         public abstract IfcJunctionBoxTypeEnum PredefinedType { get; set; }
-    }
-
-    /// <summary>
-    /// ENTITY IfcLShapeProfileDef
-    /// </summary>
-    [EDMEntity(@"IfcLShapeProfileDef")]
-    public abstract class IfcLShapeProfileDef : IfcParameterizedProfileDef
-    {
-        [EDMAttribute(@"Depth", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure Depth { get; set; }
-        [EDMAttribute(@"Width", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure Width { get; set; }
-        [EDMAttribute(@"Thickness", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure Thickness { get; set; }
-        [EDMAttribute(@"FilletRadius", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure FilletRadius { get; set; }
-        [EDMAttribute(@"EdgeRadius", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure EdgeRadius { get; set; }
-        [EDMAttribute(@"LegSlope", isOptional = "true", type = "IfcPlaneAngleMeasure")]
-        public abstract IfcPlaneAngleMeasure LegSlope { get; set; }
-        [EDMAttribute(@"CentreOfGravityInX", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure CentreOfGravityInX { get; set; }
-        [EDMAttribute(@"CentreOfGravityInY", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure CentreOfGravityInY { get; set; }
     }
 
     /// <summary>
@@ -2912,24 +2584,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         [EDMAttribute(@"EdgeList", type = "LIST[1:?] OF IfcOrientedEdge")]
         public abstract ListType<IfcOrientedEdge> EdgeList { get; set; }
         public abstract ListType<IfcOrientedEdge> EdgeList_new();
-    }
-
-    /// <summary>
-    /// ENTITY IfcPermeableCoveringProperties
-    /// </summary>
-    [EDMEntity(@"IfcPermeableCoveringProperties")]
-    public abstract class IfcPermeableCoveringProperties : IfcPropertySetDefinition
-    {
-        [EDMAttribute(@"OperationType", type = "IfcPermeableCoveringOperationEnum")]
-        public abstract IfcPermeableCoveringOperationEnum OperationType { get; set; }
-        [EDMAttribute(@"PanelPosition", type = "IfcWindowPanelPositionEnum")]
-        public abstract IfcWindowPanelPositionEnum PanelPosition { get; set; }
-        [EDMAttribute(@"FrameDepth", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure FrameDepth { get; set; }
-        [EDMAttribute(@"FrameThickness", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure FrameThickness { get; set; }
-        [EDMAttribute(@"ShapeAspectStyle", isOptional = "true", type = "IfcShapeAspect")]
-        public abstract EntityType ShapeAspectStyle { get; set; }
     }
 
     /// <summary>
@@ -3464,32 +3118,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     }
 
     /// <summary>
-    /// ENTITY IfcRectangleProfileDef (supertype of ( IfcRectangleHollowProfileDef, IfcRoundedRectangleProfileDef ))
-    /// </summary>
-    [EDMEntity(@"IfcRectangleProfileDef")]
-    public abstract class IfcRectangleProfileDef : IfcParameterizedProfileDef
-    {
-        [EDMAttribute(@"XDim", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure XDim { get; set; }
-        [EDMAttribute(@"YDim", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure YDim { get; set; }
-    }
-
-    /// <summary>
-    /// ENTITY IfcRectangleHollowProfileDef
-    /// </summary>
-    [EDMEntity(@"IfcRectangleHollowProfileDef")]
-    public abstract class IfcRectangleHollowProfileDef : IfcRectangleProfileDef
-    {
-        [EDMAttribute(@"WallThickness", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure WallThickness { get; set; }
-        [EDMAttribute(@"InnerFilletRadius", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure InnerFilletRadius { get; set; }
-        [EDMAttribute(@"OuterFilletRadius", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure OuterFilletRadius { get; set; }
-    }
-
-    /// <summary>
     /// ENTITY IfcRectangularPyramid
     /// </summary>
     [EDMEntity(@"IfcRectangularPyramid")]
@@ -3523,19 +3151,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract System.Nullable<bool> Usense { get; set; }
         [EDMAttribute(@"Vsense", type = "PRIMITIVE")]
         public abstract System.Nullable<bool> Vsense { get; set; }
-    }
-
-    /// <summary>
-    /// ENTITY IfcReinforcementDefinitionProperties
-    /// </summary>
-    [EDMEntity(@"IfcReinforcementDefinitionProperties")]
-    public abstract class IfcReinforcementDefinitionProperties : IfcPropertySetDefinition
-    {
-        [EDMAttribute(@"DefinitionType", isOptional = "true", type = "IfcLabel")]
-        public abstract IfcLabel DefinitionType { get; set; }
-        [EDMAttribute(@"ReinforcementSectionDefinitions", type = "LIST[1:?] OF IfcSectionReinforcementProperties")]
-        public abstract ListType<EntityType> ReinforcementSectionDefinitions { get; set; }
-        public abstract ListType<EntityType> ReinforcementSectionDefinitions_new();
     }
 
     /// <summary>
@@ -3695,14 +3310,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     }
 
     /// <summary>
-    /// ENTITY IfcRelNests
-    /// </summary>
-    [EDMEntity(@"IfcRelNests")]
-    public abstract class IfcRelNests : IfcRelDecomposes
-    {
-    }
-
-    /// <summary>
     /// ENTITY IfcRelOverridesProperties
     /// </summary>
     [EDMEntity(@"IfcRelOverridesProperties")]
@@ -3805,16 +3412,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     }
 
     /// <summary>
-    /// ENTITY IfcRoundedRectangleProfileDef
-    /// </summary>
-    [EDMEntity(@"IfcRoundedRectangleProfileDef")]
-    public abstract class IfcRoundedRectangleProfileDef : IfcRectangleProfileDef
-    {
-        [EDMAttribute(@"RoundingRadius", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure RoundingRadius { get; set; }
-    }
-
-    /// <summary>
     /// ENTITY IfcSIUnit
     /// </summary>
     [EDMEntity(@"IfcSIUnit")]
@@ -3863,22 +3460,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"PredefinedType", type = "IfcSensorTypeEnum")]
         public abstract IfcSensorTypeEnum PredefinedType { get; set; }
-    }
-
-    /// <summary>
-    /// ENTITY IfcServiceLifeFactor
-    /// </summary>
-    [EDMEntity(@"IfcServiceLifeFactor")]
-    public abstract class IfcServiceLifeFactor : IfcPropertySetDefinition
-    {
-        [EDMAttribute(@"PredefinedType", type = "IfcServiceLifeFactorTypeEnum")]
-        public abstract IfcServiceLifeFactorTypeEnum PredefinedType { get; set; }
-        [EDMAttribute(@"UpperValue", isOptional = "true", type = "IfcMeasureValue")]
-        public abstract IfcMeasureValue UpperValue { get; set; }
-        [EDMAttribute(@"MostUsedValue", type = "IfcMeasureValue")]
-        public abstract IfcMeasureValue MostUsedValue { get; set; }
-        [EDMAttribute(@"LowerValue", isOptional = "true", type = "IfcMeasureValue")]
-        public abstract IfcMeasureValue LowerValue { get; set; }
     }
 
     /// <summary>
@@ -3947,35 +3528,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     }
 
     /// <summary>
-    /// ENTITY IfcSoundProperties
-    /// </summary>
-    [EDMEntity(@"IfcSoundProperties")]
-    public abstract class IfcSoundProperties : IfcPropertySetDefinition
-    {
-        [EDMAttribute(@"IsAttenuating", type = "IfcBoolean")]
-        public abstract IfcBoolean IsAttenuating { get; set; }
-        [EDMAttribute(@"SoundScale", isOptional = "true", type = "IfcSoundScaleEnum")]
-        public abstract IfcSoundScaleEnum SoundScale { get; set; }
-        [EDMAttribute(@"SoundValues", type = "LIST[1:8] OF IfcSoundValue")]
-        public abstract ListType<IfcSoundValue> SoundValues { get; set; }
-        public abstract ListType<IfcSoundValue> SoundValues_new();
-    }
-
-    /// <summary>
-    /// ENTITY IfcSoundValue
-    /// </summary>
-    [EDMEntity(@"IfcSoundValue")]
-    public abstract class IfcSoundValue : IfcPropertySetDefinition
-    {
-        [EDMAttribute(@"SoundLevelTimeSeries", isOptional = "true", type = "IfcTimeSeries")]
-        public abstract EntityType SoundLevelTimeSeries { get; set; }
-        [EDMAttribute(@"Frequency", type = "IfcFrequencyMeasure")]
-        public abstract IfcFrequencyMeasure Frequency { get; set; }
-        [EDMAttribute(@"SoundLevelSingleValue", isOptional = "true", type = "IfcDerivedMeasureValue")]
-        public abstract IfcDerivedMeasureValue SoundLevelSingleValue { get; set; }
-    }
-
-    /// <summary>
     /// ENTITY IfcSpace
     /// </summary>
     [EDMEntity(@"IfcSpace")]
@@ -3995,34 +3547,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"PredefinedType", type = "IfcSpaceHeaterTypeEnum")]
         public abstract IfcSpaceHeaterTypeEnum PredefinedType { get; set; }
-    }
-
-    /// <summary>
-    /// ENTITY IfcSpaceThermalLoadProperties
-    /// </summary>
-    [EDMEntity(@"IfcSpaceThermalLoadProperties")]
-    public abstract class IfcSpaceThermalLoadProperties : IfcPropertySetDefinition
-    {
-        [EDMAttribute(@"ApplicableValueRatio", isOptional = "true", type = "IfcPositiveRatioMeasure")]
-        public abstract IfcPositiveRatioMeasure ApplicableValueRatio { get; set; }
-        [EDMAttribute(@"ThermalLoadSource", type = "IfcThermalLoadSourceEnum")]
-        public abstract IfcThermalLoadSourceEnum ThermalLoadSource { get; set; }
-        [EDMAttribute(@"PropertySource", type = "IfcPropertySourceEnum")]
-        public abstract IfcPropertySourceEnum PropertySource { get; set; }
-        [EDMAttribute(@"SourceDescription", isOptional = "true", type = "IfcText")]
-        public abstract IfcText SourceDescription { get; set; }
-        [EDMAttribute(@"MaximumValue", type = "IfcPowerMeasure")]
-        public abstract IfcPowerMeasure MaximumValue { get; set; }
-        [EDMAttribute(@"MinimumValue", isOptional = "true", type = "IfcPowerMeasure")]
-        public abstract IfcPowerMeasure MinimumValue { get; set; }
-        [EDMAttribute(@"ThermalLoadTimeSeriesValues", isOptional = "true", type = "IfcTimeSeries")]
-        public abstract EntityType ThermalLoadTimeSeriesValues { get; set; }
-        [EDMAttribute(@"UserDefinedThermalLoadSource", isOptional = "true", type = "IfcLabel")]
-        public abstract IfcLabel UserDefinedThermalLoadSource { get; set; }
-        [EDMAttribute(@"UserDefinedPropertySource", isOptional = "true", type = "IfcLabel")]
-        public abstract IfcLabel UserDefinedPropertySource { get; set; }
-        [EDMAttribute(@"ThermalLoadType", type = "IfcThermalLoadTypeEnum")]
-        public abstract IfcThermalLoadTypeEnum ThermalLoadType { get; set; }
     }
 
     /// <summary>
@@ -4316,34 +3840,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     }
 
     /// <summary>
-    /// ENTITY IfcTShapeProfileDef
-    /// </summary>
-    [EDMEntity(@"IfcTShapeProfileDef")]
-    public abstract class IfcTShapeProfileDef : IfcParameterizedProfileDef
-    {
-        [EDMAttribute(@"Depth", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure Depth { get; set; }
-        [EDMAttribute(@"FlangeWidth", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure FlangeWidth { get; set; }
-        [EDMAttribute(@"WebThickness", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure WebThickness { get; set; }
-        [EDMAttribute(@"FlangeThickness", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure FlangeThickness { get; set; }
-        [EDMAttribute(@"FilletRadius", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure FilletRadius { get; set; }
-        [EDMAttribute(@"FlangeEdgeRadius", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure FlangeEdgeRadius { get; set; }
-        [EDMAttribute(@"WebEdgeRadius", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure WebEdgeRadius { get; set; }
-        [EDMAttribute(@"WebSlope", isOptional = "true", type = "IfcPlaneAngleMeasure")]
-        public abstract IfcPlaneAngleMeasure WebSlope { get; set; }
-        [EDMAttribute(@"FlangeSlope", isOptional = "true", type = "IfcPlaneAngleMeasure")]
-        public abstract IfcPlaneAngleMeasure FlangeSlope { get; set; }
-        [EDMAttribute(@"CentreOfGravityInY", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure CentreOfGravityInY { get; set; }
-    }
-
-    /// <summary>
     /// ENTITY IfcTankType
     /// </summary>
     [EDMEntity(@"IfcTankType")]
@@ -4468,22 +3964,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     }
 
     /// <summary>
-    /// ENTITY IfcTrapeziumProfileDef
-    /// </summary>
-    [EDMEntity(@"IfcTrapeziumProfileDef")]
-    public abstract class IfcTrapeziumProfileDef : IfcParameterizedProfileDef
-    {
-        [EDMAttribute(@"BottomXDim", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure BottomXDim { get; set; }
-        [EDMAttribute(@"TopXDim", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure TopXDim { get; set; }
-        [EDMAttribute(@"YDim", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure YDim { get; set; }
-        [EDMAttribute(@"TopXOffset", type = "IfcLengthMeasure")]
-        public abstract IfcLengthMeasure TopXOffset { get; set; }
-    }
-
-    /// <summary>
     /// ENTITY IfcTrimmedCurve
     /// </summary>
     [EDMEntity(@"IfcTrimmedCurve")]
@@ -4521,30 +4001,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"SecondRepeatFactor", type = "IfcVector")]
         public abstract IfcVector SecondRepeatFactor { get; set; }
-    }
-
-    /// <summary>
-    /// ENTITY IfcUShapeProfileDef
-    /// </summary>
-    [EDMEntity(@"IfcUShapeProfileDef")]
-    public abstract class IfcUShapeProfileDef : IfcParameterizedProfileDef
-    {
-        [EDMAttribute(@"Depth", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure Depth { get; set; }
-        [EDMAttribute(@"FlangeWidth", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure FlangeWidth { get; set; }
-        [EDMAttribute(@"WebThickness", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure WebThickness { get; set; }
-        [EDMAttribute(@"FlangeThickness", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure FlangeThickness { get; set; }
-        [EDMAttribute(@"FilletRadius", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure FilletRadius { get; set; }
-        [EDMAttribute(@"EdgeRadius", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure EdgeRadius { get; set; }
-        [EDMAttribute(@"FlangeSlope", isOptional = "true", type = "IfcPlaneAngleMeasure")]
-        public abstract IfcPlaneAngleMeasure FlangeSlope { get; set; }
-        [EDMAttribute(@"CentreOfGravityInX", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure CentreOfGravityInX { get; set; }
     }
 
     /// <summary>
@@ -4682,86 +4138,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public abstract IfcPositiveLengthMeasure OverallHeight { get; set; }
         [EDMAttribute(@"OverallWidth", isOptional = "true", type = "IfcPositiveLengthMeasure")]
         public abstract IfcPositiveLengthMeasure OverallWidth { get; set; }
-    }
-
-    /// <summary>
-    /// ENTITY IfcWindowLiningProperties
-    /// </summary>
-    [EDMEntity(@"IfcWindowLiningProperties")]
-    public abstract class IfcWindowLiningProperties : IfcPropertySetDefinition
-    {
-        [EDMAttribute(@"LiningDepth", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure LiningDepth { get; set; }
-        [EDMAttribute(@"LiningThickness", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure LiningThickness { get; set; }
-        [EDMAttribute(@"TransomThickness", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure TransomThickness { get; set; }
-        [EDMAttribute(@"MullionThickness", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure MullionThickness { get; set; }
-        [EDMAttribute(@"FirstTransomOffset", isOptional = "true", type = "IfcNormalisedRatioMeasure")]
-        public abstract IfcNormalisedRatioMeasure FirstTransomOffset { get; set; }
-        [EDMAttribute(@"SecondTransomOffset", isOptional = "true", type = "IfcNormalisedRatioMeasure")]
-        public abstract IfcNormalisedRatioMeasure SecondTransomOffset { get; set; }
-        [EDMAttribute(@"FirstMullionOffset", isOptional = "true", type = "IfcNormalisedRatioMeasure")]
-        public abstract IfcNormalisedRatioMeasure FirstMullionOffset { get; set; }
-        [EDMAttribute(@"SecondMullionOffset", isOptional = "true", type = "IfcNormalisedRatioMeasure")]
-        public abstract IfcNormalisedRatioMeasure SecondMullionOffset { get; set; }
-        [EDMAttribute(@"ShapeAspectStyle", isOptional = "true", type = "IfcShapeAspect")]
-        public abstract EntityType ShapeAspectStyle { get; set; }
-    }
-
-    /// <summary>
-    /// ENTITY IfcWindowPanelProperties
-    /// </summary>
-    [EDMEntity(@"IfcWindowPanelProperties")]
-    public abstract class IfcWindowPanelProperties : IfcPropertySetDefinition
-    {
-        [EDMAttribute(@"OperationType", type = "IfcWindowPanelOperationEnum")]
-        public abstract IfcWindowPanelOperationEnum OperationType { get; set; }
-        [EDMAttribute(@"PanelPosition", type = "IfcWindowPanelPositionEnum")]
-        public abstract IfcWindowPanelPositionEnum PanelPosition { get; set; }
-        [EDMAttribute(@"FrameDepth", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure FrameDepth { get; set; }
-        [EDMAttribute(@"FrameThickness", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure FrameThickness { get; set; }
-        [EDMAttribute(@"ShapeAspectStyle", isOptional = "true", type = "IfcShapeAspect")]
-        public abstract EntityType ShapeAspectStyle { get; set; }
-    }
-
-    /// <summary>
-    /// ENTITY IfcWindowStyle
-    /// </summary>
-    [EDMEntity(@"IfcWindowStyle")]
-    public abstract class IfcWindowStyle : IfcTypeProduct
-    {
-        [EDMAttribute(@"ConstructionType", type = "IfcWindowStyleConstructionEnum")]
-        public abstract IfcWindowStyleConstructionEnum ConstructionType { get; set; }
-        [EDMAttribute(@"OperationType", type = "IfcWindowStyleOperationEnum")]
-        public abstract IfcWindowStyleOperationEnum OperationType { get; set; }
-        [EDMAttribute(@"ParameterTakesPrecedence", type = "PRIMITIVE")]
-        public abstract System.Nullable<bool> ParameterTakesPrecedence { get; set; }
-        [EDMAttribute(@"Sizeable", type = "PRIMITIVE")]
-        public abstract System.Nullable<bool> Sizeable { get; set; }
-    }
-
-    /// <summary>
-    /// ENTITY IfcZShapeProfileDef
-    /// </summary>
-    [EDMEntity(@"IfcZShapeProfileDef")]
-    public abstract class IfcZShapeProfileDef : IfcParameterizedProfileDef
-    {
-        [EDMAttribute(@"Depth", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure Depth { get; set; }
-        [EDMAttribute(@"FlangeWidth", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure FlangeWidth { get; set; }
-        [EDMAttribute(@"WebThickness", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure WebThickness { get; set; }
-        [EDMAttribute(@"FlangeThickness", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure FlangeThickness { get; set; }
-        [EDMAttribute(@"FilletRadius", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure FilletRadius { get; set; }
-        [EDMAttribute(@"EdgeRadius", isOptional = "true", type = "IfcPositiveLengthMeasure")]
-        public abstract IfcPositiveLengthMeasure EdgeRadius { get; set; }
     }
 
 }

@@ -98,11 +98,6 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
             return ((IfcArbitraryProfileDefWithVoids)(obj.create(typeof(IfcArbitraryProfileDefWithVoids))));
         }
 
-        public static IfcAsymmetricIShapeProfileDef newIfcAsymmetricIShapeProfileDef(this IFC2X3 obj)
-        {
-            return ((IfcAsymmetricIShapeProfileDef)(obj.create(typeof(IfcAsymmetricIShapeProfileDef))));
-        }
-
         public static IfcAxis1Placement newIfcAxis1Placement(this IFC2X3 obj)
         {
             return ((IfcAxis1Placement)(obj.create(typeof(IfcAxis1Placement))));
@@ -198,11 +193,6 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
             return ((IfcBuildingStorey)(obj.create(typeof(IfcBuildingStorey))));
         }
 
-        public static IfcCShapeProfileDef newIfcCShapeProfileDef(this IFC2X3 obj)
-        {
-            return ((IfcCShapeProfileDef)(obj.create(typeof(IfcCShapeProfileDef))));
-        }
-
         public static IfcCableCarrierFittingType newIfcCableCarrierFittingType(this IFC2X3 obj)
         {
             return ((IfcCableCarrierFittingType)(obj.create(typeof(IfcCableCarrierFittingType))));
@@ -243,11 +233,6 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
             return ((IfcCartesianTransformationOperator3DnonUniform)(obj.create(typeof(IfcCartesianTransformationOperator3DnonUniform))));
         }
 
-        public static IfcCenterLineProfileDef newIfcCenterLineProfileDef(this IFC2X3 obj)
-        {
-            return ((IfcCenterLineProfileDef)(obj.create(typeof(IfcCenterLineProfileDef))));
-        }
-
         public static IfcChamferEdgeFeature newIfcChamferEdgeFeature(this IFC2X3 obj)
         {
             return ((IfcChamferEdgeFeature)(obj.create(typeof(IfcChamferEdgeFeature))));
@@ -261,16 +246,6 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
         public static IfcCircle newIfcCircle(this IFC2X3 obj)
         {
             return ((IfcCircle)(obj.create(typeof(IfcCircle))));
-        }
-
-        public static IfcCircleHollowProfileDef newIfcCircleHollowProfileDef(this IFC2X3 obj)
-        {
-            return ((IfcCircleHollowProfileDef)(obj.create(typeof(IfcCircleHollowProfileDef))));
-        }
-
-        public static IfcCircleProfileDef newIfcCircleProfileDef(this IFC2X3 obj)
-        {
-            return ((IfcCircleProfileDef)(obj.create(typeof(IfcCircleProfileDef))));
         }
 
         public static IfcClosedShell newIfcClosedShell(this IFC2X3 obj)
@@ -366,16 +341,6 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
         public static IfcCoveringType newIfcCoveringType(this IFC2X3 obj)
         {
             return ((IfcCoveringType)(obj.create(typeof(IfcCoveringType))));
-        }
-
-        public static IfcCraneRailAShapeProfileDef newIfcCraneRailAShapeProfileDef(this IFC2X3 obj)
-        {
-            return ((IfcCraneRailAShapeProfileDef)(obj.create(typeof(IfcCraneRailAShapeProfileDef))));
-        }
-
-        public static IfcCraneRailFShapeProfileDef newIfcCraneRailFShapeProfileDef(this IFC2X3 obj)
-        {
-            return ((IfcCraneRailFShapeProfileDef)(obj.create(typeof(IfcCraneRailFShapeProfileDef))));
         }
 
         public static IfcCsgSolid newIfcCsgSolid(this IFC2X3 obj)
@@ -493,21 +458,6 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
             return ((IfcDoor)(obj.create(typeof(IfcDoor))));
         }
 
-        public static IfcDoorLiningProperties newIfcDoorLiningProperties(this IFC2X3 obj)
-        {
-            return ((IfcDoorLiningProperties)(obj.create(typeof(IfcDoorLiningProperties))));
-        }
-
-        public static IfcDoorPanelProperties newIfcDoorPanelProperties(this IFC2X3 obj)
-        {
-            return ((IfcDoorPanelProperties)(obj.create(typeof(IfcDoorPanelProperties))));
-        }
-
-        public static IfcDoorStyle newIfcDoorStyle(this IFC2X3 obj)
-        {
-            return ((IfcDoorStyle)(obj.create(typeof(IfcDoorStyle))));
-        }
-
         public static IfcDraughtingCallout newIfcDraughtingCallout(this IFC2X3 obj)
         {
             return ((IfcDraughtingCallout)(obj.create(typeof(IfcDraughtingCallout))));
@@ -578,11 +528,6 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
             return ((IfcElectricTimeControlType)(obj.create(typeof(IfcElectricTimeControlType))));
         }
 
-        public static IfcElectricalBaseProperties newIfcElectricalBaseProperties(this IFC2X3 obj)
-        {
-            return ((IfcElectricalBaseProperties)(obj.create(typeof(IfcElectricalBaseProperties))));
-        }
-
         public static IfcElectricalElement newIfcElectricalElement(this IFC2X3 obj)
         {
             return ((IfcElectricalElement)(obj.create(typeof(IfcElectricalElement))));
@@ -603,19 +548,9 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
             return ((IfcEllipse)(obj.create(typeof(IfcEllipse))));
         }
 
-        public static IfcEllipseProfileDef newIfcEllipseProfileDef(this IFC2X3 obj)
-        {
-            return ((IfcEllipseProfileDef)(obj.create(typeof(IfcEllipseProfileDef))));
-        }
-
         public static IfcEnergyConversionDevice newIfcEnergyConversionDevice(this IFC2X3 obj)
         {
             return ((IfcEnergyConversionDevice)(obj.create(typeof(IfcEnergyConversionDevice))));
-        }
-
-        public static IfcEnergyProperties newIfcEnergyProperties(this IFC2X3 obj)
-        {
-            return ((IfcEnergyProperties)(obj.create(typeof(IfcEnergyProperties))));
         }
 
         public static IfcEquipmentElement newIfcEquipmentElement(this IFC2X3 obj)
@@ -768,11 +703,6 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
             return ((IfcFlowTreatmentDevice)(obj.create(typeof(IfcFlowTreatmentDevice))));
         }
 
-        public static IfcFluidFlowProperties newIfcFluidFlowProperties(this IFC2X3 obj)
-        {
-            return ((IfcFluidFlowProperties)(obj.create(typeof(IfcFluidFlowProperties))));
-        }
-
         public static IfcFooting newIfcFooting(this IFC2X3 obj)
         {
             return ((IfcFooting)(obj.create(typeof(IfcFooting))));
@@ -818,11 +748,6 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
             return ((IfcGeometricSet)(obj.create(typeof(IfcGeometricSet))));
         }
 
-        public static IfcGridPlacement newIfcGridPlacement(this IFC2X3 obj)
-        {
-            return ((IfcGridPlacement)(obj.create(typeof(IfcGridPlacement))));
-        }
-
         public static IfcGroup newIfcGroup(this IFC2X3 obj)
         {
             return ((IfcGroup)(obj.create(typeof(IfcGroup))));
@@ -843,19 +768,9 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
             return ((IfcHumidifierType)(obj.create(typeof(IfcHumidifierType))));
         }
 
-        public static IfcIShapeProfileDef newIfcIShapeProfileDef(this IFC2X3 obj)
-        {
-            return ((IfcIShapeProfileDef)(obj.create(typeof(IfcIShapeProfileDef))));
-        }
-
         public static IfcJunctionBoxType newIfcJunctionBoxType(this IFC2X3 obj)
         {
             return ((IfcJunctionBoxType)(obj.create(typeof(IfcJunctionBoxType))));
-        }
-
-        public static IfcLShapeProfileDef newIfcLShapeProfileDef(this IFC2X3 obj)
-        {
-            return ((IfcLShapeProfileDef)(obj.create(typeof(IfcLShapeProfileDef))));
         }
 
         public static IfcLampType newIfcLampType(this IFC2X3 obj)
@@ -1006,11 +921,6 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
         public static IfcPath newIfcPath(this IFC2X3 obj)
         {
             return ((IfcPath)(obj.create(typeof(IfcPath))));
-        }
-
-        public static IfcPermeableCoveringProperties newIfcPermeableCoveringProperties(this IFC2X3 obj)
-        {
-            return ((IfcPermeableCoveringProperties)(obj.create(typeof(IfcPermeableCoveringProperties))));
         }
 
         public static IfcPerson newIfcPerson(this IFC2X3 obj)
@@ -1273,16 +1183,6 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
             return ((IfcRationalBezierCurve)(obj.create(typeof(IfcRationalBezierCurve))));
         }
 
-        public static IfcRectangleHollowProfileDef newIfcRectangleHollowProfileDef(this IFC2X3 obj)
-        {
-            return ((IfcRectangleHollowProfileDef)(obj.create(typeof(IfcRectangleHollowProfileDef))));
-        }
-
-        public static IfcRectangleProfileDef newIfcRectangleProfileDef(this IFC2X3 obj)
-        {
-            return ((IfcRectangleProfileDef)(obj.create(typeof(IfcRectangleProfileDef))));
-        }
-
         public static IfcRectangularPyramid newIfcRectangularPyramid(this IFC2X3 obj)
         {
             return ((IfcRectangularPyramid)(obj.create(typeof(IfcRectangularPyramid))));
@@ -1291,11 +1191,6 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
         public static IfcRectangularTrimmedSurface newIfcRectangularTrimmedSurface(this IFC2X3 obj)
         {
             return ((IfcRectangularTrimmedSurface)(obj.create(typeof(IfcRectangularTrimmedSurface))));
-        }
-
-        public static IfcReinforcementDefinitionProperties newIfcReinforcementDefinitionProperties(this IFC2X3 obj)
-        {
-            return ((IfcReinforcementDefinitionProperties)(obj.create(typeof(IfcReinforcementDefinitionProperties))));
         }
 
         public static IfcReinforcingBar newIfcReinforcingBar(this IFC2X3 obj)
@@ -1331,11 +1226,6 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
         public static IfcRelDefinesByType newIfcRelDefinesByType(this IFC2X3 obj)
         {
             return ((IfcRelDefinesByType)(obj.create(typeof(IfcRelDefinesByType))));
-        }
-
-        public static IfcRelNests newIfcRelNests(this IFC2X3 obj)
-        {
-            return ((IfcRelNests)(obj.create(typeof(IfcRelNests))));
         }
 
         public static IfcRelOverridesProperties newIfcRelOverridesProperties(this IFC2X3 obj)
@@ -1383,11 +1273,6 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
             return ((IfcRoundedEdgeFeature)(obj.create(typeof(IfcRoundedEdgeFeature))));
         }
 
-        public static IfcRoundedRectangleProfileDef newIfcRoundedRectangleProfileDef(this IFC2X3 obj)
-        {
-            return ((IfcRoundedRectangleProfileDef)(obj.create(typeof(IfcRoundedRectangleProfileDef))));
-        }
-
         public static IfcSIUnit newIfcSIUnit(this IFC2X3 obj)
         {
             return ((IfcSIUnit)(obj.create(typeof(IfcSIUnit))));
@@ -1411,11 +1296,6 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
         public static IfcSensorType newIfcSensorType(this IFC2X3 obj)
         {
             return ((IfcSensorType)(obj.create(typeof(IfcSensorType))));
-        }
-
-        public static IfcServiceLifeFactor newIfcServiceLifeFactor(this IFC2X3 obj)
-        {
-            return ((IfcServiceLifeFactor)(obj.create(typeof(IfcServiceLifeFactor))));
         }
 
         public static IfcShapeRepresentation newIfcShapeRepresentation(this IFC2X3 obj)
@@ -1443,16 +1323,6 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
             return ((IfcSlabType)(obj.create(typeof(IfcSlabType))));
         }
 
-        public static IfcSoundProperties newIfcSoundProperties(this IFC2X3 obj)
-        {
-            return ((IfcSoundProperties)(obj.create(typeof(IfcSoundProperties))));
-        }
-
-        public static IfcSoundValue newIfcSoundValue(this IFC2X3 obj)
-        {
-            return ((IfcSoundValue)(obj.create(typeof(IfcSoundValue))));
-        }
-
         public static IfcSpace newIfcSpace(this IFC2X3 obj)
         {
             return ((IfcSpace)(obj.create(typeof(IfcSpace))));
@@ -1461,11 +1331,6 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
         public static IfcSpaceHeaterType newIfcSpaceHeaterType(this IFC2X3 obj)
         {
             return ((IfcSpaceHeaterType)(obj.create(typeof(IfcSpaceHeaterType))));
-        }
-
-        public static IfcSpaceThermalLoadProperties newIfcSpaceThermalLoadProperties(this IFC2X3 obj)
-        {
-            return ((IfcSpaceThermalLoadProperties)(obj.create(typeof(IfcSpaceThermalLoadProperties))));
         }
 
         public static IfcSpaceType newIfcSpaceType(this IFC2X3 obj)
@@ -1583,11 +1448,6 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
             return ((IfcSystemFurnitureElementType)(obj.create(typeof(IfcSystemFurnitureElementType))));
         }
 
-        public static IfcTShapeProfileDef newIfcTShapeProfileDef(this IFC2X3 obj)
-        {
-            return ((IfcTShapeProfileDef)(obj.create(typeof(IfcTShapeProfileDef))));
-        }
-
         public static IfcTankType newIfcTankType(this IFC2X3 obj)
         {
             return ((IfcTankType)(obj.create(typeof(IfcTankType))));
@@ -1643,11 +1503,6 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
             return ((IfcTransportElementType)(obj.create(typeof(IfcTransportElementType))));
         }
 
-        public static IfcTrapeziumProfileDef newIfcTrapeziumProfileDef(this IFC2X3 obj)
-        {
-            return ((IfcTrapeziumProfileDef)(obj.create(typeof(IfcTrapeziumProfileDef))));
-        }
-
         public static IfcTrimmedCurve newIfcTrimmedCurve(this IFC2X3 obj)
         {
             return ((IfcTrimmedCurve)(obj.create(typeof(IfcTrimmedCurve))));
@@ -1671,11 +1526,6 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
         public static IfcTypeProduct newIfcTypeProduct(this IFC2X3 obj)
         {
             return ((IfcTypeProduct)(obj.create(typeof(IfcTypeProduct))));
-        }
-
-        public static IfcUShapeProfileDef newIfcUShapeProfileDef(this IFC2X3 obj)
-        {
-            return ((IfcUShapeProfileDef)(obj.create(typeof(IfcUShapeProfileDef))));
         }
 
         public static IfcUnitAssignment newIfcUnitAssignment(this IFC2X3 obj)
@@ -1746,26 +1596,6 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.model
         public static IfcWindow newIfcWindow(this IFC2X3 obj)
         {
             return ((IfcWindow)(obj.create(typeof(IfcWindow))));
-        }
-
-        public static IfcWindowLiningProperties newIfcWindowLiningProperties(this IFC2X3 obj)
-        {
-            return ((IfcWindowLiningProperties)(obj.create(typeof(IfcWindowLiningProperties))));
-        }
-
-        public static IfcWindowPanelProperties newIfcWindowPanelProperties(this IFC2X3 obj)
-        {
-            return ((IfcWindowPanelProperties)(obj.create(typeof(IfcWindowPanelProperties))));
-        }
-
-        public static IfcWindowStyle newIfcWindowStyle(this IFC2X3 obj)
-        {
-            return ((IfcWindowStyle)(obj.create(typeof(IfcWindowStyle))));
-        }
-
-        public static IfcZShapeProfileDef newIfcZShapeProfileDef(this IFC2X3 obj)
-        {
-            return ((IfcZShapeProfileDef)(obj.create(typeof(IfcZShapeProfileDef))));
         }
     }
 }
