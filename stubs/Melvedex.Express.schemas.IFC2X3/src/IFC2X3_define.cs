@@ -683,22 +683,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public IfcSpecificHeatCapacityMeasure(double v) : base(v) {}
         public static implicit operator IfcSpecificHeatCapacityMeasure(double value) { return new IfcSpecificHeatCapacityMeasure(value); }
     }
-    /// <summary>TYPE IfcSpecularExponent = REAL</summary>
-    [EDMDefinedType("IfcSpecularExponent", basedOn = EDMDefinedTypeEnum.PRIMITIVE)]
-    public class IfcSpecularExponent : DefinedTypePrimitiveType<double>, IfcSpecularHighlightSelect
-    {
-        public IfcSpecularExponent() : base() {}
-        public IfcSpecularExponent(double v) : base(v) {}
-        public static implicit operator IfcSpecularExponent(double value) { return new IfcSpecularExponent(value); }
-    }
-    /// <summary>TYPE IfcSpecularRoughness = REAL</summary>
-    [EDMDefinedType("IfcSpecularRoughness", basedOn = EDMDefinedTypeEnum.PRIMITIVE)]
-    public class IfcSpecularRoughness : DefinedTypePrimitiveType<double>, IfcSpecularHighlightSelect
-    {
-        public IfcSpecularRoughness() : base() {}
-        public IfcSpecularRoughness(double v) : base(v) {}
-        public static implicit operator IfcSpecularRoughness(double value) { return new IfcSpecularRoughness(value); }
-    }
     /// <summary>TYPE IfcTemperatureGradientMeasure = REAL</summary>
     [EDMDefinedType("IfcTemperatureGradientMeasure", basedOn = EDMDefinedTypeEnum.PRIMITIVE)]
     public class IfcTemperatureGradientMeasure : DefinedTypePrimitiveType<double>, IfcDerivedMeasureValue

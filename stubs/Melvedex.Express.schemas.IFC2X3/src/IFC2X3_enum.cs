@@ -201,34 +201,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public IfcDistributionChamberElementTypeEnum(IfcDistributionChamberElementTypeEnumEnum v) : base(v) {}
         public static implicit operator IfcDistributionChamberElementTypeEnum(IfcDistributionChamberElementTypeEnumEnum value) { return new IfcDistributionChamberElementTypeEnum(value); }
     }
-    [EDMDefinedType("IfcDoorPanelOperationEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
-    public class IfcDoorPanelOperationEnum : DefinedTypePrimitiveType<IfcDoorPanelOperationEnumEnum>
-    {
-        public IfcDoorPanelOperationEnum() : base() {}
-        public IfcDoorPanelOperationEnum(IfcDoorPanelOperationEnumEnum v) : base(v) {}
-        public static implicit operator IfcDoorPanelOperationEnum(IfcDoorPanelOperationEnumEnum value) { return new IfcDoorPanelOperationEnum(value); }
-    }
-    [EDMDefinedType("IfcDoorPanelPositionEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
-    public class IfcDoorPanelPositionEnum : DefinedTypePrimitiveType<IfcDoorPanelPositionEnumEnum>
-    {
-        public IfcDoorPanelPositionEnum() : base() {}
-        public IfcDoorPanelPositionEnum(IfcDoorPanelPositionEnumEnum v) : base(v) {}
-        public static implicit operator IfcDoorPanelPositionEnum(IfcDoorPanelPositionEnumEnum value) { return new IfcDoorPanelPositionEnum(value); }
-    }
-    [EDMDefinedType("IfcDoorStyleConstructionEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
-    public class IfcDoorStyleConstructionEnum : DefinedTypePrimitiveType<IfcDoorStyleConstructionEnumEnum>
-    {
-        public IfcDoorStyleConstructionEnum() : base() {}
-        public IfcDoorStyleConstructionEnum(IfcDoorStyleConstructionEnumEnum v) : base(v) {}
-        public static implicit operator IfcDoorStyleConstructionEnum(IfcDoorStyleConstructionEnumEnum value) { return new IfcDoorStyleConstructionEnum(value); }
-    }
-    [EDMDefinedType("IfcDoorStyleOperationEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
-    public class IfcDoorStyleOperationEnum : DefinedTypePrimitiveType<IfcDoorStyleOperationEnumEnum>
-    {
-        public IfcDoorStyleOperationEnum() : base() {}
-        public IfcDoorStyleOperationEnum(IfcDoorStyleOperationEnumEnum v) : base(v) {}
-        public static implicit operator IfcDoorStyleOperationEnum(IfcDoorStyleOperationEnumEnum value) { return new IfcDoorStyleOperationEnum(value); }
-    }
     [EDMDefinedType("IfcDuctFittingTypeEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
     public class IfcDuctFittingTypeEnum : DefinedTypePrimitiveType<IfcDuctFittingTypeEnumEnum>
     {
@@ -256,13 +228,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public IfcElectricApplianceTypeEnum() : base() {}
         public IfcElectricApplianceTypeEnum(IfcElectricApplianceTypeEnumEnum v) : base(v) {}
         public static implicit operator IfcElectricApplianceTypeEnum(IfcElectricApplianceTypeEnumEnum value) { return new IfcElectricApplianceTypeEnum(value); }
-    }
-    [EDMDefinedType("IfcElectricCurrentEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
-    public class IfcElectricCurrentEnum : DefinedTypePrimitiveType<IfcElectricCurrentEnumEnum>
-    {
-        public IfcElectricCurrentEnum() : base() {}
-        public IfcElectricCurrentEnum(IfcElectricCurrentEnumEnum v) : base(v) {}
-        public static implicit operator IfcElectricCurrentEnum(IfcElectricCurrentEnumEnum value) { return new IfcElectricCurrentEnum(value); }
     }
     [EDMDefinedType("IfcElectricDistributionPointFunctionEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
     public class IfcElectricDistributionPointFunctionEnum : DefinedTypePrimitiveType<IfcElectricDistributionPointFunctionEnumEnum>
@@ -319,13 +284,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public IfcElementCompositionEnum() : base() {}
         public IfcElementCompositionEnum(IfcElementCompositionEnumEnum v) : base(v) {}
         public static implicit operator IfcElementCompositionEnum(IfcElementCompositionEnumEnum value) { return new IfcElementCompositionEnum(value); }
-    }
-    [EDMDefinedType("IfcEnergySequenceEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
-    public class IfcEnergySequenceEnum : DefinedTypePrimitiveType<IfcEnergySequenceEnumEnum>
-    {
-        public IfcEnergySequenceEnum() : base() {}
-        public IfcEnergySequenceEnum(IfcEnergySequenceEnumEnum v) : base(v) {}
-        public static implicit operator IfcEnergySequenceEnum(IfcEnergySequenceEnumEnum value) { return new IfcEnergySequenceEnum(value); }
     }
     [EDMDefinedType("IfcEvaporativeCoolerTypeEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
     public class IfcEvaporativeCoolerTypeEnum : DefinedTypePrimitiveType<IfcEvaporativeCoolerTypeEnumEnum>
@@ -488,13 +446,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public IfcOutletTypeEnum(IfcOutletTypeEnumEnum v) : base(v) {}
         public static implicit operator IfcOutletTypeEnum(IfcOutletTypeEnumEnum value) { return new IfcOutletTypeEnum(value); }
     }
-    [EDMDefinedType("IfcPermeableCoveringOperationEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
-    public class IfcPermeableCoveringOperationEnum : DefinedTypePrimitiveType<IfcPermeableCoveringOperationEnumEnum>
-    {
-        public IfcPermeableCoveringOperationEnum() : base() {}
-        public IfcPermeableCoveringOperationEnum(IfcPermeableCoveringOperationEnumEnum v) : base(v) {}
-        public static implicit operator IfcPermeableCoveringOperationEnum(IfcPermeableCoveringOperationEnumEnum value) { return new IfcPermeableCoveringOperationEnum(value); }
-    }
     [EDMDefinedType("IfcPileConstructionEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
     public class IfcPileConstructionEnum : DefinedTypePrimitiveType<IfcPileConstructionEnumEnum>
     {
@@ -536,13 +487,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public IfcProfileTypeEnum() : base() {}
         public IfcProfileTypeEnum(IfcProfileTypeEnumEnum v) : base(v) {}
         public static implicit operator IfcProfileTypeEnum(IfcProfileTypeEnumEnum value) { return new IfcProfileTypeEnum(value); }
-    }
-    [EDMDefinedType("IfcPropertySourceEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
-    public class IfcPropertySourceEnum : DefinedTypePrimitiveType<IfcPropertySourceEnumEnum>
-    {
-        public IfcPropertySourceEnum() : base() {}
-        public IfcPropertySourceEnum(IfcPropertySourceEnumEnum v) : base(v) {}
-        public static implicit operator IfcPropertySourceEnum(IfcPropertySourceEnumEnum value) { return new IfcPropertySourceEnum(value); }
     }
     [EDMDefinedType("IfcProtectiveDeviceTypeEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
     public class IfcProtectiveDeviceTypeEnum : DefinedTypePrimitiveType<IfcProtectiveDeviceTypeEnumEnum>
@@ -635,26 +579,12 @@ namespace Melvedex.Express.schemas.IFC2X3
         public IfcSensorTypeEnum(IfcSensorTypeEnumEnum v) : base(v) {}
         public static implicit operator IfcSensorTypeEnum(IfcSensorTypeEnumEnum value) { return new IfcSensorTypeEnum(value); }
     }
-    [EDMDefinedType("IfcServiceLifeFactorTypeEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
-    public class IfcServiceLifeFactorTypeEnum : DefinedTypePrimitiveType<IfcServiceLifeFactorTypeEnumEnum>
-    {
-        public IfcServiceLifeFactorTypeEnum() : base() {}
-        public IfcServiceLifeFactorTypeEnum(IfcServiceLifeFactorTypeEnumEnum v) : base(v) {}
-        public static implicit operator IfcServiceLifeFactorTypeEnum(IfcServiceLifeFactorTypeEnumEnum value) { return new IfcServiceLifeFactorTypeEnum(value); }
-    }
     [EDMDefinedType("IfcSlabTypeEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
     public class IfcSlabTypeEnum : DefinedTypePrimitiveType<IfcSlabTypeEnumEnum>
     {
         public IfcSlabTypeEnum() : base() {}
         public IfcSlabTypeEnum(IfcSlabTypeEnumEnum v) : base(v) {}
         public static implicit operator IfcSlabTypeEnum(IfcSlabTypeEnumEnum value) { return new IfcSlabTypeEnum(value); }
-    }
-    [EDMDefinedType("IfcSoundScaleEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
-    public class IfcSoundScaleEnum : DefinedTypePrimitiveType<IfcSoundScaleEnumEnum>
-    {
-        public IfcSoundScaleEnum() : base() {}
-        public IfcSoundScaleEnum(IfcSoundScaleEnumEnum v) : base(v) {}
-        public static implicit operator IfcSoundScaleEnum(IfcSoundScaleEnumEnum value) { return new IfcSoundScaleEnum(value); }
     }
     [EDMDefinedType("IfcSpaceHeaterTypeEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
     public class IfcSpaceHeaterTypeEnum : DefinedTypePrimitiveType<IfcSpaceHeaterTypeEnumEnum>
@@ -733,20 +663,6 @@ namespace Melvedex.Express.schemas.IFC2X3
         public IfcTextPath(IfcTextPathEnum v) : base(v) {}
         public static implicit operator IfcTextPath(IfcTextPathEnum value) { return new IfcTextPath(value); }
     }
-    [EDMDefinedType("IfcThermalLoadSourceEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
-    public class IfcThermalLoadSourceEnum : DefinedTypePrimitiveType<IfcThermalLoadSourceEnumEnum>
-    {
-        public IfcThermalLoadSourceEnum() : base() {}
-        public IfcThermalLoadSourceEnum(IfcThermalLoadSourceEnumEnum v) : base(v) {}
-        public static implicit operator IfcThermalLoadSourceEnum(IfcThermalLoadSourceEnumEnum value) { return new IfcThermalLoadSourceEnum(value); }
-    }
-    [EDMDefinedType("IfcThermalLoadTypeEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
-    public class IfcThermalLoadTypeEnum : DefinedTypePrimitiveType<IfcThermalLoadTypeEnumEnum>
-    {
-        public IfcThermalLoadTypeEnum() : base() {}
-        public IfcThermalLoadTypeEnum(IfcThermalLoadTypeEnumEnum v) : base(v) {}
-        public static implicit operator IfcThermalLoadTypeEnum(IfcThermalLoadTypeEnumEnum value) { return new IfcThermalLoadTypeEnum(value); }
-    }
     [EDMDefinedType("IfcTransformerTypeEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
     public class IfcTransformerTypeEnum : DefinedTypePrimitiveType<IfcTransformerTypeEnumEnum>
     {
@@ -823,33 +739,5 @@ namespace Melvedex.Express.schemas.IFC2X3
         public IfcWasteTerminalTypeEnum() : base() {}
         public IfcWasteTerminalTypeEnum(IfcWasteTerminalTypeEnumEnum v) : base(v) {}
         public static implicit operator IfcWasteTerminalTypeEnum(IfcWasteTerminalTypeEnumEnum value) { return new IfcWasteTerminalTypeEnum(value); }
-    }
-    [EDMDefinedType("IfcWindowPanelOperationEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
-    public class IfcWindowPanelOperationEnum : DefinedTypePrimitiveType<IfcWindowPanelOperationEnumEnum>
-    {
-        public IfcWindowPanelOperationEnum() : base() {}
-        public IfcWindowPanelOperationEnum(IfcWindowPanelOperationEnumEnum v) : base(v) {}
-        public static implicit operator IfcWindowPanelOperationEnum(IfcWindowPanelOperationEnumEnum value) { return new IfcWindowPanelOperationEnum(value); }
-    }
-    [EDMDefinedType("IfcWindowPanelPositionEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
-    public class IfcWindowPanelPositionEnum : DefinedTypePrimitiveType<IfcWindowPanelPositionEnumEnum>
-    {
-        public IfcWindowPanelPositionEnum() : base() {}
-        public IfcWindowPanelPositionEnum(IfcWindowPanelPositionEnumEnum v) : base(v) {}
-        public static implicit operator IfcWindowPanelPositionEnum(IfcWindowPanelPositionEnumEnum value) { return new IfcWindowPanelPositionEnum(value); }
-    }
-    [EDMDefinedType("IfcWindowStyleConstructionEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
-    public class IfcWindowStyleConstructionEnum : DefinedTypePrimitiveType<IfcWindowStyleConstructionEnumEnum>
-    {
-        public IfcWindowStyleConstructionEnum() : base() {}
-        public IfcWindowStyleConstructionEnum(IfcWindowStyleConstructionEnumEnum v) : base(v) {}
-        public static implicit operator IfcWindowStyleConstructionEnum(IfcWindowStyleConstructionEnumEnum value) { return new IfcWindowStyleConstructionEnum(value); }
-    }
-    [EDMDefinedType("IfcWindowStyleOperationEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
-    public class IfcWindowStyleOperationEnum : DefinedTypePrimitiveType<IfcWindowStyleOperationEnumEnum>
-    {
-        public IfcWindowStyleOperationEnum() : base() {}
-        public IfcWindowStyleOperationEnum(IfcWindowStyleOperationEnumEnum v) : base(v) {}
-        public static implicit operator IfcWindowStyleOperationEnum(IfcWindowStyleOperationEnumEnum value) { return new IfcWindowStyleOperationEnum(value); }
     }
 }
