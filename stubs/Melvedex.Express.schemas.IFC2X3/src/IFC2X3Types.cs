@@ -1288,6 +1288,33 @@ namespace Melvedex.Express.schemas.IFC2X3
     }
 
     /// <summary>
+    /// ENTITY IfcDerivedUnit
+    /// </summary>
+    [EDMEntity(@"IfcDerivedUnit")]
+    public abstract class IfcDerivedUnit : Melvedex.Express.runtime.impl.EntityTypeBase, IfcUnit
+    {
+        [EDMAttribute(@"Elements", type = "SET[1:?] OF IfcDerivedUnitElement")]
+        public abstract SetType<IfcDerivedUnitElement> Elements { get; set; }
+        public abstract SetType<IfcDerivedUnitElement> Elements_new();
+        [EDMAttribute(@"UnitType", type = "IfcDerivedUnitEnum")]
+        public abstract IfcDerivedUnitEnum UnitType { get; set; }
+        [EDMAttribute(@"UserDefinedType", isOptional = "true", type = "IfcLabel")]
+        public abstract IfcLabel UserDefinedType { get; set; }
+    }
+
+    /// <summary>
+    /// ENTITY IfcDerivedUnitElement
+    /// </summary>
+    [EDMEntity(@"IfcDerivedUnitElement")]
+    public abstract class IfcDerivedUnitElement : Melvedex.Express.runtime.impl.EntityTypeBase
+    {
+        [EDMAttribute(@"Unit", type = "IfcNamedUnit")]
+        public abstract IfcNamedUnit Unit { get; set; }
+        [EDMAttribute(@"Exponent", type = "PRIMITIVE")]
+        public abstract System.Nullable<long> Exponent { get; set; }
+    }
+
+    /// <summary>
     /// ENTITY IfcDiameterDimension
     /// </summary>
     [EDMEntity(@"IfcDiameterDimension")]
@@ -2433,6 +2460,16 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"PredefinedType", type = "IfcMemberTypeEnum")]
         public abstract IfcMemberTypeEnum PredefinedType { get; set; }
+    }
+
+    /// <summary>
+    /// ENTITY IfcMonetaryUnit
+    /// </summary>
+    [EDMEntity(@"IfcMonetaryUnit")]
+    public abstract class IfcMonetaryUnit : Melvedex.Express.runtime.impl.EntityTypeBase, IfcUnit
+    {
+        [EDMAttribute(@"Currency", type = "IfcCurrencyEnum")]
+        public abstract IfcCurrencyEnum Currency { get; set; }
     }
 
     /// <summary>

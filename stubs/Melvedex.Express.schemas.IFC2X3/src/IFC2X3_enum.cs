@@ -173,6 +173,13 @@ namespace Melvedex.Express.schemas.IFC2X3
         public IfcCoveringTypeEnum(IfcCoveringTypeEnumEnum v) : base(v) {}
         public static implicit operator IfcCoveringTypeEnum(IfcCoveringTypeEnumEnum value) { return new IfcCoveringTypeEnum(value); }
     }
+    [EDMDefinedType("IfcCurrencyEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
+    public class IfcCurrencyEnum : DefinedTypePrimitiveType<IfcCurrencyEnumEnum>
+    {
+        public IfcCurrencyEnum() : base() {}
+        public IfcCurrencyEnum(IfcCurrencyEnumEnum v) : base(v) {}
+        public static implicit operator IfcCurrencyEnum(IfcCurrencyEnumEnum value) { return new IfcCurrencyEnum(value); }
+    }
     [EDMDefinedType("IfcCurtainWallTypeEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
     public class IfcCurtainWallTypeEnum : DefinedTypePrimitiveType<IfcCurtainWallTypeEnumEnum>
     {
@@ -186,6 +193,13 @@ namespace Melvedex.Express.schemas.IFC2X3
         public IfcDamperTypeEnum() : base() {}
         public IfcDamperTypeEnum(IfcDamperTypeEnumEnum v) : base(v) {}
         public static implicit operator IfcDamperTypeEnum(IfcDamperTypeEnumEnum value) { return new IfcDamperTypeEnum(value); }
+    }
+    [EDMDefinedType("IfcDerivedUnitEnum", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
+    public class IfcDerivedUnitEnum : DefinedTypePrimitiveType<IfcDerivedUnitEnumEnum>
+    {
+        public IfcDerivedUnitEnum() : base() {}
+        public IfcDerivedUnitEnum(IfcDerivedUnitEnumEnum v) : base(v) {}
+        public static implicit operator IfcDerivedUnitEnum(IfcDerivedUnitEnumEnum value) { return new IfcDerivedUnitEnum(value); }
     }
     [EDMDefinedType("IfcDimensionExtentUsage", basedOn = EDMDefinedTypeEnum.ENUM, type = "ENUMERATION")]
     public class IfcDimensionExtentUsage : DefinedTypePrimitiveType<IfcDimensionExtentUsageEnum>
