@@ -1295,7 +1295,6 @@ namespace Melvedex.Express.schemas.IFC2X3
     {
         [EDMAttribute(@"Elements", type = "SET[1:?] OF IfcDerivedUnitElement")]
         public abstract SetType<IfcDerivedUnitElement> Elements { get; set; }
-        public abstract SetType<IfcDerivedUnitElement> Elements_new();
         [EDMAttribute(@"UnitType", type = "IfcDerivedUnitEnum")]
         public abstract IfcDerivedUnitEnum UnitType { get; set; }
         [EDMAttribute(@"UserDefinedType", isOptional = "true", type = "IfcLabel")]

@@ -25,7 +25,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm {
     override public Type getFacadeType() { return __facadeType; }
 
     public override SetType<IfcDerivedUnitElement> Elements { get { return (SetType<IfcDerivedUnitElement>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(SetType<IfcDerivedUnitElement>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(SetType<IfcDerivedUnitElement>), false); } }
-    public override SetType<IfcDerivedUnitElement> Elements_new() { return (SetType<IfcDerivedUnitElement>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 1, typeof(SetType<IfcDerivedUnitElement>), null); }
     public override IfcDerivedUnitEnum UnitType { get { return (IfcDerivedUnitEnum) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcDerivedUnitEnum)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcDerivedUnitEnum), false); } }
     public override IfcLabel UserDefinedType { get { return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLabel)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLabel), false); } }
 
