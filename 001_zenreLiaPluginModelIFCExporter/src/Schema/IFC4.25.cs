@@ -199,7 +199,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Schema {
         [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
         public partial class IfcRelAggregatesRelatedObjects {
             
-            private IfcTypeObject[] itemsField;
+            private IfcObjectDefinition[] itemsField;
             
             private string[] itemTypeField;
             
@@ -215,8 +215,9 @@ namespace zenreLia.Plugin.ModelIFCExporter.Schema {
             }
             
             /// <remarks/>
-            [System.Xml.Serialization.XmlElementAttribute("IfcTypeObject", IsNullable=true)]
-            public IfcTypeObject[] Items {
+            [System.Xml.Serialization.XmlElementAttribute("IfcObjectDefinition", typeof(IfcObjectDefinition), IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("IfcTypeObject", typeof(IfcTypeObject), IsNullable=true)]
+            public IfcObjectDefinition[] Items {
                 get {
                     return this.itemsField;
                 }
