@@ -6,9 +6,9 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
 	{
 		public String generateUniqueGUID()
 		{
-			// The value is the current UTC time as text, so two calls within the same clock tick
-			// return the same string.
-			return DateTime.UtcNow.ToString();
+			// The value is a newly generated GUID as text, so each call
+			// returns a distinct string.
+			return Guid.NewGuid().ToString();
 		}
 	}
 }
