@@ -85,6 +85,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
             }
             catch (Exception e)
             {
+                messageOk = false;
                 string message = e.Message;
                 if (e.Source != null)
                     message += "\r\n" + e.Source;
