@@ -196,7 +196,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
             project.Name = new IfcLabel(projectName);
             project.OwnerHistory = ownerHistory;
             project.UnitsInContext = SetIfcUnits(model, unit);
-            project.RepresentationContexts = context;
+            project.RepresentationContexts = representationContext;
 
             IfcSite site = model.newIfcSite();
             site.Name = new IfcLabel(siteName);
@@ -876,13 +876,14 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
                                             }
 
                                             IfcPropertySingleValue value = null;
-                                            // A null value throws at GetType before the ??
-                                            // fallbacks are reached.
-                                            if (elProp.NavisworksPropertyValue.GetType().Name == "Int32" || elProp.NavisworksPropertyValue.GetType().Name == "Int16" || elProp.NavisworksPropertyValue.GetType().Name == "Integer")
+                                            // A null value has no type name and falls through to
+                                            // the label fallback.
+                                            var valueTypeName = elProp.NavisworksPropertyValue == null ? "" : elProp.NavisworksPropertyValue.GetType().Name;
+                                            if (valueTypeName == "Int32" || valueTypeName == "Int16" || valueTypeName == "Integer")
                                             {
-                                                value = GetInteger((int)(elProp.NavisworksPropertyValue ?? 0), elProp.IfcProperty);
+                                                value = GetInteger(Convert.ToInt32(elProp.NavisworksPropertyValue ?? 0), elProp.IfcProperty);
                                             }
-                                            else if (elProp.NavisworksPropertyValue.GetType().Name == "Double" || elProp.NavisworksPropertyValue.GetType().Name == "Single" || elProp.NavisworksPropertyValue.GetType().Name == "Float")
+                                            else if (valueTypeName == "Double" || valueTypeName == "Single" || valueTypeName == "Float")
                                             {
                                                 value = GetDouble(Convert.ToDouble((elProp.NavisworksPropertyValue ?? 0)), elProp.IfcProperty);
                                             }
@@ -1259,9 +1260,9 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
 
                         var elementId = propertySet.Attributes.GetNamedItem("id").Value;
 
-                        // A set id is stored only under the first entity seen. Later entities in
-                        // the list get no copy of that template.
-                        if (!propertyDictionary.Any(n => n.Value.Any(m => m.Id == elementId)))
+                        // A set id is stored once per entity, so every listed entity gets its
+                        // own copy of that template.
+                        if (!propertyDictionary[type].Any(m => m.Id == elementId))
                         {
                             IfcPropertySetTemplate propertySetTemplate = new IfcPropertySetTemplate();
 
@@ -1525,14 +1526,21 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
             IfcElementType type = null;
 
             // The element class is found by reflection on the "new<ElementType>" factory. If that
-            // is missing, the "Type" factory is tried. If both are missing, a proxy is made.
+            // is missing, the "Type" factory is tried and the element becomes a proxy of that
+            // type. If both are missing, a proxy is made.
             var ifcModelFunction = ifcModelFunctions.FirstOrDefault(n => n.Name == "new" + package.ElementType);
             if (ifcModelFunction == null)
                 ifcModelFunction = ifcModelFunctions.FirstOrDefault(n => n.Name == "new" + package.ElementType + "Type");
 
             if (ifcModelFunction != null)
             {
-                m = (dynamic)ifcModelFunction.Invoke(model, new object[] { model });
+                var created = ifcModelFunction.Invoke(model, new object[] { model });
+                m = created as IfcElement;
+                if (m == null)
+                {
+                    m = model.newIfcBuildingElementProxy();
+                    type = created as IfcElementType;
+                }
 
                 // A type object is made only when a sub-type is given. The sub-type must match a
                 // predefined enum name in upper case, or Enum.Parse throws.
@@ -1542,7 +1550,8 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
 
                     if (typeFunction != null)
                     {
-                        type = (dynamic)typeFunction.Invoke(model, new object[] { model });
+                        if (type == null)
+                            type = (dynamic)typeFunction.Invoke(model, new object[] { model });
                         var modelEnum = ifcEnumTypes.FirstOrDefault(n => n.Name == package.ElementType + "TypeEnumEnum");
                         ((dynamic)type).PredefinedType = (dynamic)Enum.Parse(modelEnum, package.ElementSubType.ToUpper());
                     }
