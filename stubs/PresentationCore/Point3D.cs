@@ -37,5 +37,13 @@ namespace System.Windows.Media.Media3D
         public double X { get; set; }
         public double Y { get; set; }
         public double Z { get; set; }
+
+        /// <summary>Row-vector product v * M; a vector takes no translation.</summary>
+        public static Vector3D Multiply(Vector3D vector, Matrix3D matrix)
+        {
+            return new Vector3D(vector.X * matrix.M11 + vector.Y * matrix.M21 + vector.Z * matrix.M31,
+                vector.X * matrix.M12 + vector.Y * matrix.M22 + vector.Z * matrix.M32,
+                vector.X * matrix.M13 + vector.Y * matrix.M23 + vector.Z * matrix.M33);
+        }
     }
 }

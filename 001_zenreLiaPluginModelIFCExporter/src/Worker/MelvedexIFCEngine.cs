@@ -8,6 +8,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
   using System;
   using System.Collections;
   using System.Collections.Generic;
+  using System.Globalization;
   using System.IO;
   using System.Linq;
   using System.Reflection;
@@ -233,8 +234,12 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
       geometricRepresentationContext.Precision = 0.000000001f;
       geometricRepresentationContext.WorldCoordinateSystem = contextAxis2Placement3D;
       // TrueNorth has an x component of about 6.12e-17, which is effectively zero, so north points
-      // along +Z in the placement's context.
-      geometricRepresentationContext.TrueNorth = this.GetDirection(2, 0.000000000000000061230318, 1);
+      // along +Y in the placement's context.
+      IfcDirection trueNorth = this.model.newIfcDirection();
+      trueNorth.DirectionRatios_new();
+      trueNorth.DirectionRatios.add(0.000000000000000061230318);
+      trueNorth.DirectionRatios.add(1);
+      geometricRepresentationContext.TrueNorth = trueNorth;
       this.context = this.model.newIfcGeometricRepresentationSubContext();
       this.context.ContextIdentifier = new IfcLabel("Body");
       this.context.ContextType = new IfcLabel("Model");
@@ -256,9 +261,8 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
       this.building.CompositionType = new IfcElementCompositionEnum(IfcElementCompositionEnumEnum.ELEMENT);
       IfcLocalPlacement buildingLocalPlacement = this.model.newIfcLocalPlacement();
       buildingLocalPlacement.PlacementRelTo = siteLocalPlacement;
-      // The building reuses the site's axis placement while being placed relative to the site, so
-      // the translation and rotation are applied a second time on top of the site's.
-      buildingLocalPlacement.RelativePlacement = axis2Placement3D;
+      // The building sits at the site's origin with no further translation or rotation.
+      buildingLocalPlacement.RelativePlacement = this.model.newIfcAxis2Placement3D(IfcCartesianOrigin);
       this.building.ObjectPlacement = buildingLocalPlacement;
 
       IfcRelAggregates relSitePlacement = this.model.newIfcRelAggregates();
@@ -306,14 +310,19 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
                 IfcAxis2Placement3D ifc_axis_placement = (IfcAxis2Placement3D)placement.RelativePlacement;
                 Media3D.Point3D point = new Media3D.Point3D(ifc_axis_placement.Location.Coordinates[0].Value, ifc_axis_placement.Location.Coordinates[1].Value, ifc_axis_placement.Location.Coordinates[2].Value);
 
-                // Rotates the placement's location about the Z axis through the origin, with
-                // rotation given in degrees. The placement's own axes are not rotated.
+                // Rotates the placement's location and axes about the Z axis through the origin,
+                // with rotation given in degrees.
                 if (rotation != 0)
                 {
                   Media3D.Vector3D rotationAxis = new Media3D.Vector3D(0, 0, 1);
                   Media3D.AxisAngleRotation3D axisAngleRotation3D = new Media3D.AxisAngleRotation3D(rotationAxis, rotation);
                   Media3D.RotateTransform3D rotateTransform3D = new Media3D.RotateTransform3D(axisAngleRotation3D, new Media3D.Point3D(0, 0, 0));
                   point = Media3D.Point3D.Multiply(point, rotateTransform3D.Value);
+                  if (ifc_axis_placement.Axis != null)
+                  {
+                    ifc_axis_placement.Axis = RotateDirection(originalModel, ifc_axis_placement.Axis, new Media3D.Vector3D(0, 0, 1), rotateTransform3D.Value);
+                  }
+                  ifc_axis_placement.RefDirection = RotateDirection(originalModel, ifc_axis_placement.RefDirection, new Media3D.Vector3D(1, 0, 0), rotateTransform3D.Value);
                 }
 
                 // The translation is applied after the rotation, so x, y and z are world offsets
@@ -342,6 +351,21 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
           originalModel.ExportSTEP(ti.OutputFileName, false, false);
         }
       }
+    }
+
+    /// <summary>
+    /// Returns a new direction rotated by the matrix, using the default vector when the direction is missing.
+    /// </summary>
+    private IfcDirection RotateDirection(IFC2X3 targetModel, IfcDirection direction, Media3D.Vector3D defaultVector, Media3D.Matrix3D matrix)
+    {
+      Media3D.Vector3D vector = direction == null ? defaultVector : new Media3D.Vector3D((double)direction.DirectionRatios[0], (double)direction.DirectionRatios[1], (double)direction.DirectionRatios[2]);
+      vector = Media3D.Vector3D.Multiply(vector, matrix);
+      IfcDirection rotated = targetModel.newIfcDirection();
+      rotated.DirectionRatios_new();
+      rotated.DirectionRatios.add(vector.X);
+      rotated.DirectionRatios.add(vector.Y);
+      rotated.DirectionRatios.add(vector.Z);
+      return rotated;
     }
 
     /// <summary>
@@ -1002,7 +1026,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
           buildingElement = (dynamic)method.Invoke(this.model, new object[] { this.model });
           MethodInfo ifcElementTypeMethod = modelMethods.FirstOrDefault(n => n.Name == "new" + package.ElementType + "Type");
 
-          if (ifcElementTypeMethod != null)
+          if (ifcElementTypeMethod != null && package.ElementSubType != string.Empty)
           {
             ifcElementType = (dynamic)ifcElementTypeMethod.Invoke(this.model, new object[] { this.model });
 
@@ -1025,9 +1049,9 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
         concreteType = modelMethods.FirstOrDefault(n => n.Name == "new" + package.ElementType);
         if (concreteType == null)
         {
-          // If only a type factory exists for this name, the element itself is created from that
-          // type factory.
-          concreteType = modelMethods.FirstOrDefault(n => n.Name == "new" + package.ElementType + "Type");
+          // If only a type factory exists for this name, it is used for the element only when it
+          // returns an element; otherwise a proxy element is created.
+          concreteType = modelMethods.FirstOrDefault(n => n.Name == "new" + package.ElementType + "Type" && typeof(IfcElement).IsAssignableFrom(n.ReturnType));
         }
 
         if (concreteType != null)
@@ -1434,7 +1458,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
     {
       int vertexIndex = this.GetDoubleIndex(vertex.x);
       SortedList<string, IfcCartesianPoint> cartesians = this.cartesianPointsArray[vertexIndex];
-      // x, y and z are formatted with the current culture's ToString, so points that differ only
+      // x, y and z are formatted with the invariant culture's ToString, so points that differ only
       // beyond the printed precision share one entity.
       string key = this.GetPointKey(vertex.x, vertex.y, vertex.z);
       if (cartesians.Keys.Contains(key))
@@ -1544,9 +1568,9 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
     /// <returns></returns>
     IfcPresentationStyleAssignment GetSurfaceStyle(byte R, byte G, byte B, double transparency)
     {
-      // Transparency is not part of the key. The first transparency seen for an RGB colour is
-      // reused for every later element with that colour.
-      string key = R.ToString() + "," + G.ToString() + "," + B.ToString();
+      // Transparency is part of the key, so each RGB colour and transparency pair gets its own
+      // style.
+      string key = R.ToString() + "," + G.ToString() + "," + B.ToString() + "," + transparency.ToString(CultureInfo.InvariantCulture);
       if (this.surfaceStyles.Keys.Contains(key))
       {
         return this.surfaceStyles[key];
@@ -1596,7 +1620,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
     /// <returns></returns>
     string GetPointKey(double x, double y, double? z)
     {
-      return x.ToString() + "," + y.ToString() + (z == null ? "" : "," + z.Value.ToString());
+      return x.ToString(CultureInfo.InvariantCulture) + "," + y.ToString(CultureInfo.InvariantCulture) + (z == null ? "" : "," + z.Value.ToString(CultureInfo.InvariantCulture));
     }
 
     /// <summary>
