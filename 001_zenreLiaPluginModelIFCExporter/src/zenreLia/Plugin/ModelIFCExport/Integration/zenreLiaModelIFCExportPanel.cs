@@ -133,10 +133,11 @@ namespace zenreLia.Plugin.ModelIFCExport.Integration
             decompressedStream =
                 new GZipStream(SourceStream, CompressionMode.Decompress, true);
             byte[] buffer = new byte[4096];
+            Decoder decoder = System.Text.Encoding.UTF8.GetDecoder();
+            char[] chars = new char[System.Text.Encoding.UTF8.GetMaxCharCount(buffer.Length)];
             int numRead;
             bool isRead = true;
             string decompressedText = "";
-            int totalRead = 0;
             try
             {
 
@@ -144,18 +145,17 @@ namespace zenreLia.Plugin.ModelIFCExport.Integration
                 while (isRead)
                 {
                     numRead = decompressedStream.Read(buffer, 0, buffer.Length);
-                    totalRead = totalRead + numRead;
                     if (numRead == 0)
                         break;
 
-                    decompressedText = decompressedText + System.Text.Encoding.UTF8.GetString(buffer);
+                    int numChars = decoder.GetChars(buffer, 0, numRead, chars, 0);
+                    decompressedText = decompressedText + new string(chars, 0, numChars);
                 }
                 decompressedStream.Close();
                 SourceStream.Close();
             }
 
             catch { return null; }
-            decompressedText = decompressedText.Remove(totalRead);
             if (headerText.Contains("Construct V4.00 Profile") || decompressedText.Contains("Construct V4.00 Profile"))
             {
                 Dictionary<Guid, Hashtable> loadedTemplates = (Dictionary<Guid, Hashtable>)zenreLiaSerialization.LoadObjectData((decompressedText.Substring(50)));
