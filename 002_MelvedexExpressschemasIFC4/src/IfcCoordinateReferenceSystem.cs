@@ -5,7 +5,7 @@ using Melvedex.Express.runtime.basetypes;
 namespace Melvedex.Express.schemas.IFC4
 {
 	/// <summary>
-	/// Abstract reference system; only GeodeticDatum is required.
+	/// Abstract reference system; only Name is required.
 	/// </summary>
 	[EDMEntity("IfcCoordinateReferenceSystem",isAbstract = true)]
 
@@ -13,9 +13,9 @@ namespace Melvedex.Express.schemas.IFC4
 
 
 		/// <summary>
-		/// Name and Description are optional; GeodeticDatum below is the required identifier.
+		/// Name is required; Description and GeodeticDatum below are optional.
 		/// </summary>
-		[EDMAttribute("Name",isOptional = "true",type ="IfcLabel")]
+		[EDMAttribute("Name",type ="IfcLabel")]
 
 		public abstract IfcLabel  Name { get; set; }
 
@@ -25,13 +25,13 @@ namespace Melvedex.Express.schemas.IFC4
 		public abstract IfcText  Description { get; set; }
 
 
-		[EDMAttribute("GeodeticDatum",type ="IfcIdentifier")]
+		[EDMAttribute("GeodeticDatum",isOptional = "true",type ="IfcIdentifier")]
 
 		public abstract IfcIdentifier  GeodeticDatum { get; set; }
 
 
 		/// <summary>
-		/// Optional, so a system may give only the geodetic datum.
+		/// Optional, so a system may omit the vertical datum.
 		/// </summary>
 		[EDMAttribute("VerticalDatum",isOptional = "true",type ="IfcIdentifier")]
 
