@@ -6,7 +6,7 @@ namespace Melvedex.Express.schemas.IFC4 {
   /// A string wrapper. The attribute name must match the schema type so the runtime can map this
   /// class to it.
   /// </summary>
-  [EDMDefinedType("IfcTextTransformation", basedOn = EDMDefinedTypeEnum.REAL)]
+  [EDMDefinedType("IfcTextTransformation", basedOn = EDMDefinedTypeEnum.STRING)]
   public class IfcTextTransformation : DefinedTypePrimitiveType<string> {
     public IfcTextTransformation () : base() {}
     public IfcTextTransformation (string v) : base(v) {}
