@@ -5,7 +5,7 @@ namespace Melvedex.Express.schemas.IFC4 {
   /// <summary>
   /// The time is stored as a string, not a number. IfcSimpleValue lets it fill simple-value slots.
   /// </summary>
-  [EDMDefinedType("IfcTime", basedOn = EDMDefinedTypeEnum.REAL)]
+  [EDMDefinedType("IfcTime", basedOn = EDMDefinedTypeEnum.STRING)]
   public class IfcTime : DefinedTypePrimitiveType<string>, IfcSimpleValue  {
     public IfcTime () : base() {}
     public IfcTime (string v) : base(v) {}
