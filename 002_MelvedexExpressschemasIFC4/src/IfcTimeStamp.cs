@@ -5,7 +5,7 @@ namespace Melvedex.Express.schemas.IFC4 {
   /// <summary>
   /// This stores a long. Since int widens to long implicitly, int values also convert here.
   /// </summary>
-  [EDMDefinedType("IfcTimeStamp", basedOn = EDMDefinedTypeEnum.REAL)]
+  [EDMDefinedType("IfcTimeStamp", basedOn = EDMDefinedTypeEnum.INTEGER)]
   public class IfcTimeStamp : DefinedTypePrimitiveType<long>, IfcSimpleValue  {
     public IfcTimeStamp () : base() {}
     public IfcTimeStamp (long v) : base(v) {}

@@ -5,7 +5,7 @@ using System;
 namespace Melvedex.Express.runtime.attributes
 {
     /// <summary>How a defined type is based. Several spellings occur in the bindings for the same kind.</summary>
-    public enum EDMDefinedTypeEnum { PRIMITIVE, Enumeration, REAL, STRING, ENUM, AGGREGATE, SET }
+    public enum EDMDefinedTypeEnum { PRIMITIVE, Enumeration, REAL, STRING, ENUM, AGGREGATE, SET, INTEGER }
 
     /// <summary>Names the EXPRESS schema a model class binds (e.g. "IFC4"); written to FILE_SCHEMA.</summary>
     [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = false)]
