@@ -6,7 +6,7 @@ namespace Melvedex.Express.schemas.IFC4 {
   /// The reference is stored as a string with no select interface, so it is valid only where this
   /// type is declared.
   /// </summary>
-  [EDMDefinedType("IfcURIReference", basedOn = EDMDefinedTypeEnum.REAL)]
+  [EDMDefinedType("IfcURIReference", basedOn = EDMDefinedTypeEnum.STRING)]
   public class IfcURIReference : DefinedTypePrimitiveType<string> {
     public IfcURIReference () : base() {}
     public IfcURIReference (string v) : base(v) {}
