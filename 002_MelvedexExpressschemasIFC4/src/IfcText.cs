@@ -5,7 +5,7 @@ namespace Melvedex.Express.schemas.IFC4 {
   /// <summary>
   /// Wraps a string, and implementing IfcSimpleValue lets text appear in simple-value slots.
   /// </summary>
-  [EDMDefinedType("IfcText", basedOn = EDMDefinedTypeEnum.REAL)]
+  [EDMDefinedType("IfcText", basedOn = EDMDefinedTypeEnum.STRING)]
   public class IfcText : DefinedTypePrimitiveType<string>, IfcSimpleValue  {
     public IfcText () : base() {}
     public IfcText (string v) : base(v) {}

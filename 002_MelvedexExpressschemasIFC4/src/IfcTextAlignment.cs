@@ -5,7 +5,7 @@ namespace Melvedex.Express.schemas.IFC4 {
   /// <summary>
   /// This implements no select interface, so it is used only where this exact type is declared.
   /// </summary>
-  [EDMDefinedType("IfcTextAlignment", basedOn = EDMDefinedTypeEnum.REAL)]
+  [EDMDefinedType("IfcTextAlignment", basedOn = EDMDefinedTypeEnum.STRING)]
   public class IfcTextAlignment : DefinedTypePrimitiveType<string> {
     public IfcTextAlignment () : base() {}
     public IfcTextAlignment (string v) : base(v) {}

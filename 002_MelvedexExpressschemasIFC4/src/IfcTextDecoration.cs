@@ -6,7 +6,7 @@ namespace Melvedex.Express.schemas.IFC4 {
   /// A string wrapper with no select interface. Implicit conversion lets string literals be
   /// assigned to attributes of this type.
   /// </summary>
-  [EDMDefinedType("IfcTextDecoration", basedOn = EDMDefinedTypeEnum.REAL)]
+  [EDMDefinedType("IfcTextDecoration", basedOn = EDMDefinedTypeEnum.STRING)]
   public class IfcTextDecoration : DefinedTypePrimitiveType<string> {
     public IfcTextDecoration () : base() {}
     public IfcTextDecoration (string v) : base(v) {}

@@ -6,7 +6,7 @@ namespace Melvedex.Express.schemas.IFC4 {
   /// This wraps a font name string. Because it has no select interface, it is valid only in slots
   /// typed as IfcTextFontName.
   /// </summary>
-  [EDMDefinedType("IfcTextFontName", basedOn = EDMDefinedTypeEnum.REAL)]
+  [EDMDefinedType("IfcTextFontName", basedOn = EDMDefinedTypeEnum.STRING)]
   public class IfcTextFontName : DefinedTypePrimitiveType<string> {
     public IfcTextFontName () : base() {}
     public IfcTextFontName (string v) : base(v) {}
