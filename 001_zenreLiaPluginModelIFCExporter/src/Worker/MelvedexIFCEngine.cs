@@ -249,7 +249,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
       project.Name = new IfcLabel(projectName);
       project.OwnerHistory = this.ownerHistory;
       project.UnitsInContext = SetIfcUnits(this.model, unit);
-      project.RepresentationContexts = this.context;
+      project.RepresentationContexts = geometricRepresentationContext;
       IfcSite site = this.model.newIfcSite();
       site.Name = new IfcLabel(siteName);
       site.OwnerHistory = this.ownerHistory;
@@ -1544,7 +1544,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
     {
       // Directions are cached by their exact formatted components and are never normalised.
       // (2,0,0) and (1,0,0) are two separate entities.
-      string hit = x.ToString() + "," + y.ToString() + "," + z.ToString();
+      string hit = x.ToString(CultureInfo.InvariantCulture) + "," + y.ToString(CultureInfo.InvariantCulture) + "," + z.ToString(CultureInfo.InvariantCulture);
       if (directions.Keys.Contains(hit))
       {
         return directions[hit];
