@@ -4,6 +4,7 @@ using Melvedex.Express.schemas.IFC4.extensions.properties;
 using Melvedex.Express.runtime.basetypes;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Xml;
 using System.Reflection;
@@ -183,7 +184,11 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
             representationContext.CoordinateSpaceDimension = new IfcDimensionCount(3);
             representationContext.Precision = 1.0E-9;
             representationContext.WorldCoordinateSystem = ifcAxis2Placement3D1;
-            representationContext.TrueNorth = GetDirection( 2, 6.1230318e-17, 1 );
+            IfcDirection trueNorth = model.newIfcDirection();
+            trueNorth.DirectionRatios_new();
+            trueNorth.DirectionRatios.add(6.1230318e-17);
+            trueNorth.DirectionRatios.add(1);
+            representationContext.TrueNorth = trueNorth;
 
             context = model.newIfcGeometricRepresentationSubContext();
             context.ContextIdentifier = new IfcLabel("Body");
@@ -960,11 +965,11 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
                         userDefinedPropertySets.Add(userDefinedSet);
                     }
 
-                    if (elProp.NavisworksPropertyValue.GetType().Name == "Int32" || elProp.NavisworksPropertyValue.GetType().Name == "Int16" || elProp.NavisworksPropertyValue.GetType().Name == "Integer")
+                    if (elProp.NavisworksPropertyValue?.GetType().Name == "Int32" || elProp.NavisworksPropertyValue?.GetType().Name == "Int16" || elProp.NavisworksPropertyValue?.GetType().Name == "Integer")
                     {
-                        userDefinedSet.HasProperties.add(GetInteger((int)(elProp.NavisworksPropertyValue ?? 0), elProp.NavisworksProperty));
+                        userDefinedSet.HasProperties.add(GetInteger(Convert.ToInt32(elProp.NavisworksPropertyValue ?? 0), elProp.NavisworksProperty));
                     }
-                    else if (elProp.NavisworksPropertyValue.GetType().Name == "Double" || elProp.NavisworksPropertyValue.GetType().Name == "Single" || elProp.NavisworksPropertyValue.GetType().Name == "Float")
+                    else if (elProp.NavisworksPropertyValue?.GetType().Name == "Double" || elProp.NavisworksPropertyValue?.GetType().Name == "Single" || elProp.NavisworksPropertyValue?.GetType().Name == "Float")
                     {
                         userDefinedSet.HasProperties.add(GetDouble(Convert.ToDouble((elProp.NavisworksPropertyValue ?? 0)), elProp.NavisworksProperty));
                     }
@@ -1721,11 +1726,11 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
                                 .FirstOrDefault();
 
                             IfcPropertySingleValue value = null;
-                            if (elProp.NavisworksPropertyValue.GetType().Name == "Int32" || elProp.NavisworksPropertyValue.GetType().Name == "Int16" || elProp.NavisworksPropertyValue.GetType().Name == "Integer")
+                            if (elProp.NavisworksPropertyValue?.GetType().Name == "Int32" || elProp.NavisworksPropertyValue?.GetType().Name == "Int16" || elProp.NavisworksPropertyValue?.GetType().Name == "Integer")
                             {
-                                value = GetInteger((int)(elProp.NavisworksPropertyValue ?? 0), elProp.IfcProperty);
+                                value = GetInteger(Convert.ToInt32(elProp.NavisworksPropertyValue ?? 0), elProp.IfcProperty);
                             }
-                            else if (elProp.NavisworksPropertyValue.GetType().Name == "Double" || elProp.NavisworksPropertyValue.GetType().Name == "Single" || elProp.NavisworksPropertyValue.GetType().Name == "Float")
+                            else if (elProp.NavisworksPropertyValue?.GetType().Name == "Double" || elProp.NavisworksPropertyValue?.GetType().Name == "Single" || elProp.NavisworksPropertyValue?.GetType().Name == "Float")
                             {
                                 value = GetDouble(Convert.ToDouble((elProp.NavisworksPropertyValue ?? 0)), elProp.IfcProperty);
                             }
@@ -2057,7 +2062,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
         {
             // Directions are keyed by their default string form, so 0 and -0 give different
             // entries.
-            String key = x.ToString() + "," + y.ToString() + "," + z.ToString();
+            String key = x.ToString(CultureInfo.InvariantCulture) + "," + y.ToString(CultureInfo.InvariantCulture) + "," + z.ToString(CultureInfo.InvariantCulture);
             if (directions.Keys.Contains(key))
             {
                 return directions[key];
@@ -2074,9 +2079,8 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
 
         private IfcPresentationStyleAssignment GetSurfaceStyle(byte R, byte G, byte B, double transparency)
         {
-            // Styles are keyed by colour only, so every later element with the same colour reuses
-            // the transparency of the first one.
-            String surfaceStyleKey = R.ToString() + "," + G.ToString() + "," + B.ToString();
+            // Styles are keyed by colour and transparency, so each pair gets its own style.
+            String surfaceStyleKey = R.ToString() + "," + G.ToString() + "," + B.ToString() + "," + transparency.ToString(CultureInfo.InvariantCulture);
             if (surfaceStyles.Keys.Contains(surfaceStyleKey))
             {
                 return surfaceStyles[surfaceStyleKey];
@@ -2182,7 +2186,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
 
         private String GetPointKey(double x, double y, double? z)
         {
-            return x.ToString() + "," + y.ToString() + (z.HasValue ? "," + z.Value.ToString() : "");
+            return x.ToString(CultureInfo.InvariantCulture) + "," + y.ToString(CultureInfo.InvariantCulture) + (z.HasValue ? "," + z.Value.ToString(CultureInfo.InvariantCulture) : "");
         }
 
         /// <summary>
