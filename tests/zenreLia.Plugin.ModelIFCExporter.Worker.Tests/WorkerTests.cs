@@ -30,6 +30,8 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker.Tests
                 worker.Send("Init", InitArgs(file, Units.Meters));
                 worker.Send("AddPackage", Package4(Box(), "IfcWall", Color.FromArgb(200, 50, 50),
                     Row("Pset_WallCommon", "FireRating", "IfcWall", "REI60"),
+                    Row("Pset_WallCommon", "Reference", "IfcWall", (short)7),
+                    Row("Pset_WallCommon", "IsExternal", "IfcWall", null),
                     Row("Qto_WallBaseQuantities", "Length", "IfcWall", 1.0),
                     Row("Pset_BuildingStoreyCommon", "Name", "IfcBuildingStorey", "Level 1"),
                     new IfcElementProperties4 { IfcPropertyDescription = "User Defined", NavisworksAttribute = "Custom", NavisworksProperty = "Note", NavisworksPropertyValue = "hello" }));
@@ -43,6 +45,8 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker.Tests
 
             Step step = new Step(File.ReadAllText(file));
             Assert.Contains("FILE_SCHEMA(('IFC4'))", step.Text);
+            // The project holds the main context, never its Body sub-context.
+            Assert.StartsWith("IFCGEOMETRICREPRESENTATIONCONTEXT(", step.Resolve(step.Refs(step.Args(step.Single("IFCPROJECT"))[7]).Single()));
             string wall = step.Single("IFCWALL"), slab = step.Single("IFCSLAB");
             // The box's top is fanned from its centre, so it is no prism: 6 faces of a closed shell.
             string shell = step.Resolve(step.Args(step.Single("IFCFACETEDBREP"))[0]);
@@ -63,6 +67,9 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker.Tests
             Assert.Equal(new[] { wall, slab }, step.Refs(step.Args(assign)[4]).Select(step.Resolve));
             Assert.Contains("'Pset_WallCommon'", step.Text);
             Assert.Contains("IFCLABEL('REI60')", step.Text);
+            // A 16-bit integer is written as an integer, a missing value as an empty label.
+            Assert.Contains("IFCINTEGER(7)", step.Text);
+            Assert.Contains("IFCPROPERTYSINGLEVALUE('IsExternal',$,IFCLABEL('')", step.Text);
             Assert.Contains("'Pset_SlabCommon'", step.Text);
             Assert.Contains("IFCINTEGER(1)", step.Text);
             Assert.Contains("'Custom'", step.Text);
@@ -119,7 +126,10 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker.Tests
             // (1,0,0) turned 90 degrees about Z is (0,1,0), then moved by (10,0,1).
             Assert.Equal(new[] { 10.0, 1, 1 }, Location(after, "IFCWALL"), new Tolerance());
             Assert.Equal(new[] { 8.0, 0, 6 }, Location(after, "IFCSLAB"), new Tolerance());
-            // Every entity stays; only the two new locations are added.
+            // The wall's axes turn with it: its X axis (1,0,0) becomes (0,1,0).
+            string wallAxes = after.Resolve(after.Args(after.Resolve(after.Args(after.Single("IFCWALL"))[5]))[1]);
+            Assert.Equal(new[] { 0.0, 1, 0 }, Coordinates(after, after.Args(wallAxes)[2]), new Tolerance());
+            // Every entity stays; only the two new locations and their turned directions are added.
             foreach (var type in before.Entities.Values.Select(e => e.Substring(0, e.IndexOf('('))).Distinct())
                 Assert.Equal(before.All(type).Count() + (type == "IFCCARTESIANPOINT" ? 2 : 0), after.All(type).Count());
             Assert.Contains("IFCLABEL('kept')", after.Text);
