@@ -123,7 +123,7 @@ namespace Melvedex.Express.schemas.IFC4.Tests
         }
 
         [Fact]
-        public void J9_NoedmModel_WritesProjectWithWallBrepAndPropertySet()
+        public void NoedmModel_WritesProjectWithWallBrepAndPropertySet()
         {
             var s = MakeScene("noedm", true);
             string step = Export(s.Model);
@@ -134,7 +134,7 @@ namespace Melvedex.Express.schemas.IFC4.Tests
         }
 
         [Fact]
-        public void J9_LocaledmModel_WritesProjectAndPropertySet()
+        public void LocaledmModel_WritesProjectAndPropertySet()
         {
             var s = MakeScene("localedm", false);
             AssertSceneFile(s, Export(s.Model));

@@ -41,7 +41,7 @@ namespace zenreLia.Plugin.ModelIFCExport.Tests
         }
 
         [Fact]
-        public void J6_Execute_WritesIfc2x3ForTheOpenDocument()
+        public void Execute_WritesIfc2x3ForTheOpenDocument()
         {
             string output = Path.Combine(folder, "j6.ifc");
 
@@ -59,7 +59,7 @@ namespace zenreLia.Plugin.ModelIFCExport.Tests
         }
 
         [Fact]
-        public void J7_ExecuteWithMessages_WaitsForTheWorker_Ifc4MillimetresAsMetres()
+        public void ExecuteWithMessages_WaitsForTheWorker_Ifc4MillimetresAsMetres()
         {
             string output = Path.Combine(folder, "j7.ifc");
             List<string> messages = new List<string>();

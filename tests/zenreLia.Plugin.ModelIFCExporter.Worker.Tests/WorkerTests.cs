@@ -15,7 +15,7 @@ using Xunit;
 namespace zenreLia.Plugin.ModelIFCExporter.Worker.Tests
 {
     /// <summary>
-    /// J1, J2, J3, J5 through the worker process on its pipe, J8 through IfcJob, then the rules they rest on.
+    /// Export, translate and abort through the worker process on its pipe, the same commands through IfcJob, then the rules they rest on.
     /// </summary>
     public class WorkerTests
     {
