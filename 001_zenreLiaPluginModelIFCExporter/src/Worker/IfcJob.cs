@@ -230,20 +230,19 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
         {
             // Only records the tick count; it is not read anywhere in this class.
             _timerCount = Environment.TickCount;
-            object[] os = args;
-            if (os != null)
+            if (args != null)
             {
                 // Anything that is not a 2x3 package is cast to the IFC4 type, so an object of
                 // another type throws here and is reported by Receive.
-                if (os[0] is PathPackage2x3)
+                if (args[0] is PathPackage2x3)
                 {
-                    PathPackage2x3 package = (PathPackage2x3)os[0];
+                    PathPackage2x3 package = (PathPackage2x3)args[0];
                     _geometryPackages2x3.Add(package);
                     package.ComputePointList();
                 }
                 else
                 {
-                    PathPackage4 package = (PathPackage4)os[0];
+                    PathPackage4 package = (PathPackage4)args[0];
                     _geometryPackages4.Add(package);
                     package.ComputePointList();
                 }
@@ -253,11 +252,10 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
 
         private void TranslateIfcFile(object[] args)
         {
-            object[] os = args;
-            if (os != null)
-                if (os[0] is TranslateInformation)
+            if (args != null)
+                if (args[0] is TranslateInformation)
                 {
-                    TranslateInformation translateInformation = (TranslateInformation)os[0];
+                    TranslateInformation translateInformation = (TranslateInformation)args[0];
                     // Translation runs only when the input file exists; otherwise the command is
                     // ignored without any message.
                     if (translateInformation.InputFileName != "")
@@ -347,7 +345,6 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
                 ifcEngine.Commit();
             #endregion
             progressBar.Close();
-            DateTime endTime = System.DateTime.Now;
             // Measured from construction of the job, so the reported time includes collecting
             // packages, not only this method.
             TimeSpan timeSpan = System.DateTime.Now - _startTime;
