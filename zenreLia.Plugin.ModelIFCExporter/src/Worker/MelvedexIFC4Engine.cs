@@ -2060,7 +2060,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
 
         private IfcDirection GetDirection(double x, double y, double z)
         {
-            // Directions are keyed by their default string form, so 0 and -0 give different
+            // Directions are keyed by their invariant string form, so 0 and -0 give different
             // entries.
             String key = x.ToString(CultureInfo.InvariantCulture) + "," + y.ToString(CultureInfo.InvariantCulture) + "," + z.ToString(CultureInfo.InvariantCulture);
             if (directions.Keys.Contains(key))

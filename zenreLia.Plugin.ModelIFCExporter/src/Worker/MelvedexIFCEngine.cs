@@ -358,7 +358,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
     /// </summary>
     private IfcDirection RotateDirection(IFC2X3 targetModel, IfcDirection direction, Media3D.Vector3D defaultVector, Media3D.Matrix3D matrix)
     {
-      Media3D.Vector3D vector = direction == null ? defaultVector : new Media3D.Vector3D((double)direction.DirectionRatios[0], (double)direction.DirectionRatios[1], (double)direction.DirectionRatios[2]);
+      Media3D.Vector3D vector = direction == null ? defaultVector : new Media3D.Vector3D(direction.DirectionRatios[0], direction.DirectionRatios[1], direction.DirectionRatios[2]);
       vector = Media3D.Vector3D.Multiply(vector, matrix);
       IfcDirection rotated = targetModel.newIfcDirection();
       rotated.DirectionRatios_new();
