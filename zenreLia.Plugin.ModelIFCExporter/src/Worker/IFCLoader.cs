@@ -46,17 +46,17 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
                 SortedList<string, List<NavisworksProperty>> properties = new SortedList<string, List<NavisworksProperty>>();
                 IEnumerable<IfcElement> elementList = model.selectInstances<IfcElement>(true);
 
-                // get first unit defined, prefer a conversion based unit
+                // get the length unit defined, prefer a conversion based unit
                 IfcUnitAssignment unitAssign = model.selectInstances<IfcUnitAssignment>(true).FirstOrDefault();
-                // A conversion-based unit is preferred when the unit assignment contains one.
+                // A conversion-based length unit is preferred when the unit assignment contains one.
                 IfcUnit unit = unitAssign == null ? null
-                    : unitAssign.Units.FirstOrDefault(n => n is IfcConversionBasedUnit);
+                    : unitAssign.Units.FirstOrDefault(n => n is IfcConversionBasedUnit && ((IfcNamedUnit)n).UnitType.Value == IfcUnitEnumEnum.LENGTHUNIT);
                 AggregateType<IfcUnit> useful = unitAssign == null ? null : unitAssign.Units;
-                IfcUnit firstUnit = useful == null ? null : useful.getFirst();
-                // Without a conversion-based unit, the first unit must be an IfcSIUnit, or the
-                // cast throws outside the per-element try. With no unit assignment at all, "METER"
+                IfcUnit firstUnit = useful == null ? null : useful.FirstOrDefault(n => n is IfcSIUnit && ((IfcNamedUnit)n).UnitType.Value == IfcUnitEnumEnum.LENGTHUNIT);
+                // Without a conversion-based length unit, the SI length unit gives its prefix and
+                // name, so MILLI and METRE give "MILLIMETER". With no length unit at all, "METER"
                 // is used.
-                string unitString = unit == null ? firstUnit == null ? "METER" : ((IfcSIUnit)firstUnit).Name.Value.ToString()
+                string unitString = unit == null ? firstUnit == null ? "METER" : (((IfcSIUnit)firstUnit).Prefix == null ? "" : ((IfcSIUnit)firstUnit).Prefix.Value.ToString()) + ((IfcSIUnit)firstUnit).Name.Value.ToString().Replace("METRE", "METER")
                    : ((IfcConversionBasedUnit)unit).Name.Value;
                 // The same unit is passed for both scene arguments.
                 engine.CreateScene((int)GetUnits(unitString), (int)GetUnits(unitString));
@@ -91,10 +91,9 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
                                     IfcPropertySet properyDefinition = propDef;
                                     if (propDef != null && properyDefinition.HasProperties != null)
                                     {
-                                        // The foreach casts every property to
-                                        // IfcPropertySingleValue. Any other property kind throws,
-                                        // and the whole element lands in the error log.
-                                        foreach (IfcPropertySingleValue prop in properyDefinition.HasProperties)
+                                        // Only single-value properties are read. Other property
+                                        // kinds are skipped.
+                                        foreach (IfcPropertySingleValue prop in properyDefinition.HasProperties.OfType<IfcPropertySingleValue>())
                                         {
                                             // Integer, real and label values keep their value. Any
                                             // other value type, or no value at all, is stored as
@@ -121,7 +120,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
                         Vector3D newY = new Vector3D(0, 1, 0);
                         Vector3D newZ = new Vector3D(0, 0, 1);
 
-                        // Only this element's own relative placement is read. Without an
+                        // The element's own relative placement is read first. Without an
                         // IfcAxis2Placement3D, the element keeps the origin and the unit axes.
                         if (element.ObjectPlacement != null && element.ObjectPlacement is IfcLocalPlacement &&
                             ((IfcLocalPlacement)element.ObjectPlacement).RelativePlacement != null && ((IfcLocalPlacement)element.ObjectPlacement).RelativePlacement is IfcAxis2Placement3D)
@@ -135,12 +134,41 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
                                 // The axes come from the placement only when RefDirection is
                                 // given. Otherwise the default unit axes stay.
                                 newX = new Vector3D(placement.RefDirection.DirectionRatios[0], placement.RefDirection.DirectionRatios[1], placement.RefDirection.DirectionRatios[2]);
-                                newZ = new Vector3D(placement.Axis.DirectionRatios[0], placement.Axis.DirectionRatios[1], placement.Axis.DirectionRatios[2]);
+                                // Without Axis, Z stays (0,0,1).
+                                newZ = placement.Axis == null ? newZ : new Vector3D(placement.Axis.DirectionRatios[0], placement.Axis.DirectionRatios[1], placement.Axis.DirectionRatios[2]);
                                 // Y = Z x X completes the frame. Example: Z=(0,0,1) and X=(1,0,0)
                                 // give Y=(0,1,0).
                                 newY = Vector3D.CrossProduct(newZ, newX);
                             }
 
+                        }
+
+                        // Each parent placement (PlacementRelTo) then turns the axes and the origin
+                        // by its own axes and adds its location, up to the placement with no parent.
+                        // Its axes follow the same rule as the element's own.
+                        IfcObjectPlacement parent = element.ObjectPlacement is IfcLocalPlacement ? ((IfcLocalPlacement)element.ObjectPlacement).PlacementRelTo : null;
+                        while (parent is IfcLocalPlacement)
+                        {
+                            IfcAxis2Placement3D relative = ((IfcLocalPlacement)parent).RelativePlacement as IfcAxis2Placement3D;
+                            if (relative != null)
+                            {
+                                Vector3D axisX = new Vector3D(1, 0, 0);
+                                Vector3D axisZ = new Vector3D(0, 0, 1);
+                                if (relative.RefDirection != null && relative.RefDirection.DirectionRatios != null)
+                                {
+                                    axisX = new Vector3D(relative.RefDirection.DirectionRatios[0], relative.RefDirection.DirectionRatios[1], relative.RefDirection.DirectionRatios[2]);
+                                    axisZ = relative.Axis == null ? axisZ : new Vector3D(relative.Axis.DirectionRatios[0], relative.Axis.DirectionRatios[1], relative.Axis.DirectionRatios[2]);
+                                }
+                                double[] parentMatrix = CreateRotationMatrix(axisX, Vector3D.CrossProduct(axisZ, axisX), axisZ);
+                                newX = Rotate(parentMatrix, newX.x, newX.y, newX.z);
+                                newY = Rotate(parentMatrix, newY.x, newY.y, newY.z);
+                                newZ = Rotate(parentMatrix, newZ.x, newZ.y, newZ.z);
+                                origin = Rotate(parentMatrix, origin.x, origin.y, origin.z);
+                                origin.x += ((IfcLengthMeasure)relative.Location.Coordinates[0]).Value;
+                                origin.y += ((IfcLengthMeasure)relative.Location.Coordinates[1]).Value;
+                                origin.z += ((IfcLengthMeasure)relative.Location.Coordinates[2]).Value;
+                            }
+                            parent = ((IfcLocalPlacement)parent).PlacementRelTo;
                         }
 
                         double[] TransformationMatrix = CreateRotationMatrix(newX, newY, newZ);
@@ -164,7 +192,9 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
 
                                     if (representationItem is IfcMappedItem)
                                     {
-                                        foreach (IfcRepresentationItem item in ((IfcMappedItem)representationItem).MappingSource.MappedRepresentation.Items)
+                                        // Only the solids of the mapped representation are
+                                        // loaded, as for items that are not mapped.
+                                        foreach (IfcRepresentationItem item in ((IfcMappedItem)representationItem).MappingSource.MappedRepresentation.Items.OfType<IfcSolidModel>())
                                         {
                                             double[] colorAndTransparency = GetMaterial((IfcSolidModel)item);
                                             IfcSolidModel solidModel = item as IfcSolidModel;
