@@ -56,7 +56,7 @@ namespace zenreLia.Plugin.ModelIFCExporter.Worker
                 // Without a conversion-based length unit, the SI length unit gives its prefix and
                 // name, so MILLI and METRE give "MILLIMETER". With no length unit at all, "METER"
                 // is used.
-                string unitString = unit == null ? firstUnit == null ? "METER" : (((IfcSIUnit)firstUnit).Prefix == null ? "" : ((IfcSIUnit)firstUnit).Prefix.Value.ToString()) + ((IfcSIUnit)firstUnit).Name.Value.ToString().Replace("METRE", "METER")
+                string unitString = unit == null ? firstUnit == null ? "METER" : ((IfcSIUnit)firstUnit).Prefix?.Value.ToString() + ((IfcSIUnit)firstUnit).Name.Value.ToString().Replace("METRE", "METER")
                    : ((IfcConversionBasedUnit)unit).Name.Value;
                 // The same unit is passed for both scene arguments.
                 engine.CreateScene((int)GetUnits(unitString), (int)GetUnits(unitString));
